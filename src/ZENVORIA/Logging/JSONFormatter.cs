@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+
+namespace ZENVORIA.Logging
+{
+	/// <summary>
+	/// Each message becomes a brace-delimited record of key: value lines, and the header and footer
+	/// wrap the whole run of records in square brackets.
+	/// </summary>
+	public class JSONFormatter : IFormatter
+	{
+		bool compact;		// whether to omit tabs, newlines etc at the expense of readability
+	
+		public void FormatHeader (TextWriter writer)
+		{
+			writer.Write ('[');
+			if (!compact)
+				writer.WriteLine ();
+		}
+
+		public void FormatFooter (TextWriter writer)
+		{
+			writer.Write (']');
+			if (!compact)
+				writer.WriteLine ();
+		}
+
+		static void WriteString (TextWriter w, string s)
+		{
+			w.Write ('"');
+			foreach (char c in s.ToCharArray ()) {
+				if (c == '"')
+					w.Write ("\\\"");
+				else if (c == '\\')
+					w.Write ("\\\\");
+				else if (c == '\b')
+					w.Write ("\\b");
+				else if (c == '\f')
+					w.Write ("\\f");
+				else if (c == '\n')
+					w.Write ("\\n");
+				else if (c == '\r')
+					w.Write ("\\r");
+				else if (c == '\t')
+					w.Write ("\\t");
+				else {
+					// we only worry about ASCII < 127
+					int n = Convert.ToInt32 (c);
+					if ((n >= 32) && (n <= 126)) {
+						w.Write (c);
+					} else {
+						w.Write ("\\u" + Convert.ToString (n, 16).PadLeft (4, '0'));
+					}
+				}
+			}
+			w.Write ('"');
+		}
+
+		void WriteField (TextWriter w, string key, object value)
+		{
+			if (!compact)
+				w.Write ('\t');
+			w.Write (key);
+			w.Write (':');
+			if (!compact)
+				w.Write (' ');
+			// null is written bare and bool as true/false. Other primitives are written as
+			// numbers. Everything else, including enums, decimals and exceptions, is quoted via
+			// Convert.ToString.
+			if (value == null) {
+				w.Write ("null");
+			} else if (value is bool) {
+				w.Write ((bool)value ? "true" : "false");
+			} else if (value.GetType ().IsPrimitive) {
+				w.Write (Convert.ToDouble (value));
+			} else {
+				WriteString (w, Convert.ToString (value));
+			}
+			w.Write (',');
+			if (!compact)
+				w.WriteLine ();
+		}
+
+		public void FormatMessage (TextWriter writer, string logName, LogLevel level,
+		                          object message, Exception exception, IStackTrace location)
+		{
+			// This would be more efficient if we preformatted some of the text, 
+			// like how the Format methods work.  
+			// We would need to use FormatProviders though, since I'm not certain
+			// what Unity uses.
+			// See Microsoft's DateTimeFormatInfo class, 
+			// http://msdn.microsoft.com/en-us/library/system.globalization.datetimeformatinfo.aspx
+
+			writer.Write ('{');
+			if (!compact)
+				writer.WriteLine ();
+			writer.Write ('\t');
+
+			// now output the fields
+			WriteField (writer, "logName", logName);
+			// level
+			WriteField (writer, "level", FormatHelper.ToString (level));
+			// message
+			WriteField (writer, "message", message);
+			// exception info
+			if (exception != null) {
+				// For an exception this text is its ToString output, so the type, the message and
+				// the stack trace all land in one quoted string.
+				WriteField (writer, "exception", exception);
+			}
+
+			writer.Write ("},");
+			if (!compact)
+				writer.WriteLine ();
+		}
+	}
+}
