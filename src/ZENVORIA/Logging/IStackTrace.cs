@@ -1,0 +1,11 @@
+namespace ZENVORIA.Logging
+{
+	public interface IStackTrace
+	{
+		int FrameCount { get; }
+
+		IStackFrame GetFrame(int index);
+
+		IStackFrame[] GetFrames();
+	}
+}
