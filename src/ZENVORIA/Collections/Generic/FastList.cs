@@ -11,6 +11,8 @@ namespace ZENVORIA.Collections.Generic
 
 		public T[] Buffer => this.buffer;
 
+		public T this[int index] => this.buffer[index];
+
 		public void Add(T item)
 		{
 			if (this.Count == this.buffer.Length)

@@ -1,0 +1,9 @@
+namespace BattleTech
+{
+	/// <summary>
+	/// Constants of the content packs; none are read yet.
+	/// </summary>
+	public class ContentPackConstants
+	{
+	}
+}

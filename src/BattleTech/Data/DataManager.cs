@@ -1,0 +1,39 @@
+namespace BattleTech.Data
+{
+	/// <summary>
+	/// Plain stand-in for the data manager (the game's asset and def loading): it holds the content
+	/// pack index, the asset unlocks and the save manager that the game instance hands it, and makes
+	/// load requests. The repo holds no game assets, so a request finds only what has been added to it.
+	/// </summary>
+	public class DataManager
+	{
+		public DataManager(MessageCenter messageCenter)
+		{
+			this.MessageCenter = messageCenter;
+			this.ContentPackIndex = new ContentPackIndex();
+		}
+
+		public MessageCenter MessageCenter { get; private set; }
+
+		public ContentPackIndex ContentPackIndex { get; private set; }
+
+		public AssetUnlocks Unlocks { get; private set; }
+
+		public BattleTech.Save.SaveManager SaveManager { get; private set; }
+
+		public void SetBTDataManagers(BattleTech.Save.SaveManager saveManager, AssetUnlocks unlocks)
+		{
+			this.SaveManager = saveManager;
+			this.Unlocks = unlocks;
+		}
+
+		public LoadRequest CreateLoadRequest(System.Action<LoadRequest> loadCompleteCallback, bool useResourceLocator)
+		{
+			return new LoadRequest(this, loadCompleteCallback);
+		}
+
+		public void Update(float deltaTime)
+		{
+		}
+	}
+}

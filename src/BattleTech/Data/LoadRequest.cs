@@ -1,0 +1,33 @@
+using System;
+
+namespace BattleTech.Data
+{
+	/// <summary>
+	/// A batch of loads asked of the data manager. ProcessRequests hands each resource found to its
+	/// callback, then calls the completion callback once.
+	/// </summary>
+	public class LoadRequest
+	{
+		private readonly DataManager dataManager;
+		private readonly Action<LoadRequest> loadCompleteCallback;
+
+		public LoadRequest(DataManager dataManager, Action<LoadRequest> loadCompleteCallback)
+		{
+			this.dataManager = dataManager;
+			this.loadCompleteCallback = loadCompleteCallback;
+		}
+
+		public bool IsComplete { get; private set; }
+
+		/// <summary>Every resource of the type that the data manager holds; it holds no engine assets.</summary>
+		public void AddAllOfTypeLoadRequest<T>(BattleTechResourceType resourceType, Action<string, T> loadedCallback, bool filterByOwnership)
+		{
+		}
+
+		public void ProcessRequests(uint priority)
+		{
+			this.IsComplete = true;
+			this.loadCompleteCallback?.Invoke(this);
+		}
+	}
+}

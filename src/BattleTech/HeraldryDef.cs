@@ -1,0 +1,10 @@
+namespace BattleTech
+{
+	/// <summary>
+	/// A company's colours and logo.
+	/// </summary>
+	public class HeraldryDef
+	{
+		public string textureLogoID;
+	}
+}

@@ -1,0 +1,9 @@
+namespace BattleTech
+{
+	public enum MissionResult
+	{
+		Victory,
+		Defeat,
+		Retreat
+	}
+}

@@ -1,0 +1,8 @@
+namespace BattleTech.Save.Profiles
+{
+	public enum ProfileType
+	{
+		Local,
+		Online
+	}
+}

@@ -1,0 +1,9 @@
+namespace BattleTech
+{
+	/// <summary>
+	/// The difficulty settings a career is started with.
+	/// </summary>
+	public class SimGameDifficulty
+	{
+	}
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using BattleTech;
+using UnityEngine;
+using Xunit;
+using ZENVORIA.Logging;
+
+public class P1StartTests
+{
+	private class Capture : ILogAppender
+	{
+		public readonly List<(string name, LogLevel level, object message, Exception exception, IStackTrace location)> Records = new List<(string, LogLevel, object, Exception, IStackTrace)>();
+
+		public void OnLogMessage(string logName, LogLevel level, object message, UnityEngine.Object context, Exception exception, IStackTrace location) => this.Records.Add((logName, level, message, exception, location));
+
+		public void Flush()
+		{
+		}
+	}
+
+	[Fact]
+	public void StartRunsFramesAndQuitShutsDown()
+	{
+		EngineLoop.Reset();
+		List<MessageCenterMessageType> seen = new List<MessageCenterMessageType>();
+		Capture capture = new Capture();
+		Logger.AddAppender("GameInfo", capture);
+		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
+		DataManagerUnityInstance data = main.AddComponent<DataManagerUnityInstance>();
+		data.MessageCenter.AddSubscriber(MessageCenterMessageType.AllMessages, m => seen.Add(m.MessageType));
+		main.AddComponent<UnityGameInstance>();
+		main.AddComponent<ThreadUtility>();
+		main.AddComponent<OnGameShutdown>();
+		new GameObject("MainMenuLoader", typeof(MainMenuLoader));
+
+		GameInstance game = UnityGameInstance.BattleTechGame;
+		Assert.NotNull(game);
+		Assert.Contains(MessageCenterMessageType.OnGameInstanceStart, seen);
+		Assert.Contains(capture.Records, r => r.message.ToString().StartsWith("GameInstance created: "));
+		EngineLoop.RunFrames(3);
+		Assert.Equal("MainMenu", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+		Assert.Equal(3, Time.frameCount);
+		Assert.True(main.activeInHierarchy);
+
+		EngineLoop.Quit();
+		Assert.Contains(MessageCenterMessageType.OnAppShutdown, seen);
+		Assert.True(game.SaveManager.IsShutdown);
+		Assert.True(Application.QuitRequested);
+		Assert.True(main == null);
+	}
+
+	[Fact]
+	public void HostRefusesAFrameCountThatIsNotAWholeNumber()
+	{
+		Assert.Equal(2, Program.Main(new[] { "sixty" }));
+		Assert.Equal(2, Program.Main(new[] { "-1" }));
+	}
+
+	[Fact]
+	public void ThreadUtilityRunsOneQueuedCallbackAFrameInOrder()
+	{
+		EngineLoop.Reset();
+		new GameObject("threads").AddComponent<ThreadUtility>();
+		List<int> ran = new List<int>();
+		Thread worker = new Thread(() =>
+		{
+			for (int i = 0; i < 3; i++)
+			{
+				int n = i;
+				ThreadUtility.Synchronize(() => ran.Add(n));
+			}
+		});
+		worker.Start();
+		worker.Join();
+		EngineLoop.Frame(1f / 60f);
+		Assert.Equal(new[] { 0 }, ran);
+		EngineLoop.RunFrames(2);
+		Assert.Equal(new[] { 0, 1, 2 }, ran);
+
+		// A head that is not ready holds back the queue until its timeout drops it.
+		bool ready = false;
+		ThreadUtility.Synchronize(() => ran.Add(9), () => ready, 50f);
+		ThreadUtility.Synchronize(() => ran.Add(10));
+		EngineLoop.RunFrames(3);
+		Assert.Equal(new[] { 0, 1, 2 }, ran);
+		EngineLoop.RunFrames(2);
+		Assert.Equal(new[] { 0, 1, 2, 10 }, ran);
+	}
+
+	[Fact]
+	public void LoggerLevelsInheritDownTheHierarchyFromConfig()
+	{
+		string config = Path.GetTempFileName();
+		File.WriteAllLines(config, new[] { "rootLogger=Warning", "P1Net.Client=Debug", "P1Net.Client.Bad=Loud", "no equals sign" });
+		Logger.LoadConfig(config);
+		try
+		{
+			ILog deep = Logger.GetLogger("P1Net.Client.Socket.Reader");
+			Assert.Equal(LogLevel.Debug, deep.EffectiveLevel);
+			Assert.Equal(LogLevel.Warning, Logger.GetLogger("P1Other").EffectiveLevel);
+			Assert.Null(Logger.GetLogger("P1Net.Client.Bad").Level);
+			Assert.Same(Logger.GetLogger("P1Net.Client"), Logger.Exists("P1Net.Client"));
+
+			Capture capture = new Capture();
+			Logger.AddAppender("P1Net", capture);
+			Logger.GetLogger("P1Net.Server").Log("dropped below Warning");
+			deep.LogDebug("kept");
+			InvalidOperationException boom = new InvalidOperationException("boom");
+			Logger.IsStackTraceEnabled = true;
+			deep.LogException("failed", boom);
+			Logger.IsStackTraceEnabled = false;
+			Assert.Equal(new object[] { "kept", "failed" }, capture.Records.Select(r => r.message));
+			Assert.Same(boom, capture.Records[1].exception);
+			Assert.True(capture.Records[1].location.FrameCount > 0);
+		}
+		finally
+		{
+			Logger.SetLoggerLevel(null, LogLevel.Log);
+			File.Delete(config);
+		}
+	}
+
+	[Fact]
+	public void RollingCaptureKeepsTheLastLines()
+	{
+		RollingLogCapture capture = new RollingLogCapture("head", 3);
+		foreach (string m in new[] { "m1", "m2", "m3", "m4", "m5" })
+		{
+			capture.OnLogMessage("x", LogLevel.Log, m, null, null, null);
+		}
+		capture.OnLogMessage("x", LogLevel.Debug, "below threshold", null, null, null);
+		Assert.Equal(string.Join(Environment.NewLine, "head", "m3", "m4", "m5", ""), capture.ToString());
+	}
+
+	[Fact]
+	public void FormattersAndStackTracesDescribeARecord()
+	{
+		StringWriter writer = new StringWriter();
+		JSONFormatter formatter = new JSONFormatter();
+		formatter.FormatHeader(writer);
+		formatter.FormatMessage(writer, "Net", LogLevel.Warning, "say \"hi\"\n", null, null);
+		formatter.FormatFooter(writer);
+		string text = writer.ToString();
+		Assert.StartsWith("[", text);
+		Assert.Contains("logName: \"Net\",", text);
+		Assert.Contains("level: \"WARNING\",", text);
+		Assert.Contains("message: \"say \\\"hi\\\"\\n\",", text);
+
+		UnityStackTrace unity = new UnityStackTrace("UnityEngine.Debug:Log(Object)\nGame:Run() (at Assets/Game.cs:42)\nEncounter.cs:1247", 1);
+		Assert.Equal(2, unity.FrameCount);
+		Assert.Equal("Game.Run()", unity.GetFrame(0).Method);
+		Assert.Equal("Assets/Game.cs", unity.GetFrame(0).FileName);
+		Assert.Equal(42, unity.GetFrame(0).FileLineNumber);
+		Assert.Equal("Encounter.cs.1247", unity.GetFrame(1).Method);
+
+		DiagnosticsStackTrace diagnostics = new DiagnosticsStackTrace(0, false);
+		Assert.Contains(".ctor", diagnostics.GetFrames()[0].Method);
+		Assert.Contains(nameof(FormattersAndStackTracesDescribeARecord), diagnostics.GetFrames()[1].Method);
+		Assert.Contains("Data.DataManager", LoggerNames.GetLoggerNames());
+	}
+
+	[Fact]
+	public void MessageCenterDeliversByTypeAndDropsFiniteSubscribersThatAreDone()
+	{
+		MessageCenter center = new MessageCenter();
+		int plain = 0, finite = 0;
+		ReceiveMessageCenterMessage handler = m => plain++;
+		center.AddSubscriber(MessageCenterMessageType.OnAppShutdown, handler);
+		center.AddFiniteSubscriber(MessageCenterMessageType.OnAppShutdown, m => ++finite == 2);
+		center.PublishMessage(new GameInstanceStartMessage());
+		Assert.Equal(0, plain);
+		for (int i = 0; i < 3; i++)
+		{
+			center.PublishMessage(new AppShutdownMessage());
+		}
+		Assert.Equal(3, plain);
+		Assert.Equal(2, finite);
+		center.RemoveSubscriber(MessageCenterMessageType.OnAppShutdown, handler);
+		center.PublishMessage(new AppShutdownMessage());
+		Assert.Equal(3, plain);
+	}
+}

@@ -1,0 +1,3 @@
+// The engine stand-in keeps one scene and one clock for the process, as the engine does, so the
+// tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
