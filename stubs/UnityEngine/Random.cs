@@ -8,7 +8,7 @@ namespace UnityEngine
 		[Serializable]
 		public struct State
 		{
-			internal uint s0, s1, s2, s3;
+			[SerializeField] internal uint s0, s1, s2, s3;
 		}
 
 		private static State current;
