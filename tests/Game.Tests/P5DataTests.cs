@@ -85,7 +85,7 @@ public class P5DataTests
 			enumeration.SaveEnumerationToFile();
 			JArray saved = (JArray)JObject.Parse(File.ReadAllText(enumeration.GetEnumFilePath()))["enumerationValueList"];
 			Assert.Equal(13, (int)saved.Single(v => (string)v["Name"] == "ModNew")["ID"]);
-			Assert.Equal(true, (bool)saved.Single(v => (string)v["Name"] == "MedBay")["IsMedBay"]);
+			Assert.True((bool)saved.Single(v => (string)v["Name"] == "MedBay")["IsMedBay"]);
 		}
 		finally
 		{
