@@ -1,8 +1,7 @@
 namespace ZENVORIA.Util
 {
 	/// <summary>
-	/// An object that writes itself to JSON, fills itself from JSON, and gives the JSON of an empty
-	/// instance as a template for data authors.
+	/// An object read from and written to JSON, which can also write a blank template of itself.
 	/// </summary>
 	public interface IJsonTemplated
 	{
