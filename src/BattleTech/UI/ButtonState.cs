@@ -1,0 +1,12 @@
+namespace BattleTech.UI
+{
+	public enum ButtonState
+	{
+		Normal,
+		Enabled,
+		Disabled,
+		Highlighted,
+		Selected,
+		Locked
+	}
+}

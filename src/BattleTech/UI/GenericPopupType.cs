@@ -1,0 +1,9 @@
+namespace BattleTech.UI
+{
+	public enum GenericPopupType
+	{
+		Info,
+		Warning,
+		Error
+	}
+}
