@@ -1,7 +1,7 @@
 // Stand-in for the InControl input library (InControl): a set of player actions that can be switched
 // off as a whole, searched by binding, saved to a string and loaded back. While one of its actions
 // listens for a binding, the set's per-frame update (run by InControlManager) binds the next key or
-// mouse button pressed to it, taking it from any other action of the set.
+// mouse button pressed (not Escape) to it, taking it from any other action of the set.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -106,7 +106,8 @@ namespace InControl
 		{
 			foreach (KeyCode key in Enum.GetValues(typeof(KeyCode)))
 			{
-				if (key >= KeyCode.Mouse0 && key <= KeyCode.Mouse6)
+				// Escape is left to the listener, to cancel with.
+				if (key == KeyCode.Escape || (key >= KeyCode.Mouse0 && key <= KeyCode.Mouse6))
 				{
 					continue;
 				}

@@ -2,7 +2,6 @@ using BattleTech;
 using BattleTech.UI;
 using UnityEngine;
 using UnityEngine.Events;
-using Harmony;
 
 namespace BattleTech.UI
 {

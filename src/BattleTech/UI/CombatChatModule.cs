@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
-using BattleTech.Localize;
+using Localize;
 using BattleTech.Save;
 using BattleTech.UI.TMProWrapper;
 using ZENVORIA.FSM;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BattleTech.UI.Tooltips;
-using FullSerializer;
 using ZENVORIA;
 using ZENVORIA.Collections;
 using InControl;

@@ -5,7 +5,7 @@ using BattleTech;
 using BattleTech.UI;
 using BattleTech.UI.TMProWrapper;
 using TMPro;
-using BattleTech.Localize;
+using Localize;
 using UnityEngine;
 using BattleTech.UI.Tooltips;
 using BattleTech.ModSupport;

@@ -1,6 +1,3 @@
-using Harmony;
-using System.CodeDom;
-
 using ZENVORIA;
 using UnityEngine;
 using UnityEngine.UI;
@@ -11,7 +8,6 @@ using Localize;
 using BattleTech.UI;
 using BattleTech.Data;
 using BattleTech.UI.Tooltips;
-using Code.Constants;
 using ZENVORIA.Logging;
 
 namespace BattleTech.UI
