@@ -15,13 +15,12 @@ namespace BattleTech.UI
 
 		private readonly List<ModManagerListViewItem> items = new List<ModManagerListViewItem>();
 
-		public List<ModManagerListViewItem> Items => items;
-
 		/// <summary>Makes the rows afresh; false when there is no mod to list.</summary>
 		public bool InitializeList()
 		{
 			foreach (ModManagerListViewItem old in items)
 			{
+				old.gameObject.SetActive(false);
 				Destroy(old.gameObject);
 			}
 			items.Clear();
