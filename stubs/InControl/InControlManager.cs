@@ -1,10 +1,9 @@
-// Stand-in for the InControl input library (InControl): the scene behaviour that updates the player
-// action sets once a frame (binding listening).
-using UnityEngine;
-
+// Stand-in for the InControl input library's manager behaviour: it sits on the startup scene, updates
+// the player action sets once a frame (binding listening) and is shut down with the other engine
+// systems on quit.
 namespace InControl
 {
-	public class InControlManager : MonoBehaviour
+	public class InControlManager : UnityEngine.MonoBehaviour
 	{
 		private void Update()
 		{
