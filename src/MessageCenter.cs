@@ -17,7 +17,11 @@ public class MessageCenter
 			list = new List<ReceiveMessageCenterMessage>();
 			this.subscribers[type] = list;
 		}
-		list.Add(subscriber);
+		// A subscriber already listed (an equal delegate: same target and method) is not added twice.
+		if (!list.Contains(subscriber))
+		{
+			list.Add(subscriber);
+		}
 	}
 
 	public void RemoveSubscriber(MessageCenterMessageType type, ReceiveMessageCenterMessage subscriber)

@@ -6,7 +6,7 @@ namespace Localize
 	/// </summary>
 	public static class Strings
 	{
-		public static string T(string text, params object[] args)
+		public static string T(this string text, params object[] args)
 		{
 			return args == null || args.Length == 0 ? text : string.Format(text, args);
 		}

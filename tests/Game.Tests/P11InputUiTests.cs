@@ -222,4 +222,90 @@ public class P11InputUiTests
 		UIManager.Instance.GetOrCreateUIModule<ModManagerScreen>();
 		Assert.Equal("No existing mods found.", Popup().ContentText);
 	}
+
+	[Fact]
+	public void CombatChatOpensSendsHoldsSpamMutesMarksUnreadAndDismisses()
+	{
+		GameInstance game = StartGame();
+		game.ProfileManager.ActiveSession = new BattleTech.Save.Profiles.PlayerProfile { Callsign = "Ace" };
+		List<ChatMessage> sent = new List<ChatMessage>();
+		game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnChatMessage, m => sent.Add((ChatMessage)m));
+		CombatChatModule chat = UIManager.Instance.GetOrCreateUIModule<CombatChatModule>();
+		Assert.Equal("uixPrfPanl_MP_combatChat", chat.name);
+		chat.CombatInit();
+		EngineLoop.RunFrames(1);
+		Assert.False(chat.IsActive);
+		GameObject activeWindow = chat.transform.Find("_activeChatWindow").gameObject;
+
+		// Its key opens it; the game's own actions are off while it is open.
+		Tap(KeyCode.T);
+		Assert.True(chat.IsActive);
+		Assert.True(activeWindow.activeSelf);
+		Assert.False(BTInput.Instance.DynamicActions.Enabled);
+
+		// Typed text is sent on Return, then the window closes a frame later.
+		ZENVORIA_InputField field = Child<ZENVORIA_InputField>(chat, "_inputField");
+		field.Type("hello");
+		Tap(KeyCode.Return);
+		ChatMessage mine = Assert.Single(sent);
+		Assert.Equal("Ace", mine.SenderName);
+		Assert.Equal("hello", mine.Message);
+		Assert.Equal(string.Empty, field.text);
+		EngineLoop.RunFrames(1);
+		Assert.False(chat.IsActive);
+		Assert.True(BTInput.Instance.DynamicActions.Enabled);
+
+		// A second line inside the anti-spam delay is held back, its text left in the field.
+		field.Type("again");
+		Tap(KeyCode.Return);
+		Assert.Single(sent);
+		Assert.Equal("again", field.text);
+		EngineLoop.RunFrames(20);
+		Tap(KeyCode.Return);
+		Assert.Equal(2, sent.Count);
+
+		// An empty line is not sent; it closes the input instead.
+		chat.ReceiveButtonPress("Chat");
+		Assert.True(chat.IsActive);
+		Tap(KeyCode.Return);
+		Assert.Equal(2, sent.Count);
+		Assert.False(chat.IsActive);
+
+		// Another player's line arrives unread, with the alert; opening the window marks it read.
+		WwiseManager.PostedEvents.Clear();
+		game.MessageCenter.PublishMessage(new ChatMessage("Bob", "hi", false));
+		ActiveChatListView active = Child<ActiveChatListView>(chat, "_activeChatList");
+		ChatListViewItem line = active.RenderedViews.Last();
+		Assert.False(line.MessageRead);
+		Assert.Equal("Bob: hi", line.ShownText);
+		Assert.Equal(new[] { "ui_mp_chat_alert" }, WwiseManager.PostedEvents);
+		chat.ReceiveButtonPress("Chat");
+		Assert.True(line.MessageRead);
+
+		// Muted: others' lines are hidden, typing is off, and no alert plays.
+		chat.ReceiveButtonPress("Mute");
+		Assert.True(field.readOnly);
+		Assert.Equal(string.Empty, line.ShownText);
+		game.MessageCenter.PublishMessage(new ChatMessage("Bob", "again", false));
+		Assert.Single(WwiseManager.PostedEvents);
+
+		// A left click outside the panel and its buttons dismisses the open chat.
+		Input.mousePosition = new Vector3(5000f, 5000f, 0f);
+		Tap(KeyCode.Mouse0);
+		EngineLoop.RunFrames(1);
+		Assert.False(chat.IsActive);
+	}
+
+	[Fact]
+	public void LobbyChatEntryShowsTheMessageAndItsSpeaker()
+	{
+		StartGame();
+		GameObject prefab = GameObject.CreatePlaceholder("uixPrfPanl_LobbyChatEntry", false);
+		LobbyChatEntry entry = prefab.AddComponent<LobbyChatEntry>();
+		LocalizableText text = Child<LocalizableText>(entry, "_chatText");
+		entry.SetMessage("hi");
+		Assert.Equal("hi", text.text);
+		entry.SetSpeaker("Ace");
+		Assert.Equal("Ace says, \"hi\"", text.text);
+	}
 }

@@ -15,6 +15,8 @@ namespace BattleTech.Data
 
 		public MessageCenter MessageCenter { get; private set; }
 
+		public TextureManager TextureManager { get; } = new TextureManager();
+
 		public ContentPackIndex ContentPackIndex { get; private set; }
 
 		public AssetUnlocks Unlocks { get; private set; }

@@ -15,7 +15,7 @@ namespace BattleTech.Save
 			this.LoginManager = new LoginManager(messageCenter, this);
 		}
 
-		public PlayerProfile ActiveSession { get; private set; }
+		public PlayerProfile ActiveSession { get; set; }
 
 		public LoginManager LoginManager { get; private set; }
 

@@ -1,0 +1,8 @@
+namespace BattleTech.Network.Models
+{
+	/// <summary>A player of a network game as the others see them.</summary>
+	public class NetworkPlayerInfo
+	{
+		public string Handle { get; set; }
+	}
+}
