@@ -88,9 +88,9 @@ namespace BattleTech.DataObjects {
     /// Null means absent: it is then not written or hashed, and parsing creates it when its tag
     /// first appears.
     /// </summary>
-    private global::BattleTech.EnumMember damageLevel1_;
+    private global::BattleTech.DataObjects.EnumMember damageLevel1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.EnumMember DamageLevel1 {
+    public global::BattleTech.DataObjects.EnumMember DamageLevel1 {
       get { return damageLevel1_; }
       set {
         damageLevel1_ = value;
@@ -122,9 +122,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int MountedLocation1FieldNumber = 5;
-    private global::BattleTech.EnumMember mountedLocation1_;
+    private global::BattleTech.DataObjects.EnumMember mountedLocation1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.EnumMember MountedLocation1 {
+    public global::BattleTech.DataObjects.EnumMember MountedLocation1 {
       get { return mountedLocation1_; }
       set {
         mountedLocation1_ = value;
@@ -142,9 +142,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int ComponentDefType1FieldNumber = 7;
-    private global::BattleTech.EnumMember componentDefType1_;
+    private global::BattleTech.DataObjects.EnumMember componentDefType1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.EnumMember ComponentDefType1 {
+    public global::BattleTech.DataObjects.EnumMember ComponentDefType1 {
       get { return componentDefType1_; }
       set {
         componentDefType1_ = value;
@@ -325,7 +325,7 @@ namespace BattleTech.DataObjects {
         // Merges into the existing sub-message rather than replacing it, and creates an empty one
         // first when this side has none.
         if (damageLevel1_ == null) {
-          damageLevel1_ = new global::BattleTech.EnumMember();
+          damageLevel1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         DamageLevel1.MergeFrom(other.DamageLevel1);
       }
@@ -337,7 +337,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.mountedLocation1_ != null) {
         if (mountedLocation1_ == null) {
-          mountedLocation1_ = new global::BattleTech.EnumMember();
+          mountedLocation1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         MountedLocation1.MergeFrom(other.MountedLocation1);
       }
@@ -346,7 +346,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.componentDefType1_ != null) {
         if (componentDefType1_ == null) {
-          componentDefType1_ = new global::BattleTech.EnumMember();
+          componentDefType1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         ComponentDefType1.MergeFrom(other.ComponentDefType1);
       }
@@ -379,7 +379,7 @@ namespace BattleTech.DataObjects {
             // Reuses a sub-message already present, so reading merges into it; a fresh one is
             // created only on the first occurrence.
             if (damageLevel1_ == null) {
-              damageLevel1_ = new global::BattleTech.EnumMember();
+              damageLevel1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(damageLevel1_);
             break;
@@ -394,7 +394,7 @@ namespace BattleTech.DataObjects {
           }
           case 42: {
             if (mountedLocation1_ == null) {
-              mountedLocation1_ = new global::BattleTech.EnumMember();
+              mountedLocation1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(mountedLocation1_);
             break;
@@ -405,7 +405,7 @@ namespace BattleTech.DataObjects {
           }
           case 58: {
             if (componentDefType1_ == null) {
-              componentDefType1_ = new global::BattleTech.EnumMember();
+              componentDefType1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(componentDefType1_);
             break;

@@ -9,6 +9,11 @@
  */
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+using System.Linq;
+using FieldType = global::Google.Protobuf.Reflection.FieldDescriptorProto.Types.Type;
+using Label = global::Google.Protobuf.Reflection.FieldDescriptorProto.Types.Label;
 
 namespace BattleTech.DataObjects {
   /// <summary>
@@ -822,4 +827,109 @@ namespace BattleTech.DataObjects {
     #endregion
   }
 
+
+  /// <summary>
+  /// The file descriptor that every message's Descriptor getter indexes. Instead of an embedded
+  /// serialized blob it is built once from the generated classes themselves: a class's position is
+  /// the N its Descriptor getter passes to MessageTypes[N] (read from that getter's IL), its fields
+  /// are its *FieldNumber constants in number order, typed from the property of the same name, and
+  /// classes in its nested Types class become nested messages. Positions no class claims hold empty
+  /// placeholder messages.
+  /// </summary>
+  public static partial class DataObjectsReflection {
+    private static readonly pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor { get { return descriptor; } }
+
+    static DataObjectsReflection() {
+      var file = new pbr::FileDescriptorProto { Name = "DataObjects.proto", Package = "BattleTech.DataObjects", Syntax = "proto3" };
+      var classes = new scg::SortedDictionary<int, global::System.Type>();
+      foreach (global::System.Type t in typeof(DataObjectsReflection).Assembly.GetTypes()) {
+        if (t.Namespace == file.Package && !t.IsNested && t.IsClass && typeof(pb::IMessage).IsAssignableFrom(t)) classes.Add(Position(t), t);
+      }
+      var infos = new pbr::GeneratedClrTypeInfo[classes.Keys.Max() + 1];
+      for (int i = 0; i < infos.Length; i++) {
+        pbr::DescriptorProto message = new pbr::DescriptorProto { Name = "Unused" + i };
+        global::System.Type t;
+        if (classes.TryGetValue(i, out t)) infos[i] = Describe(t, out message);
+        file.MessageType.Add(message);
+      }
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(pb::MessageExtensions.ToByteArray(file), new pbr::FileDescriptor[0], new pbr::GeneratedClrTypeInfo(null, infos));
+    }
+
+    // The first integer constant the Descriptor getter loads (after nop, call and callvirt).
+    private static int Position(global::System.Type t) {
+      byte[] il = t.GetProperty("Descriptor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static).GetGetMethod().GetMethodBody().GetILAsByteArray();
+      for (int i = 0; i < il.Length; i += il[i] == 0x28 || il[i] == 0x6F ? 5 : 1) {
+        if (il[i] >= 0x16 && il[i] <= 0x1E) return il[i] - 0x16;
+        if (il[i] == 0x1F) return (sbyte)il[i + 1];
+        if (il[i] == 0x20) return global::System.BitConverter.ToInt32(il, i + 1);
+      }
+      throw new global::System.InvalidOperationException(t + ".Descriptor names no message position");
+    }
+
+    private static pbr::GeneratedClrTypeInfo Describe(global::System.Type t, out pbr::DescriptorProto message) {
+      message = new pbr::DescriptorProto { Name = t.Name };
+      var nested = new scg::List<pbr::GeneratedClrTypeInfo>();
+      var names = new scg::List<string>();
+      global::System.Type types = t.GetNestedType("Types");
+      foreach (global::System.Type n in types == null ? new global::System.Type[0] : types.GetNestedTypes()) {
+        pbr::DescriptorProto inner;
+        nested.Add(Describe(n, out inner));
+        message.NestedType.Add(inner);
+      }
+      var numbers = t.GetFields(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static)
+          .Where(f => f.IsLiteral && f.Name.EndsWith("FieldNumber")).OrderBy(f => (int)f.GetRawConstantValue());
+      foreach (global::System.Reflection.FieldInfo number in numbers) {
+        string name = number.Name.Substring(0, number.Name.Length - "FieldNumber".Length);
+        global::System.Type type = t.GetProperty(name).PropertyType;
+        global::System.Type[] args = type.IsGenericType ? type.GetGenericArguments() : null;
+        pbr::FieldDescriptorProto field;
+        if (args != null && type.GetGenericTypeDefinition() == typeof(pbc::MapField<,>)) {
+          var entry = new pbr::DescriptorProto { Name = name + "Entry", Options = new pbr::MessageOptions { MapEntry = true } };
+          entry.Field.Add(Field("key", 1, args[0]));
+          entry.Field.Add(Field("value", 2, args[1]));
+          message.NestedType.Add(entry);
+          nested.Add(null);
+          field = new pbr::FieldDescriptorProto { Type = FieldType.Message, TypeName = "." + FullName(t) + "." + entry.Name };
+        } else {
+          field = Field(null, 0, args != null ? args[0] : type);
+        }
+        field.Name = char.ToLowerInvariant(name[0]) + name.Substring(1);
+        field.Number = (int)number.GetRawConstantValue();
+        field.Label = args != null ? Label.Repeated : Label.Optional;
+        message.Field.Add(field);
+        names.Add(name);
+      }
+      var parser = (pb::MessageParser)t.GetProperty("Parser").GetValue(null);
+      return new pbr::GeneratedClrTypeInfo(t, parser, names.ToArray(), null, null, null, nested.ToArray());
+    }
+
+    private static pbr::FieldDescriptorProto Field(string name, int number, global::System.Type type) {
+      var field = new pbr::FieldDescriptorProto { Label = Label.Optional };
+      if (name != null) {
+        field.Name = name;
+        field.Number = number;
+      }
+      if (typeof(pb::IMessage).IsAssignableFrom(type)) {
+        field.Type = FieldType.Message;
+        field.TypeName = "." + FullName(type);
+      } else {
+        field.Type = ScalarTypes[type];
+      }
+      return field;
+    }
+
+    private static readonly scg::Dictionary<global::System.Type, pbr::FieldDescriptorProto.Types.Type> ScalarTypes = new scg::Dictionary<global::System.Type, pbr::FieldDescriptorProto.Types.Type> {
+      { typeof(int), FieldType.Int32 }, { typeof(uint), FieldType.Uint32 },
+      { typeof(long), FieldType.Int64 }, { typeof(ulong), FieldType.Uint64 },
+      { typeof(float), FieldType.Float }, { typeof(double), FieldType.Double },
+      { typeof(bool), FieldType.Bool }, { typeof(string), FieldType.String },
+      { typeof(pb::ByteString), FieldType.Bytes },
+    };
+
+    // Nested messages sit in their parent's Types class.
+    private static string FullName(global::System.Type t) {
+      return t.IsNested ? FullName(t.DeclaringType.DeclaringType) + "." + t.Name : t.FullName;
+    }
+  }
 }

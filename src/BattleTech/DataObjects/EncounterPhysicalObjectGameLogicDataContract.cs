@@ -69,8 +69,8 @@ namespace BattleTech.DataObjects {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public EncounterPhysicalObjectGameLogicDataContract Clone() {
-      // Returns a deep copy through the copy constructor, so changing a nested Vector3 or
-      // StringList on the clone leaves this instance unchanged.
+      // Returns a deep copy through the copy constructor, so changing a nested NestedClass
+      // such as Position1 or EncounterTags1 on the clone leaves this instance unchanged.
       return new EncounterPhysicalObjectGameLogicDataContract(this);
     }
 
@@ -97,9 +97,9 @@ namespace BattleTech.DataObjects {
     /// Unlike the string and bytes fields, nested message fields may be null, and null means
     /// absent: nothing is written, and the field does not count in the hash.
     /// </summary>
-    private global::BattleTech.DataObjects.StringList encounterTags1_;
+    private global::BattleTech.DataObjects.NestedClass encounterTags1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.StringList EncounterTags1 {
+    public global::BattleTech.DataObjects.NestedClass EncounterTags1 {
       get { return encounterTags1_; }
       set {
         encounterTags1_ = value;
@@ -138,9 +138,9 @@ namespace BattleTech.DataObjects {
     /// Position1 and LocalPosition1 have the same type but separate field numbers, 5 and 6, so on
     /// the wire they are kept apart only by their tags, 42 and 50.
     /// </summary>
-    private global::BattleTech.DataObjects.Vector3 position1_;
+    private global::BattleTech.DataObjects.NestedClass position1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.Vector3 Position1 {
+    public global::BattleTech.DataObjects.NestedClass Position1 {
       get { return position1_; }
       set {
         position1_ = value;
@@ -149,9 +149,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "localPosition_1" field.</summary>
     public const int LocalPosition1FieldNumber = 6;
-    private global::BattleTech.DataObjects.Vector3 localPosition1_;
+    private global::BattleTech.DataObjects.NestedClass localPosition1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.Vector3 LocalPosition1 {
+    public global::BattleTech.DataObjects.NestedClass LocalPosition1 {
       get { return localPosition1_; }
       set {
         localPosition1_ = value;
@@ -160,9 +160,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "rotation_1" field.</summary>
     public const int Rotation1FieldNumber = 7;
-    private global::BattleTech.DataObjects.Quaternion rotation1_;
+    private global::BattleTech.DataObjects.NestedClass rotation1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.Quaternion Rotation1 {
+    public global::BattleTech.DataObjects.NestedClass Rotation1 {
       get { return rotation1_; }
       set {
         rotation1_ = value;
@@ -198,9 +198,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "messageMemory_1" field.</summary>
     public const int MessageMemory1FieldNumber = 10;
-    private global::BattleTech.DataObjects.StringIListStringDictionary messageMemory1_;
+    private global::BattleTech.DataObjects.NestedClass messageMemory1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.StringIListStringDictionary MessageMemory1 {
+    public global::BattleTech.DataObjects.NestedClass MessageMemory1 {
       get { return messageMemory1_; }
       set {
         messageMemory1_ = value;
@@ -336,7 +336,7 @@ namespace BattleTech.DataObjects {
       }
       if (encounterTags1_ != null) {
         // A nested message is written as a length prefix and then its bytes, so an empty but
-        // non-null StringList still writes tag 18 and length 0 and is read back as present.
+        // non-null NestedClass still writes tag 18 and length 0 and is read back as present.
         output.WriteRawTag(18);
         output.WriteMessage(EncounterTags1);
       }
@@ -462,11 +462,11 @@ namespace BattleTech.DataObjects {
         EncounterObjectGuid1 = other.EncounterObjectGuid1;
       }
       if (other.encounterTags1_ != null) {
-        // An absent nested message is created empty before merging, so merging {x:1} into a null
-        // Position1 gives a new Vector3 with x = 1, and an existing one is merged rather than
+        // An absent nested message is created empty before merging, so merging into a null
+        // Position1 gives a new NestedClass, and an existing one is merged rather than
         // replaced.
         if (encounterTags1_ == null) {
-          encounterTags1_ = new global::BattleTech.DataObjects.StringList();
+          encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         EncounterTags1.MergeFrom(other.EncounterTags1);
       }
@@ -478,19 +478,19 @@ namespace BattleTech.DataObjects {
       }
       if (other.position1_ != null) {
         if (position1_ == null) {
-          position1_ = new global::BattleTech.DataObjects.Vector3();
+          position1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Position1.MergeFrom(other.Position1);
       }
       if (other.localPosition1_ != null) {
         if (localPosition1_ == null) {
-          localPosition1_ = new global::BattleTech.DataObjects.Vector3();
+          localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LocalPosition1.MergeFrom(other.LocalPosition1);
       }
       if (other.rotation1_ != null) {
         if (rotation1_ == null) {
-          rotation1_ = new global::BattleTech.DataObjects.Quaternion();
+          rotation1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Rotation1.MergeFrom(other.Rotation1);
       }
@@ -504,7 +504,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.messageMemory1_ != null) {
         if (messageMemory1_ == null) {
-          messageMemory1_ = new global::BattleTech.DataObjects.StringIListStringDictionary();
+          messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         MessageMemory1.MergeFrom(other.MessageMemory1);
       }
@@ -544,7 +544,7 @@ namespace BattleTech.DataObjects {
             // A repeated nested field merges into the instance that already exists instead of
             // replacing it, the usual protobuf rule for concatenated input.
             if (encounterTags1_ == null) {
-              encounterTags1_ = new global::BattleTech.DataObjects.StringList();
+              encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(encounterTags1_);
             break;
@@ -560,21 +560,21 @@ namespace BattleTech.DataObjects {
           }
           case 42: {
             if (position1_ == null) {
-              position1_ = new global::BattleTech.DataObjects.Vector3();
+              position1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(position1_);
             break;
           }
           case 50: {
             if (localPosition1_ == null) {
-              localPosition1_ = new global::BattleTech.DataObjects.Vector3();
+              localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(localPosition1_);
             break;
           }
           case 58: {
             if (rotation1_ == null) {
-              rotation1_ = new global::BattleTech.DataObjects.Quaternion();
+              rotation1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(rotation1_);
             break;
@@ -590,7 +590,7 @@ namespace BattleTech.DataObjects {
           }
           case 82: {
             if (messageMemory1_ == null) {
-              messageMemory1_ = new global::BattleTech.DataObjects.StringIListStringDictionary();
+              messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(messageMemory1_);
             break;

@@ -580,9 +580,9 @@ namespace BattleTech.DataObjects {
     /// Null means the position is absent. Unlike the string setters, this setter accepts null, and
     /// WriteTo, CalculateSize and GetHashCode then skip the field entirely.
     /// </summary>
-    private global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract positionA1_;
+    private global::BattleTech.DataObjects.NestedClass positionA1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract PositionA1 {
+    public global::BattleTech.DataObjects.NestedClass PositionA1 {
       get { return positionA1_; }
       set {
         positionA1_ = value;
@@ -594,9 +594,9 @@ namespace BattleTech.DataObjects {
     /// <summary>
     /// Independent of PositionA1: either, both or neither may be present.
     /// </summary>
-    private global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract positionB1_;
+    private global::BattleTech.DataObjects.NestedClass positionB1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract PositionB1 {
+    public global::BattleTech.DataObjects.NestedClass PositionB1 {
       get { return positionB1_; }
       set {
         positionB1_ = value;
@@ -767,13 +767,13 @@ namespace BattleTech.DataObjects {
       // this side has none, and the source's values are then merged into it.
       if (other.positionA1_ != null) {
         if (positionA1_ == null) {
-          positionA1_ = new global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract();
+          positionA1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         PositionA1.MergeFrom(other.PositionA1);
       }
       if (other.positionB1_ != null) {
         if (positionB1_ == null) {
-          positionB1_ = new global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract();
+          positionB1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         PositionB1.MergeFrom(other.PositionB1);
       }
@@ -814,14 +814,14 @@ namespace BattleTech.DataObjects {
           // encodings combine instead of the second replacing the first.
           case 42: {
             if (positionA1_ == null) {
-              positionA1_ = new global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract();
+              positionA1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(positionA1_);
             break;
           }
           case 50: {
             if (positionB1_ == null) {
-              positionB1_ = new global::BattleTech.DataObjects.AbilityMessageDataContract.Types.ChecksumMessageDataContract();
+              positionB1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(positionB1_);
             break;

@@ -18,7 +18,7 @@ namespace BattleTech.DataObjects {
   #region Messages
   /// <summary>
   /// Drop-pod placement result: one danger flag plus five independent spawner slots, each a
-  /// nullable reference to a nested LanceSpawnerReferenceDataContract. A null slot is left out of
+  /// nullable reference to a nested NestedClass. A null slot is left out of
   /// the wire, skipped by hashing and merging, and equal only to another null slot.
   /// </summary>
   public sealed class PaintDropPodLocationResultDataContract : pb::IMessage<PaintDropPodLocationResultDataContract> {
@@ -90,9 +90,9 @@ namespace BattleTech.DataObjects {
     /// and message share that object; assigning null drops the slot from WriteTo, CalculateSize and
     /// GetHashCode.
     /// </summary>
-    private global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract lanceSpawnerOne1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerOne1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract LanceSpawnerOne1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerOne1 {
       get { return lanceSpawnerOne1_; }
       set {
         lanceSpawnerOne1_ = value;
@@ -101,9 +101,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "LanceSpawnerTwo1" field.</summary>
     public const int LanceSpawnerTwo1FieldNumber = 3;
-    private global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract lanceSpawnerTwo1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerTwo1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract LanceSpawnerTwo1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerTwo1 {
       get { return lanceSpawnerTwo1_; }
       set {
         lanceSpawnerTwo1_ = value;
@@ -112,9 +112,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "LanceSpawnerThree1" field.</summary>
     public const int LanceSpawnerThree1FieldNumber = 4;
-    private global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract lanceSpawnerThree1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerThree1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract LanceSpawnerThree1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerThree1 {
       get { return lanceSpawnerThree1_; }
       set {
         lanceSpawnerThree1_ = value;
@@ -123,9 +123,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "LanceSpawnerFour1" field.</summary>
     public const int LanceSpawnerFour1FieldNumber = 5;
-    private global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract lanceSpawnerFour1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerFour1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract LanceSpawnerFour1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerFour1 {
       get { return lanceSpawnerFour1_; }
       set {
         lanceSpawnerFour1_ = value;
@@ -134,9 +134,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "LanceSpawnerFive1" field.</summary>
     public const int LanceSpawnerFive1FieldNumber = 6;
-    private global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract lanceSpawnerFive1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerFive1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract LanceSpawnerFive1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerFive1 {
       get { return lanceSpawnerFive1_; }
       set {
         lanceSpawnerFive1_ = value;
@@ -263,31 +263,31 @@ namespace BattleTech.DataObjects {
       // non-default fields in an object of its own.
       if (other.lanceSpawnerOne1_ != null) {
         if (lanceSpawnerOne1_ == null) {
-          lanceSpawnerOne1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+          lanceSpawnerOne1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerOne1.MergeFrom(other.LanceSpawnerOne1);
       }
       if (other.lanceSpawnerTwo1_ != null) {
         if (lanceSpawnerTwo1_ == null) {
-          lanceSpawnerTwo1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+          lanceSpawnerTwo1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerTwo1.MergeFrom(other.LanceSpawnerTwo1);
       }
       if (other.lanceSpawnerThree1_ != null) {
         if (lanceSpawnerThree1_ == null) {
-          lanceSpawnerThree1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+          lanceSpawnerThree1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerThree1.MergeFrom(other.LanceSpawnerThree1);
       }
       if (other.lanceSpawnerFour1_ != null) {
         if (lanceSpawnerFour1_ == null) {
-          lanceSpawnerFour1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+          lanceSpawnerFour1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerFour1.MergeFrom(other.LanceSpawnerFour1);
       }
       if (other.lanceSpawnerFive1_ != null) {
         if (lanceSpawnerFive1_ == null) {
-          lanceSpawnerFive1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+          lanceSpawnerFive1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerFive1.MergeFrom(other.LanceSpawnerFive1);
       }
@@ -313,35 +313,35 @@ namespace BattleTech.DataObjects {
             // instance instead of replacing it, matching MergeFrom(other); the same holds for tags
             // 26 through 50 below.
             if (lanceSpawnerOne1_ == null) {
-              lanceSpawnerOne1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+              lanceSpawnerOne1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerOne1_);
             break;
           }
           case 26: {
             if (lanceSpawnerTwo1_ == null) {
-              lanceSpawnerTwo1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+              lanceSpawnerTwo1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerTwo1_);
             break;
           }
           case 34: {
             if (lanceSpawnerThree1_ == null) {
-              lanceSpawnerThree1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+              lanceSpawnerThree1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerThree1_);
             break;
           }
           case 42: {
             if (lanceSpawnerFour1_ == null) {
-              lanceSpawnerFour1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+              lanceSpawnerFour1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerFour1_);
             break;
           }
           case 50: {
             if (lanceSpawnerFive1_ == null) {
-              lanceSpawnerFive1_ = new global::BattleTech.DataObjects.LanceSpawnerReferenceDataContract();
+              lanceSpawnerFive1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerFive1_);
             break;

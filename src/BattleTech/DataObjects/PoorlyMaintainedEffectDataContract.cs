@@ -1,6 +1,6 @@
 /*
  * Holds one lingering effect's state and converts it to and from the Protocol Buffers binary
- * format. The state is a nested EffectData plus string identifiers, int counters and two flags.
+ * format. The state is a nested NestedClass plus string identifiers, int counters and two flags.
  * Callers fill it through the property setters. CalculateSize and WriteTo then encode only the
  * fields that differ from their defaults, in field-number order. Parser or
  * MergeFrom(CodedInputStream) rebuild an instance by reading tags until the input ends. Clone
@@ -33,7 +33,7 @@ namespace BattleTech.DataObjects {
     /// Null means the nested message is absent. It is the only field that is a reference to a
     /// mutable message, so copying and merging handle it separately from the rest.
     /// </summary>
-    private global::BattleTech.DataObjects.EffectData effectData1_;
+    private global::BattleTech.DataObjects.NestedClass effectData1_;
 
     public const int CreatorID1FieldNumber = 2;
     /// <summary>
@@ -135,7 +135,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.EffectData EffectData1 {
+    public global::BattleTech.DataObjects.NestedClass EffectData1 {
       get { return effectData1_; }
       set {
         // Null is accepted here and means no nested message. WriteTo, CalculateSize and
@@ -284,7 +284,7 @@ namespace BattleTech.DataObjects {
         return true;
       }
       // The static object.Equals treats two nulls as equal and a single null as unequal. Otherwise
-      // it defers to EffectData's own Equals. There is no presence tracking, so a counter set to 0
+      // it defers to NestedClass's own Equals. There is no presence tracking, so a counter set to 0
       // equals one never set.
       if (!object.Equals(EffectData1, other.EffectData1)) return false;
       if (CreatorID1 != other.CreatorID1) return false;
@@ -482,10 +482,10 @@ namespace BattleTech.DataObjects {
         return;
       }
       if (other.effectData1_ != null) {
-        // A missing nested message is created first, so the source's EffectData is merged field by
+        // A missing nested message is created first, so the source's NestedClass is merged field by
         // field into it rather than replacing it.
         if (effectData1_ == null) {
-          effectData1_ = new global::BattleTech.DataObjects.EffectData();
+          effectData1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         EffectData1.MergeFrom(other.EffectData1);
       }
@@ -552,9 +552,9 @@ namespace BattleTech.DataObjects {
             break;
           case 10: {
             // The nested message is reused if present, so its data from the input is merged into
-            // the existing EffectData instead of starting fresh.
+            // the existing NestedClass instead of starting fresh.
             if (effectData1_ == null) {
-              effectData1_ = new global::BattleTech.DataObjects.EffectData();
+              effectData1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(effectData1_);
             break;

@@ -71,7 +71,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
     /// Each field number fixes its wire tag as field number × 8 + wire type, so field 1 encoded as
     /// a varint gives 1 × 8 + 0 = 8, the tag used in WriteTo and MergeFrom.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int DaysElapsed1FieldNumber = 1;
     private int daysElapsed1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -82,7 +81,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int Scope1FieldNumber = 2;
     /// <summary>
     /// Setting a nested field to null marks it absent: the setter accepts null, and WriteTo and
@@ -97,7 +95,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int Requirements1FieldNumber = 3;
     private global::BattleTech.DataObjects.NestedClass requirements1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -108,7 +105,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int AddedTags1FieldNumber = 4;
     private global::BattleTech.DataObjects.NestedClass addedTags1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -119,7 +115,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int RemovedTags1FieldNumber = 5;
     private global::BattleTech.DataObjects.NestedClass removedTags1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -130,7 +125,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int Stats1FieldNumber = 6;
     private global::BattleTech.DataObjects.FlattenedArray stats1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -141,7 +135,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int Actions1FieldNumber = 7;
     private global::BattleTech.DataObjects.FlattenedArray actions1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -152,7 +145,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int ForceEvents1FieldNumber = 8;
     private global::BattleTech.DataObjects.FlattenedArray forceEvents1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -163,7 +155,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int TemporaryResult1FieldNumber = 9;
     private bool temporaryResult1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -174,7 +165,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int ResultDuration1FieldNumber = 10;
     /// <summary>
     /// The setter does no range check, so negative durations are stored and encoded as given.
@@ -188,7 +178,6 @@ public sealed partial class TemporarySimGameResultDataContract : pb::IMessage<Te
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public const int GUID1FieldNumber = 11;
     /// <summary>
     /// The field starts as an empty string rather than null, and the setter rejects null, so
