@@ -28,6 +28,7 @@ namespace Game.Tests
 
             byte[] withUnknown = attack.ToByteArray().Concat(new byte[] { 0xC0, 0x3E, 0x01 }).ToArray();
             Assert.Equal(attack, ActorAttackedMessageDataContract.Parser.ParseFrom(withUnknown));
+            Assert.Throws<InvalidProtocolBufferException>(() => ActorAttackedMessageDataContract.Parser.ParseFrom(new byte[] { 0x12, 0x05, 0x61 }));
         }
 
         [Fact]
@@ -54,6 +55,9 @@ namespace Game.Tests
             var pilot = new PilotReferenceDataContract();
             pilot.FieldReferences1.Add("k", "v");
             Assert.Equal("v", PilotReferenceDataContract.Parser.ParseFrom(pilot.ToByteArray()).FieldReferences1["k"]);
+            var references = new BaseSimGameReferenceDataContract();
+            references.ListReferences1.Add("list", lances);
+            Assert.Equal(lances, BaseSimGameReferenceDataContract.Parser.ParseFrom(references.ToByteArray()).ListReferences1["list"]);
 
             var region = new OccupyRegionObjectiveDataContract { AllowLinkedTimerToFailWithoutFailingUs1 = true };
             Assert.Equal("B8 03 01", Hex(region));
@@ -66,6 +70,17 @@ namespace Game.Tests
             var merged = Attack(5, "a", "");
             merged.MergeFrom(new ActorAttackedMessageDataContract { AffectedObjectGuid1 = "z" });
             Assert.Equal("08 05 12 01 61 1A 01 7A", Hex(merged));
+
+            // Nested records are merged into, not replaced: repeated entries append.
+            var team = new AITeamDataContract { Lances1 = new FlattenedArray { FieldType = 6 } };
+            team.Lances1.ArraySize.Add(2);
+            var update = new AITeamDataContract { Lances1 = new FlattenedArray() };
+            update.Lances1.ArraySize.Add(3);
+            var before = team.Lances1;
+            team.MergeFrom(update);
+            Assert.Same(before, team.Lances1);
+            Assert.Equal(6u, team.Lances1.FieldType);
+            Assert.Equal(new[] { 2, 3 }, team.Lances1.ArraySize);
 
             var pilot = new PilotReferenceDataContract();
             pilot.FieldReferences1.Add("k", "v");
