@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+
+namespace BattleTech
+{
+	/// <summary>
+	/// Plain stand-in: a mech in combat. Besides what AbstractActor holds, it keeps heat,
+	/// stability, its components and the damage level of each chassis location.
+	/// </summary>
+	public class Mech : AbstractActor
+	{
+		public float CurrentHeat;
+
+		public float OverheatLevel;
+
+		public float CurrentStability;
+
+		public float MaxStability;
+
+		public List<MechComponent> allComponents = new List<MechComponent>();
+
+		private readonly Dictionary<ChassisLocations, LocationDamageLevel> damageLevels = new Dictionary<ChassisLocations, LocationDamageLevel>();
+
+		public Mech(CombatGameState combat, string guid, MechDef mechDef, Pilot pilot) : base(combat, guid, mechDef, pilot)
+		{
+		}
+
+		public MechDef MechDef
+		{
+			get { return (MechDef)this.PilotableActorDef; }
+		}
+
+		public override UnitType UnitType
+		{
+			get { return UnitType.Mech; }
+		}
+
+		public string UnitName
+		{
+			get { return this.Description.Name; }
+		}
+
+		public bool IsOverheated
+		{
+			get { return this.OverheatLevel > 0f && this.CurrentHeat >= this.OverheatLevel; }
+		}
+
+		/// <summary>
+		/// Current stability as a fraction of the most the mech can take; 0 when that is not set.
+		/// </summary>
+		public float StabilityPercentage
+		{
+			get { return this.MaxStability > 0f ? this.CurrentStability / this.MaxStability : 0f; }
+		}
+
+		public LocationDamageLevel GetLocationDamageLevel(ChassisLocations location)
+		{
+			LocationDamageLevel level;
+			return this.damageLevels.TryGetValue(location, out level) ? level : LocationDamageLevel.Functional;
+		}
+
+		public void SetLocationDamageLevel(ChassisLocations location, LocationDamageLevel level)
+		{
+			this.damageLevels[location] = level;
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace BattleTech
+{
+	public enum MeleeAttackType
+	{
+		NotSet,
+		Punch,
+		Kick,
+		Charge,
+		DFA
+	}
+}

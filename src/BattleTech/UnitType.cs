@@ -1,0 +1,11 @@
+namespace BattleTech
+{
+	public enum UnitType
+	{
+		UNDEFINED,
+		Mech,
+		Vehicle,
+		Turret,
+		Building
+	}
+}

@@ -1,0 +1,12 @@
+namespace BattleTech
+{
+	public enum VehicleChassisLocations
+	{
+		None,
+		Turret,
+		Front,
+		Left,
+		Right,
+		Rear
+	}
+}

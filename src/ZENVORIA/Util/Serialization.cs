@@ -1,0 +1,22 @@
+using System.Text;
+
+namespace ZENVORIA.Util
+{
+	/// <summary>
+	/// Byte sizes of the values a SerializationStream writes.
+	/// </summary>
+	public static class Serialization
+	{
+		public const int STORAGE_SPACE_INT = 4;
+
+		public const int STORAGE_SPACE_BOOL = 1;
+
+		/// <summary>
+		/// A length, then the UTF-8 bytes; a null string takes only the length.
+		/// </summary>
+		public static int StorageSpaceString(string value)
+		{
+			return STORAGE_SPACE_INT + (value == null ? 0 : Encoding.UTF8.GetByteCount(value));
+		}
+	}
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Text;
+
+namespace ZENVORIA.Util
+{
+	/// <summary>
+	/// A byte buffer that values are put into and got from in order. Ints take 4 bytes;
+	/// strings are a length (-1 for null) and UTF-8 bytes.
+	/// </summary>
+	public class SerializationStream
+	{
+		private byte[] buffer;
+
+		private int position;
+
+		public SerializationStream(int size)
+		{
+			this.buffer = new byte[size];
+		}
+
+		public SerializationStream(byte[] data)
+		{
+			this.buffer = data;
+		}
+
+		public byte[] GetBuffer()
+		{
+			return this.buffer;
+		}
+
+		public int Position
+		{
+			get { return this.position; }
+		}
+
+		private void Need(int count)
+		{
+			if (this.position + count > this.buffer.Length)
+			{
+				throw new IndexOutOfRangeException("SerializationStream: " + count + " bytes past the end at " + this.position);
+			}
+		}
+
+		public void PutInt(int value)
+		{
+			this.Need(4);
+			BitConverter.TryWriteBytes(new Span<byte>(this.buffer, this.position, 4), value);
+			this.position += 4;
+		}
+
+		public int GetInt()
+		{
+			this.Need(4);
+			int value = BitConverter.ToInt32(this.buffer, this.position);
+			this.position += 4;
+			return value;
+		}
+
+		public void PutString(string value)
+		{
+			if (value == null)
+			{
+				this.PutInt(-1);
+				return;
+			}
+			byte[] bytes = Encoding.UTF8.GetBytes(value);
+			this.PutInt(bytes.Length);
+			this.Need(bytes.Length);
+			Buffer.BlockCopy(bytes, 0, this.buffer, this.position, bytes.Length);
+			this.position += bytes.Length;
+		}
+
+		public string GetString()
+		{
+			int length = this.GetInt();
+			if (length < 0)
+			{
+				return null;
+			}
+			this.Need(length);
+			string value = Encoding.UTF8.GetString(this.buffer, this.position, length);
+			this.position += length;
+			return value;
+		}
+	}
+}
