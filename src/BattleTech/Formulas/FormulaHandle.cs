@@ -78,9 +78,9 @@ namespace BattleTech.Formulas
 		{
 			// Must match Save: string, count, then one int per field. Example: two fields take the
 			// string's space plus 3 ints.
-			int num = 0 + Serialization.StorageSpaceString(this.formulaContents) + Serialization.STORAGE_SPACE_INT;
+			int num = 0 + ZENVORIA.Util.Serialization.StorageSpaceString(this.formulaContents) + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
 			FormulaContext.GameField[] array = this.fieldTypes.ToArray();
-			return num + Serialization.STORAGE_SPACE_INT * array.Length;
+			return num + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT * array.Length;
 		}
 
 		public void Save(SerializationStream stream)

@@ -303,13 +303,13 @@ namespace ZENVORIA.Formulas
 				int arity;
 				switch (name)
 				{
-					case "min": fn = a => Math.Min(a[0], a[1]); arity = 2; break;
-					case "max": fn = a => Math.Max(a[0], a[1]); arity = 2; break;
-					case "abs": fn = a => Math.Abs(a[0]); arity = 1; break;
-					case "floor": fn = a => Math.Floor(a[0]); arity = 1; break;
-					case "ceil": fn = a => Math.Ceiling(a[0]); arity = 1; break;
-					case "round": fn = a => Math.Round(a[0], MidpointRounding.AwayFromZero); arity = 1; break;
-					case "clamp": fn = a => Math.Max(a[1], Math.Min(a[2], a[0])); arity = 3; break;
+					case "min": fn = a => System.Math.Min(a[0], a[1]); arity = 2; break;
+					case "max": fn = a => System.Math.Max(a[0], a[1]); arity = 2; break;
+					case "abs": fn = a => System.Math.Abs(a[0]); arity = 1; break;
+					case "floor": fn = a => System.Math.Floor(a[0]); arity = 1; break;
+					case "ceil": fn = a => System.Math.Ceiling(a[0]); arity = 1; break;
+					case "round": fn = a => System.Math.Round(a[0], MidpointRounding.AwayFromZero); arity = 1; break;
+					case "clamp": fn = a => System.Math.Max(a[1], System.Math.Min(a[2], a[0])); arity = 3; break;
 					default: throw this.Fail("unknown function '" + name + "'");
 				}
 				if (args.Count != arity)
