@@ -1,3 +1,5 @@
+using ZENVORIA.Util;
+
 namespace BattleTech
 {
 	/// <summary>

@@ -1,12 +1,21 @@
 namespace BattleTech
 {
+	/// <summary>
+	/// A MechWarrior: who they are, from their def, with the skills and injuries combat reads.
+	/// </summary>
 	public class Pilot
 	{
+		public HumanDescriptionDef Description { get; set; }
+
 		public PilotDef pilotDef;
 
 		public int Injuries;
 
 		public StatCollection StatCollection = new StatCollection();
+
+		public Pilot()
+		{
+		}
 
 		public Pilot(PilotDef pilotDef)
 		{

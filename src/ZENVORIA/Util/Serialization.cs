@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 
 namespace ZENVORIA.Util
@@ -10,6 +11,16 @@ namespace ZENVORIA.Util
 		public const int STORAGE_SPACE_INT = 4;
 
 		public const int STORAGE_SPACE_BOOL = 1;
+
+		public const int STORAGE_SPACE_FLOAT = 4;
+
+		/// <summary>
+		/// Enums are written as ints.
+		/// </summary>
+		public static int StorageSpaceEnum<T>(T value) where T : Enum
+		{
+			return STORAGE_SPACE_INT;
+		}
 
 		/// <summary>
 		/// A length, then the UTF-8 bytes; a null string takes only the length.

@@ -4,8 +4,8 @@ using System.Text;
 namespace ZENVORIA.Util
 {
 	/// <summary>
-	/// A byte buffer that values are put into and got from in order. Ints take 4 bytes;
-	/// strings are a length (-1 for null) and UTF-8 bytes.
+	/// A byte buffer that values are put into and got from in order. Ints, floats and enums
+	/// take 4 bytes, bools 1; strings are a length (-1 for null) and UTF-8 bytes.
 	/// </summary>
 	public class SerializationStream
 	{
@@ -81,6 +81,41 @@ namespace ZENVORIA.Util
 			string value = Encoding.UTF8.GetString(this.buffer, this.position, length);
 			this.position += length;
 			return value;
+		}
+
+		public void PutBool(bool value)
+		{
+			this.Need(1);
+			this.buffer[this.position] = value ? (byte)1 : (byte)0;
+			this.position += 1;
+		}
+
+		public bool GetBool()
+		{
+			this.Need(1);
+			bool value = this.buffer[this.position] != 0;
+			this.position += 1;
+			return value;
+		}
+
+		public void PutFloat(float value)
+		{
+			this.PutInt(BitConverter.SingleToInt32Bits(value));
+		}
+
+		public float GetFloat()
+		{
+			return BitConverter.Int32BitsToSingle(this.GetInt());
+		}
+
+		public void PutEnum<T>(T value) where T : Enum
+		{
+			this.PutInt(Convert.ToInt32(value));
+		}
+
+		public T GetEnum<T>() where T : Enum
+		{
+			return (T)Enum.ToObject(typeof(T), this.GetInt());
 		}
 	}
 }
