@@ -29,6 +29,12 @@ namespace BattleTech
 
 		public HexGrid HexGrid { get; set; }
 
+		public AttackDirector AttackDirector { get; set; } = new AttackDirector();
+
+		public TurnDirector TurnDirector { get; set; } = new TurnDirector();
+
+		public NetworkRandom NetworkRandom { get; set; } = new NetworkRandom(0);
+
 		/// <summary>
 		/// Every unit in the fight, as the combat adds them.
 		/// </summary>
