@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace BattleTech
+namespace BattleTech.Save.Test
 {
 	/// <summary>
 	/// Objects a save refers to, by key. Dependencies are asked of the data manager when a save loads.
