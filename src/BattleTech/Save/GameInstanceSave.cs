@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BattleTech.Save.SaveGameStructure;
+using BattleTech.Save.Test;
 
 namespace BattleTech.Save
 {
