@@ -24,6 +24,17 @@ namespace ZENVORIA
 			}
 		}
 
+		/// <summary>Makes this the instance unless another one already is; false for a duplicate.</summary>
+		protected bool SingletonInit()
+		{
+			if (instance != null && instance != this)
+			{
+				return false;
+			}
+			instance = this as T;
+			return true;
+		}
+
 		protected virtual void Awake()
 		{
 			if (instance == null)

@@ -5,9 +5,12 @@ namespace BattleTech.Save
 	/// </summary>
 	public class SaveManager
 	{
+		private readonly Core.SaveSystem saveSystem;
+
 		public SaveManager(MessageCenter messageCenter)
 		{
-			this.GameInstanceSaves = new SaveGameStructure.SaveGameStructure(messageCenter, new Core.SaveSystem(null));
+			this.saveSystem = new Core.SaveSystem(messageCenter);
+			this.GameInstanceSaves = new SaveGameStructure.SaveGameStructure(messageCenter, this.saveSystem);
 		}
 
 		public SaveGameStructure.SaveGameStructure GameInstanceSaves { get; private set; }
@@ -16,6 +19,7 @@ namespace BattleTech.Save
 
 		public void Update()
 		{
+			this.saveSystem.MainThreadTick();
 		}
 
 		public void Shutdown()

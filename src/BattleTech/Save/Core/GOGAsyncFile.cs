@@ -93,7 +93,7 @@ namespace BattleTech.Save.Core
             // The guard and the single callback work the same as in BeginRead.
             if ( IOActive() )
             {
-                throw new Exception( "Unable to begin read while reading!" );
+                throw new Exception( "Unable to begin write while writing!" );
             }
 
             
