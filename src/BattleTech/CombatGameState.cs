@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+
 namespace BattleTech
 {
 	/// <summary>
@@ -17,6 +20,35 @@ namespace BattleTech
 		public bool IsDestroyed { get; private set; }
 
 		public bool Saving { get; private set; }
+
+		public CombatGameConstants Constants { get; set; }
+
+		public EffectManager EffectManager { get; set; } = new EffectManager();
+
+		public EncounterLayerData EncounterLayerData { get; set; }
+
+		public HexGrid HexGrid { get; set; }
+
+		public AttackDirector AttackDirector { get; set; } = new AttackDirector();
+
+		public TurnDirector TurnDirector { get; set; } = new TurnDirector();
+
+		public NetworkRandom NetworkRandom { get; set; } = new NetworkRandom(0);
+
+		/// <summary>
+		/// Every unit in the fight, as the combat adds them.
+		/// </summary>
+		public List<AbstractActor> AllActors { get; } = new List<AbstractActor>();
+
+		public List<Mech> AllMechs
+		{
+			get { return this.AllActors.OfType<Mech>().ToList(); }
+		}
+
+		public ICombatant FindCombatantByGUID(string guid, bool returnDestroyed = false)
+		{
+			return this.AllActors.Find(a => a.GUID == guid && (returnDestroyed || !a.IsDead));
+		}
 
 		public void FirstTimeInit(Contract contract, GameInstance game, string playerGUID)
 		{

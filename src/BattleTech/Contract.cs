@@ -1,3 +1,5 @@
+using BattleTech.Save.Test;
+
 namespace BattleTech
 {
 	/// <summary>
