@@ -281,4 +281,16 @@ public class P6SaveTests : IDisposable
 		Assert.False(unlocked);
 		EngineLoop.Reset();
 	}
+
+	[Fact]
+	public void TestSaverWritesExampleAndReloadsItOnEachBusyMessage()
+	{
+		IStorage storage = this.FreshStorage();
+		new GameObject("TestSaver").AddComponent<TestSaver>();
+		EngineLoop.RunFrames(3);
+		byte[] saved = new byte[6];
+		storage.FileRead("example.txt", saved, 6);
+		Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6 }, saved);
+		Assert.Equal(new[] { "Bytes Saved", "SaveLoadRequestComplete", "Bytes Saved", "Bytes Loaded", "SaveLoadRequestComplete", "Bytes Saved", "Bytes Loaded", "SaveLoadRequestComplete" }, this.logs);
+	}
 }
