@@ -90,6 +90,7 @@ namespace BattleTech
 			{
 				AIOrderBox orderBox = new AIOrderBox();
 				orderBox.Load(stream);
+				contentsBox.Add(orderBox);
 			}
 		}
 

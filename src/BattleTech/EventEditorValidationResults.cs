@@ -21,7 +21,7 @@ namespace BattleTech
         {
             foreach(EventEditorValidationMessage message in validationMessageList)
             {
-                // The >= test relies on the enum's declared order, so Critical and any level
+                // The >= test relies on the enum's declared order, so CriticalError and any level
                 // ranked above Error also count as errors; an empty list returns false.
                 if(message.messageType >= EventEditorValidationMessageType.Error){
                     return true;
@@ -33,10 +33,10 @@ namespace BattleTech
         //Check for critical messages
         public bool HasCriticalErrors()
         {
-            // Stops at the first message ranked Critical or higher by enum order.
+            // Stops at the first message ranked CriticalError or higher by enum order.
             foreach (EventEditorValidationMessage message in validationMessageList)
             {
-                if (message.messageType >= EventEditorValidationMessageType.Critical)
+                if (message.messageType >= EventEditorValidationMessageType.CriticalError)
                 {
                     return true;
                 }

@@ -7,7 +7,6 @@
  * fields in the same fixed order, so a change to one must be matched in the other and in Load.
  */
 using fastJSON;
-using ZENVORIA.Data;
 using ZENVORIA.Util;
 using System.Collections.Generic;
 
@@ -98,18 +97,18 @@ namespace BattleTech
         public virtual int Size()
         {
             int size = 0;
-            size += Serialization.StorageSpaceString(this.GUID);
-            size += Serialization.STORAGE_SPACE_INT;
-            size += Serialization.STORAGE_SPACE_BOOL;
+            size += ZENVORIA.Util.Serialization.StorageSpaceString(this.GUID);
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
             if (this.OnAddSequence != null) {
                 size += this.OnAddSequence.Size();
             }
-            size += Serialization.STORAGE_SPACE_BOOL;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
             if (this.EventSequence != null) {
                 size += this.EventSequence.Size();
             }
             size += this.CreatedFromAbility.Size();
-            size += Serialization.STORAGE_SPACE_BOOL;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
             return size;
         }
 
@@ -138,12 +137,21 @@ namespace BattleTech
             stream.PutBool(this.ShowInPhaseTrack);
         }
 
+        /// <summary>
+        /// Each saved sequence reads its data back into the sequence the event was built with.
+        /// </summary>
         public virtual void Load(SerializationStream stream)
         {
             this.GUID = stream.GetString();
             this.PhaseCountdown = stream.GetInt();
             bool hasOnAddSequence = stream.GetBool();
+            if (hasOnAddSequence) {
+                this.OnAddSequence.Load(stream);
+            }
             bool hasEventSequence = stream.GetBool();
+            if (hasEventSequence) {
+                this.EventSequence.Load(stream);
+            }
             // A fresh AbilityDef is created before loading, replacing whatever the constructor
             // stored.
             this.CreatedFromAbility = new AbilityDef();

@@ -10,7 +10,6 @@ using ZENVORIA.Util;
 
 
 using BattleTech.Framework;
-using BattleTech.StringInterpolation;
 using System.Linq;
 
 namespace BattleTech.Framework

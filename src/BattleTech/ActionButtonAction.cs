@@ -1,0 +1,9 @@
+namespace BattleTech
+{
+	public enum ActionButtonAction
+	{
+		None,
+		Supress,
+		Reset
+	}
+}

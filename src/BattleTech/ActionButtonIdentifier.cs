@@ -1,0 +1,10 @@
+namespace BattleTech
+{
+	public enum ActionButtonIdentifier
+	{
+		None,
+		All,
+		PanToNewContacts,
+		DeathCamera
+	}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using BattleTech.Serialization;
+
+namespace BattleTech
+{
+	/// <summary>
+	/// The root object of one encounter layer: its audio event set and the team definitions a
+	/// designer can pick from.
+	/// </summary>
+	[SerializableContract("EncounterLayerData")]
+	public class EncounterLayerData : EncounterObjectGameLogic
+	{
+		[SerializableMember(SerializationTarget.All)]
+		public string audioEventDefId;
+
+		[SerializableMember(SerializationTarget.All)]
+		public List<string> teamDefinitionGuidList = new List<string>();
+
+		public override TaggedObjectType Type
+		{
+			get { return TaggedObjectType.Layer; }
+		}
+
+		/// <summary>
+		/// The team's place in the team picker, where entry 0 is "no team": a GUID not in the list
+		/// gives 0.
+		/// </summary>
+		public int GetSelectedTeamIndex(string teamDefinitionGuid)
+		{
+			return this.teamDefinitionGuidList.IndexOf(teamDefinitionGuid) + 1;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace BattleTech.Framework
+{
+	[Serializable]
+	public class TimerObjectiveRef : EncounterObjectRef<BattleTech.Designed.TimerObjective>
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using BattleTech.Serialization;
+
+namespace BattleTech
+{
+	/// <summary>
+	/// Places a lance of units; it keeps the lance it spawned.
+	/// </summary>
+	[SerializableContract("LanceSpawnerGameLogic")]
+	public class LanceSpawnerGameLogic : EncounterObjectGameLogic
+	{
+		[fastJSON.JsonIgnore]
+		public Lance lance;
+
+		public override TaggedObjectType Type
+		{
+			get { return TaggedObjectType.LanceSpawner; }
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace BattleTech
+{
+	public enum ObjectiveStatus
+	{
+		Incomplete,
+		Succeeded,
+		Failed,
+		Ignored
+	}
+}

@@ -1,0 +1,12 @@
+namespace BattleTech
+{
+	public enum ObjectiveStatusEvaluationType
+	{
+		None,
+		InProgress,
+		NotInProgress,
+		Failed,
+		Success,
+		Complete
+	}
+}

@@ -1,0 +1,9 @@
+namespace BattleTech
+{
+	public enum RegionMovementType
+	{
+		None,
+		Entered,
+		Exited
+	}
+}

@@ -1,0 +1,10 @@
+namespace BattleTech
+{
+	public enum RegionOccupationEvaluationType
+	{
+		None,
+		AllOccupy,
+		NoneOccupy,
+		SomeOccupy
+	}
+}

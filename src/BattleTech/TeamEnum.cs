@@ -1,0 +1,12 @@
+namespace BattleTech
+{
+	public enum TeamEnum
+	{
+		None,
+		Player1,
+		Player2,
+		Employer,
+		Target,
+		Neutral
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace BattleTech
+{
+	[Flags]
+	public enum TerrainMaskFlags
+	{
+		None = 0
+	}
+}

@@ -1,0 +1,10 @@
+namespace BattleTech
+{
+	public enum TimerStatusType
+	{
+		None,
+		Running,
+		Paused,
+		Finished
+	}
+}
