@@ -18,6 +18,19 @@ namespace BattleTech
 
 		public bool Saving { get; private set; }
 
+		/// <summary>
+		/// The encounter's tagged items, found by GUID, type and tags.
+		/// </summary>
+		public ItemRegistry ItemRegistry { get; } = new ItemRegistry();
+
+		/// <summary>
+		/// Combat messages go through the game's message center.
+		/// </summary>
+		public MessageCenter MessageCenter
+		{
+			get { return this.BattleTechGame.MessageCenter; }
+		}
+
 		public void FirstTimeInit(Contract contract, GameInstance game, string playerGUID)
 		{
 			this.ActiveContract = contract;

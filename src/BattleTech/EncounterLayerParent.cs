@@ -6,13 +6,11 @@ namespace BattleTech
 	/// <summary>
 	/// Parent of the encounter layers in a combat scene. Messages that encounter logic sends while
 	/// the combat may still be loading are queued here and published, in order, on the first
-	/// frame that has a combat to publish them to.
+	/// frame on which the game has a combat to publish them to.
 	/// </summary>
 	public class EncounterLayerParent : MonoBehaviour
 	{
 		private static readonly List<MessageCenterMessage> loadAwareMessages = new List<MessageCenterMessage>();
-
-		public CombatGameState Combat;
 
 		public static void EnqueueLoadAwareMessage(MessageCenterMessage message)
 		{
@@ -21,7 +19,8 @@ namespace BattleTech
 
 		private void Update()
 		{
-			if (this.Combat == null)
+			CombatGameState combat = UnityGameInstance.BattleTechGame == null ? null : UnityGameInstance.BattleTechGame.Combat;
+			if (combat == null)
 			{
 				return;
 			}
@@ -29,7 +28,7 @@ namespace BattleTech
 			{
 				MessageCenterMessage message = loadAwareMessages[0];
 				loadAwareMessages.RemoveAt(0);
-				this.Combat.MessageCenter.PublishMessage(message);
+				combat.MessageCenter.PublishMessage(message);
 			}
 		}
 	}

@@ -1,16 +1,28 @@
 namespace BattleTech
 {
 	/// <summary>
-	/// Names the team definitions an encounter's teams are made from.
+	/// The team definitions an encounter's teams are made from, known by fixed GUIDs.
 	/// </summary>
 	public class TeamDefinition
 	{
+		public const string Player1TeamDefinitionGuid = "bf40fd39-ccf9-47c4-94a6-061809681140";
+
+		public const string Player2TeamDefinitionGuid = "757173dd-b4e1-4bb5-9bee-d78e623cc867";
+
 		/// <summary>
-		/// Each team value has one definition GUID, built from its name; None has none.
+		/// None has no definition, so it gives null.
 		/// </summary>
 		public static string GetTeamDefinitionGuidFromEnum(TeamEnum team)
 		{
-			return team == TeamEnum.None ? null : "teamdefinition_" + team.ToString().ToLowerInvariant();
+			switch (team)
+			{
+				case TeamEnum.Player1:
+					return Player1TeamDefinitionGuid;
+				case TeamEnum.Player2:
+					return Player2TeamDefinitionGuid;
+				default:
+					return null;
+			}
 		}
 	}
 }

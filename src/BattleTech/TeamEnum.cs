@@ -4,9 +4,6 @@ namespace BattleTech
 	{
 		None,
 		Player1,
-		Player2,
-		Employer,
-		Target,
-		Neutral
+		Player2
 	}
 }

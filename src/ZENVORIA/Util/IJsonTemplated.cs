@@ -1,7 +1,7 @@
 namespace ZENVORIA.Util
 {
 	/// <summary>
-	/// An object with a JSON form and a template of its defaults.
+	/// An object read from and written to JSON, which can also write a blank template of itself.
 	/// </summary>
 	public interface IJsonTemplated
 	{

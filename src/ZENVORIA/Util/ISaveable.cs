@@ -1,14 +1,14 @@
 namespace ZENVORIA.Util
 {
 	/// <summary>
-	/// An object that writes itself into a SerializationStream and reads itself back; Size gives
-	/// the bytes Save writes.
+	/// An object that writes itself to a SerializationStream. Size must give the bytes Save
+	/// writes; Load reads them back in the same order, then LoadComplete finishes the object.
 	/// </summary>
 	public interface ISaveable
 	{
-		int Size();
-
 		bool ShouldSave();
+
+		int Size();
 
 		void Save(SerializationStream stream);
 

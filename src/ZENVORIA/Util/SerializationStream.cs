@@ -1,57 +1,61 @@
 using System;
-using System.IO;
 using System.Text;
 
 namespace ZENVORIA.Util
 {
 	/// <summary>
-	/// Binary stream the ISaveable objects write themselves into and read themselves back from,
-	/// value by value in a fixed order. Sizes follow Serialization's storage-space rules.
+	/// A byte buffer that values are put into and got from in order. Ints, floats and enums
+	/// take 4 bytes, bools 1; strings are a length (-1 for null) and UTF-8 bytes.
 	/// </summary>
 	public class SerializationStream
 	{
-		private readonly MemoryStream memory;
-		private readonly BinaryWriter writer;
-		private readonly BinaryReader reader;
+		private byte[] buffer;
 
-		public SerializationStream() : this(0)
-		{
-		}
+		private int position;
 
 		public SerializationStream(int size)
 		{
-			this.memory = new MemoryStream(size);
-			this.writer = new BinaryWriter(this.memory, Encoding.UTF8);
-			this.reader = new BinaryReader(this.memory, Encoding.UTF8);
+			this.buffer = new byte[size];
 		}
 
-		public SerializationStream(byte[] bytes) : this(0)
+		public SerializationStream(byte[] data)
 		{
-			this.memory.Write(bytes, 0, bytes.Length);
-			this.memory.Position = 0;
+			this.buffer = data;
+		}
+
+		public byte[] GetBuffer()
+		{
+			return this.buffer;
 		}
 
 		public int Position
 		{
-			get { return (int)this.memory.Position; }
-			set { this.memory.Position = value; }
+			get { return this.position; }
 		}
 
-		public byte[] GetBytes()
+		private void Need(int count)
 		{
-			return this.memory.ToArray();
+			if (this.position + count > this.buffer.Length)
+			{
+				throw new IndexOutOfRangeException("SerializationStream: " + count + " bytes past the end at " + this.position);
+			}
 		}
 
-		public void PutInt(int value) => this.writer.Write(value);
-		public int GetInt() => this.reader.ReadInt32();
-		public void PutBool(bool value) => this.writer.Write(value);
-		public bool GetBool() => this.reader.ReadBoolean();
-		public void PutFloat(float value) => this.writer.Write(value);
-		public float GetFloat() => this.reader.ReadSingle();
+		public void PutInt(int value)
+		{
+			this.Need(4);
+			BitConverter.TryWriteBytes(new Span<byte>(this.buffer, this.position, 4), value);
+			this.position += 4;
+		}
 
-		/// <summary>
-		/// A length in bytes, -1 for null, then the UTF-8 bytes.
-		/// </summary>
+		public int GetInt()
+		{
+			this.Need(4);
+			int value = BitConverter.ToInt32(this.buffer, this.position);
+			this.position += 4;
+			return value;
+		}
+
 		public void PutString(string value)
 		{
 			if (value == null)
@@ -61,16 +65,57 @@ namespace ZENVORIA.Util
 			}
 			byte[] bytes = Encoding.UTF8.GetBytes(value);
 			this.PutInt(bytes.Length);
-			this.writer.Write(bytes);
+			this.Need(bytes.Length);
+			Buffer.BlockCopy(bytes, 0, this.buffer, this.position, bytes.Length);
+			this.position += bytes.Length;
 		}
 
 		public string GetString()
 		{
 			int length = this.GetInt();
-			return length < 0 ? null : Encoding.UTF8.GetString(this.reader.ReadBytes(length));
+			if (length < 0)
+			{
+				return null;
+			}
+			this.Need(length);
+			string value = Encoding.UTF8.GetString(this.buffer, this.position, length);
+			this.position += length;
+			return value;
 		}
 
-		public void PutEnum<T>(T value) where T : Enum => this.PutInt(Convert.ToInt32(value));
-		public T GetEnum<T>() where T : Enum => (T)Enum.ToObject(typeof(T), this.GetInt());
+		public void PutBool(bool value)
+		{
+			this.Need(1);
+			this.buffer[this.position] = value ? (byte)1 : (byte)0;
+			this.position += 1;
+		}
+
+		public bool GetBool()
+		{
+			this.Need(1);
+			bool value = this.buffer[this.position] != 0;
+			this.position += 1;
+			return value;
+		}
+
+		public void PutFloat(float value)
+		{
+			this.PutInt(BitConverter.SingleToInt32Bits(value));
+		}
+
+		public float GetFloat()
+		{
+			return BitConverter.Int32BitsToSingle(this.GetInt());
+		}
+
+		public void PutEnum<T>(T value) where T : Enum
+		{
+			this.PutInt(Convert.ToInt32(value));
+		}
+
+		public T GetEnum<T>() where T : Enum
+		{
+			return (T)Enum.ToObject(typeof(T), this.GetInt());
+		}
 	}
 }
