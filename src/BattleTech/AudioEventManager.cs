@@ -1,17 +1,14 @@
 /*
- * Plain stand-in: the audio event manager posts a named sound event through the sound engine on
- * the given emitter, or on no emitter when none is given. The event set id is not looked up.
+ * Plain stand-in: the audio event manager posts a named sound event through the game's Wwise front
+ * on the given emitter (the global one when none is given). The event set id is not looked up.
  */
-using UnityEngine;
-
 namespace BattleTech
 {
 	public static class AudioEventManager
 	{
 		public static uint PlayAudioEvent(string audioEventDefId, string eventName, AkGameObj audioObject, AkCallbackManager.EventCallback callback)
 		{
-			GameObject emitter = audioObject == null ? null : audioObject.gameObject;
-			return AkSoundEngine.PostEvent(eventName, emitter);
+			return WwiseManager.PostEventByName(eventName, audioObject == null ? WwiseManager.GlobalAudioObject : audioObject, callback);
 		}
 	}
 }

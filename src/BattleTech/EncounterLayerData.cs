@@ -1,15 +1,18 @@
 using System.Collections.Generic;
 using BattleTech.Serialization;
+using UnityEngine;
 
 namespace BattleTech
 {
 	/// <summary>
-	/// The root object of one encounter layer: its audio event set and the team definitions a
-	/// designer can pick from.
+	/// The root object of one encounter layer: its boundary, its audio event set and the team
+	/// definitions a designer can pick from.
 	/// </summary>
 	[SerializableContract("EncounterLayerData")]
 	public class EncounterLayerData : EncounterObjectGameLogic
 	{
+		public EncounterBoundaryChunk encounterBoundaryChunk;
+
 		[SerializableMember(SerializationTarget.All)]
 		public string audioEventDefId;
 
@@ -19,6 +22,11 @@ namespace BattleTech
 		public override TaggedObjectType Type
 		{
 			get { return TaggedObjectType.Layer; }
+		}
+
+		public bool IsInEncounterBounds(Vector3 position)
+		{
+			return this.encounterBoundaryChunk != null && this.encounterBoundaryChunk.IsInside(position);
 		}
 
 		/// <summary>

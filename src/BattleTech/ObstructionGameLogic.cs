@@ -3,14 +3,17 @@ using BattleTech.Serialization;
 namespace BattleTech
 {
 	/// <summary>
-	/// An obstruction placed in the encounter; when a building model stands on it, it belongs to
-	/// the team whose definition GUID it holds.
+	/// An obstruction placed in the encounter; when it is a real building (it holds the combat
+	/// building made for it), it belongs to the team whose definition GUID it holds.
 	/// </summary>
 	[SerializableContract("ObstructionGameLogic")]
 	public class ObstructionGameLogic : EncounterObjectGameLogic
 	{
 		[SerializableMember(SerializationTarget.All)]
 		public string teamDefinitionGuid;
+
+		[fastJSON.JsonIgnore]
+		public Building building;
 
 		public override TaggedObjectType Type
 		{
@@ -19,11 +22,11 @@ namespace BattleTech
 
 		public bool IsRealBuilding
 		{
-			get { return this.GetComponentInChildren<global::Building>() != null; }
+			get { return this.building != null; }
 		}
 
 		/// <summary>
-		/// Takes the team only when a building model stands on this obstruction.
+		/// Takes the team only when this obstruction is a real building.
 		/// </summary>
 		public void SetTeamIfRealBuilding(string teamDefinitionGuid)
 		{

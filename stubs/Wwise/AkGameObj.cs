@@ -1,7 +1,4 @@
-// Stand-in for the Wwise sound engine's Unity integration (AkGameObj): the component that makes a
-// game object a sound emitter.
-using UnityEngine;
-
-public class AkGameObj : MonoBehaviour
+// Stand-in for the Wwise sound engine's game object component (AkGameObj): marks where sounds play from.
+public class AkGameObj : UnityEngine.MonoBehaviour
 {
 }

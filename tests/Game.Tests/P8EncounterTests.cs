@@ -136,7 +136,7 @@ public class P8EncounterTests
 		alive.comparisson = Operator.GreaterThan;
 		alive.numberOfAlive = 1;
 		Assert.True(alive.Evaluate(null, "t"));
-		a.HasHandledDeath = true;
+		a.HandleDeath("p");
 		Assert.False(alive.Evaluate(null, "t"));
 
 		TimerStatusConditional timerCond = Conditional<TimerStatusConditional>(combat);
@@ -351,10 +351,10 @@ public class P8EncounterTests
 		Assert.Empty(assignment.Validate(Dict(assignment)));
 		assignment.requiredTagsOnBuilding.Add("depot");
 		ObstructionGameLogic depot = Place<ObstructionGameLogic>(combat, "depot", "depot");
-		new GameObject("model", typeof(global::Building)).transform.SetParent(depot.transform);
+		depot.building = new BattleTech.Building(combat, "depot-building", new PilotableActorDef());
 		ObstructionGameLogic rock = Place<ObstructionGameLogic>(combat, "rock", "depot");
 		ObstructionGameLogic other = Place<ObstructionGameLogic>(combat, "other");
-		new GameObject("model", typeof(global::Building)).transform.SetParent(other.transform);
+		other.building = new BattleTech.Building(combat, "other-building", new PilotableActorDef());
 		assignment.AssignBuildingsToTeam();
 		Assert.Equal((TeamDefinition.Player2TeamDefinitionGuid, (string)null, (string)null), (depot.teamDefinitionGuid, rock.teamDefinitionGuid, other.teamDefinitionGuid));
 
@@ -394,8 +394,8 @@ public class P8EncounterTests
 		center.AddSubscriber(MessageCenterMessageType.OnReportMechwarriorSkillUp, handler);
 		center.AddSubscriber(MessageCenterMessageType.OnReportMechWarriorKilled, handler);
 		center.AddFiniteSubscriber(MessageCenterMessageType.OnReportMoraleMax, m => seen.Add(m) || true);
-		Pilot before = new Pilot { Gunnery = 3, Piloting = 4, Tactics = 5, Guts = 2 };
-		Pilot after = new Pilot { Gunnery = 5, Piloting = 4, Tactics = 4, Guts = 3 };
+		Pilot before = new Pilot(new PilotDef(new DescriptionDef(), 4, 2, 3) { BaseGunnery = 3, BaseTactics = 5 });
+		Pilot after = new Pilot(new PilotDef(new DescriptionDef(), 4, 3, 3) { BaseGunnery = 5, BaseTactics = 4 });
 		center.PublishMessage(new ReportMechWarriorSkillUpMessage(before, after));
 		center.PublishMessage(new ReportMoraleMaxMessage());
 		center.PublishMessage(new ReportMoraleMaxMessage());
@@ -405,7 +405,7 @@ public class P8EncounterTests
 		ReportMechwarriorKilledMessage killed = new ReportMechwarriorKilledMessage(after, "Raid");
 		ReportMechwarriorKilledMessage read = new ReportMechwarriorKilledMessage(null, null);
 		read.FromJSON(killed.ToJSON());
-		Assert.Equal(("Raid", 5), (read.contractName, read.killedPilot.Gunnery));
+		Assert.Equal(("Raid", 5), (read.contractName, read.killedPilot.pilotDef.BaseGunnery));
 		ReportSimGameInitMessage init = new ReportSimGameInitMessage();
 		Assert.Contains("IsFromSave", init.GenerateJSONTemplate());
 		ReportMovementCompleteMessage moved = new ReportMovementCompleteMessage(null);
