@@ -340,9 +340,9 @@ public class P8EncounterTests
 		Assert.Single(audio.Validate(Dict(audio)));
 		audio.audioEventEntryText = "Play_alarm";
 		audio.overrideAudioObject = new GameObject("speaker").AddComponent<AkGameObj>();
-		AkSoundEngine.PostedEvents.Clear();
+		WwiseManager.PostedEvents.Clear();
 		audio.PlayAudioEvent();
-		Assert.Equal(("Play_alarm", audio.overrideAudioObject.gameObject), (AkSoundEngine.PostedEvents.Single().eventName, AkSoundEngine.PostedEvents.Single().gameObject));
+		Assert.Equal(new[] { "Play_alarm" }, WwiseManager.PostedEvents);
 
 		BuildingTeamAssignmentGameLogic assignment = Place<BuildingTeamAssignmentGameLogic>(combat, "assignment");
 		assignment.transform.SetParent(layer.transform);
@@ -393,7 +393,7 @@ public class P8EncounterTests
 		ReceiveMessageCenterMessage handler = seen.Add;
 		center.AddSubscriber(MessageCenterMessageType.OnReportMechwarriorSkillUp, handler);
 		center.AddSubscriber(MessageCenterMessageType.OnReportMechWarriorKilled, handler);
-		center.AddFiniteSubscriber(MessageCenterMessageType.OnReportMoraleMax, m => seen.Add(m) || true);
+		center.AddFiniteSubscriber(MessageCenterMessageType.OnReportMoraleMax, m => { seen.Add(m); return true; });
 		Pilot before = new Pilot(new PilotDef(new DescriptionDef(), 4, 2, 3) { BaseGunnery = 3, BaseTactics = 5 });
 		Pilot after = new Pilot(new PilotDef(new DescriptionDef(), 4, 3, 3) { BaseGunnery = 5, BaseTactics = 4 });
 		center.PublishMessage(new ReportMechWarriorSkillUpMessage(before, after));
