@@ -21,6 +21,8 @@ namespace BattleTech.Data
 
 		public AssetUnlocks Unlocks { get; private set; }
 
+		public DictionaryStore<FactionDef> Factions { get; } = new DictionaryStore<FactionDef>();
+
 		public BattleTech.Save.SaveManager SaveManager { get; private set; }
 
 		public void SetBTDataManagers(BattleTech.Save.SaveManager saveManager, AssetUnlocks unlocks)

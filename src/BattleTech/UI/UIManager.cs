@@ -25,6 +25,8 @@ namespace BattleTech.UI
 
 		public UIColorRefs UIColorRefs { get; } = new UIColorRefs();
 
+		public UILookAndColorConstants UILookAndColorConstants { get; } = new UILookAndColorConstants();
+
 		public bool ToggleUINode { get; set; } = true;
 
 		public bool ToggleInWorldNode { get; set; } = true;

@@ -1,0 +1,10 @@
+namespace BattleTech.UI
+{
+    /// <summary>
+    /// The UI's shared look: icons and colour entries that data names by field name.
+    /// </summary>
+    public class UILookAndColorConstants
+    {
+        public SVGImporter.SVGAsset GeneralEquipIcon;
+    }
+}
