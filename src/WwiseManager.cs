@@ -22,4 +22,11 @@ public class WwiseManager : UnityEngine.MonoBehaviour
 		PostedEvents.Add(audioEvent.ToString());
 		return (uint)PostedEvents.Count;
 	}
+
+	/// <summary>Posts a sound event given by its name.</summary>
+	public static uint PostEventByName(string eventName, AkGameObj sourceObject, object callback = null, object cookie = null)
+	{
+		PostedEvents.Add(eventName);
+		return (uint)PostedEvents.Count;
+	}
 }

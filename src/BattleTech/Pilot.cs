@@ -22,6 +22,16 @@ namespace BattleTech
 			this.pilotDef = pilotDef;
 		}
 
+		public int Gunnery
+		{
+			get { return this.pilotDef.BaseGunnery; }
+		}
+
+		public int Tactics
+		{
+			get { return this.pilotDef.BaseTactics; }
+		}
+
 		public int Piloting
 		{
 			get { return this.pilotDef.BasePiloting; }

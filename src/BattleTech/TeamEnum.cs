@@ -1,0 +1,9 @@
+namespace BattleTech
+{
+	public enum TeamEnum
+	{
+		None,
+		Player1,
+		Player2
+	}
+}
