@@ -7,6 +7,8 @@ namespace BattleTech
 	{
 		public string ChassisID;
 
+		public ChassisDef Chassis;
+
 		public MechDef(DescriptionDef description, string chassisID)
 		{
 			this.Description = description;

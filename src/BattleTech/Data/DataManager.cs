@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using UnityEngine;
+
 namespace BattleTech.Data
 {
 	/// <summary>
@@ -34,6 +37,39 @@ namespace BattleTech.Data
 		public LoadRequest CreateLoadRequest(System.Action<LoadRequest> loadCompleteCallback, bool useResourceLocator)
 		{
 			return new LoadRequest(this, loadCompleteCallback);
+		}
+
+		private readonly Dictionary<string, Stack<GameObject>> pooledObjects = new Dictionary<string, Stack<GameObject>>();
+
+		/// <summary>
+		/// Takes an object made from the named prefab out of the pool, or makes one; the repo holds no
+		/// prefabs, so a new one is the engine's blank placeholder named after it.
+		/// </summary>
+		public GameObject PooledInstantiate(string id)
+		{
+			Stack<GameObject> pool;
+			while (pooledObjects.TryGetValue(id, out pool) && pool.Count > 0)
+			{
+				GameObject pooled = pool.Pop();
+				if (pooled != null)
+				{
+					pooled.SetActive(true);
+					return pooled;
+				}
+			}
+			return GameObject.CreatePlaceholder(id, false);
+		}
+
+		/// <summary>Puts an object made from the named prefab away, hidden, for PooledInstantiate to reuse.</summary>
+		public void PoolGameObject(string id, GameObject obj)
+		{
+			obj.SetActive(false);
+			obj.transform.SetParent(null, false);
+			if (!pooledObjects.TryGetValue(id, out Stack<GameObject> pool))
+			{
+				pooledObjects[id] = pool = new Stack<GameObject>();
+			}
+			pool.Push(obj);
 		}
 
 		public void Update(float deltaTime)

@@ -16,9 +16,25 @@ namespace BattleTech.UI
 
 		public ButtonState State { get; private set; } = ButtonState.Enabled;
 
+		/// <summary>The radio set this button belongs to, if any.</summary>
+		public ZENVORIARadioSet parentRadioSet;
+
 		public virtual void SetState(ButtonState newState, bool forceInstant = false)
 		{
 			State = newState;
+		}
+
+		/// <summary>Selects this button, and deselects the others of its radio set.</summary>
+		public void ForceRadioSetSelection()
+		{
+			if (parentRadioSet != null)
+			{
+				parentRadioSet.SetSelection(this);
+			}
+			else
+			{
+				SetState(ButtonState.Selected);
+			}
 		}
 
 		public void OnPointerEnter(PointerEventData eventData)

@@ -6,7 +6,6 @@ using BattleTech.UI.TMProWrapper;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using DG.Tweening;
 using UnityEngine.Events;
 using SVGImporter;
 using ZENVORIA.Math;
@@ -1702,21 +1701,25 @@ namespace BattleTech.UI
             }
             else if (sorttype == "Slots")
             {
+                currentListItemSorter = Comparer<InventoryDataObject_BASE>.Create(SortBy_Slots);
                 currentSort = SortBy_Slots;
                 invertSort = false;
             }
             else if (sorttype == "Range")
             {
+                currentListItemSorter = Comparer<InventoryDataObject_BASE>.Create(SortBy_Range);
                 currentSort = SortBy_Range;
                 invertSort = false;
             }
             else if (sorttype == "Heat")
             {
+                currentListItemSorter = Comparer<InventoryDataObject_BASE>.Create(SortBy_HeatGenerated);
                 currentSort = SortBy_HeatGenerated;
                 invertSort = false;
             }
             else if (sorttype == "Cost")
             {
+                currentListItemSorter = Comparer<InventoryDataObject_BASE>.Create(SortBy_Cost);
                 currentSort = SortBy_Cost;
                 invertSort = false;
             }

@@ -1,0 +1,13 @@
+namespace BattleTech
+{
+	public enum ShopItemType
+	{
+		Weapon,
+		AmmunitionBox,
+		HeatSink,
+		JumpJet,
+		Upgrade,
+		MechPart,
+		Mech
+	}
+}
