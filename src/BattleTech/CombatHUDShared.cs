@@ -7,7 +7,6 @@ using BattleTech.Serialization;
 using BattleTech.Save.SaveGameStructure;
 using Localize;
 using UnityEngine;
-using UnityEngine.UI;
 
 #pragma warning disable 1591
 namespace BattleTech
