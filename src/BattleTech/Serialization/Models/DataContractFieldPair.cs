@@ -51,12 +51,11 @@ namespace BattleTech.Serialization.Models
                 return propertyInfo.GetValue(instance);
             };
             this.ContractMemberType = propertyInfo.PropertyType;
-            // Only non-generic property types get a ContractSetter. Generic ones, which include
-            // RepeatedField and MapField, keep whatever setter was there before and must be filled
-            // in place.
+            // RepeatedField and MapField properties have no setter: they get no ContractSetter and
+            // must be filled in place. Every other property gets one.
             if (!propertyInfo.PropertyType.IsGenericType || 
-                (propertyInfo.PropertyType.GetGenericTypeDefinition() == typeof(Google.Protobuf.Collections.RepeatedField<>)) &&
-                propertyInfo.PropertyType.GetGenericTypeDefinition() == typeof(Google.Protobuf.Collections.MapField<,>))
+                (propertyInfo.PropertyType.GetGenericTypeDefinition() != typeof(Google.Protobuf.Collections.RepeatedField<>)) &&
+                propertyInfo.PropertyType.GetGenericTypeDefinition() != typeof(Google.Protobuf.Collections.MapField<,>))
             {
                 this.ContractSetter = (ref object instance, object value) =>
                 {

@@ -56,7 +56,7 @@ namespace BattleTech.Serialization.Models
                 throw new Exception("Not a dictionary!");
             }
 
-            MethodInfo addMethod = DictionaryAddMethod.MakeGenericMethod(type.GetGenericArguments());
+            MethodInfo addMethod = (MethodInfo)MethodBase.GetMethodFromHandle(DictionaryAddMethod.MethodHandle, type.TypeHandle);
 
             return new ReferenceRequiredRequest
             {

@@ -33,9 +33,9 @@ namespace BattleTech.Serialization.Utility
         public MemberGetter<object, object> GetDataObjectGetter(uint tag)
         {
             IEnumerable<FieldInfo> tagFields = this.dataObjectType.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)
-                .Where(f => f.IsLiteral && f.IsInitOnly);
+                .Where(f => f.IsLiteral && !f.IsInitOnly);
 
-            FieldInfo fieldTagNumberPair = tagFields.FirstOrDefault(f => (uint)f.GetRawConstantValue() == tag);
+            FieldInfo fieldTagNumberPair = tagFields.FirstOrDefault(f => Convert.ToUInt32(f.GetRawConstantValue()) == tag);
             
             if (fieldTagNumberPair == null)
             {
