@@ -1,7 +1,6 @@
 using BattleTech;
 using BattleTech.Serialization;
 
-using BattleTech.UI;
 using UnityEngine;
 
 

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using BattleTech.Serialization;
+using ZENVORIA.Logging;
 
 namespace BattleTech
 {
@@ -6,8 +8,12 @@ namespace BattleTech
 	/// Plain stand-in: a mech in combat. Besides what AbstractActor holds, it keeps heat,
 	/// stability, its components and the damage level of each chassis location.
 	/// </summary>
+	[SerializableContract("Mech")]
 	public class Mech : AbstractActor
 	{
+		private static readonly ILog heatLogger = Logger.GetLogger(LoggerNames.COMBATLOG_HEAT);
+
+		[SerializableMember(SerializationTarget.SaveGame)]
 		public float CurrentHeat;
 
 		public float OverheatLevel;
@@ -22,6 +28,25 @@ namespace BattleTech
 
 		public Mech(CombatGameState combat, string guid, MechDef mechDef, Pilot pilot) : base(combat, guid, mechDef, pilot)
 		{
+		}
+
+		/// <summary>
+		/// A mech outside any combat, as deserialization builds it before filling its members.
+		/// </summary>
+		public Mech() : base(null, null, null, null)
+		{
+		}
+
+		/// <summary>
+		/// Adds the heat (negative cools) without heat sinking.
+		/// </summary>
+		public void AdjustHeatDirectly(int amount, int stackItemUID, string reason, bool skipLogging)
+		{
+			this.CurrentHeat += amount;
+			if (!skipLogging)
+			{
+				heatLogger.Log($"Heat {amount:+0;-0} ({reason}) stack {stackItemUID}: now {this.CurrentHeat}");
+			}
 		}
 
 		public MechDef MechDef
