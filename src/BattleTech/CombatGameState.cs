@@ -21,6 +21,19 @@ namespace BattleTech
 
 		public bool Saving { get; private set; }
 
+		/// <summary>
+		/// The encounter's tagged items, found by GUID, type and tags.
+		/// </summary>
+		public ItemRegistry ItemRegistry { get; } = new ItemRegistry();
+
+		/// <summary>
+		/// Combat messages go through the game's message center.
+		/// </summary>
+		public MessageCenter MessageCenter
+		{
+			get { return this.BattleTechGame.MessageCenter; }
+		}
+
 		public CombatGameConstants Constants { get; set; }
 
 		public EffectManager EffectManager { get; set; } = new EffectManager();
@@ -28,6 +41,12 @@ namespace BattleTech
 		public EncounterLayerData EncounterLayerData { get; set; }
 
 		public HexGrid HexGrid { get; set; }
+
+		public AttackDirector AttackDirector { get; set; } = new AttackDirector();
+
+		public TurnDirector TurnDirector { get; set; } = new TurnDirector();
+
+		public NetworkRandom NetworkRandom { get; set; } = new NetworkRandom(0);
 
 		/// <summary>
 		/// Every unit in the fight, as the combat adds them.

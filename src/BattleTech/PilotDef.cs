@@ -7,6 +7,10 @@ namespace BattleTech
 	{
 		public DescriptionDef Description = new DescriptionDef();
 
+		public int BaseGunnery;
+
+		public int BaseTactics;
+
 		public int BasePiloting;
 
 		public int BaseGuts;

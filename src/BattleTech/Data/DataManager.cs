@@ -15,9 +15,13 @@ namespace BattleTech.Data
 
 		public MessageCenter MessageCenter { get; private set; }
 
+		public TextureManager TextureManager { get; } = new TextureManager();
+
 		public ContentPackIndex ContentPackIndex { get; private set; }
 
 		public AssetUnlocks Unlocks { get; private set; }
+
+		public DictionaryStore<FactionDef> Factions { get; } = new DictionaryStore<FactionDef>();
 
 		public BattleTech.Save.SaveManager SaveManager { get; private set; }
 
