@@ -1,5 +1,5 @@
 using BattleTech;
-using BattleTech.UnityGameInstance;
+using static BattleTech.UnityGameInstance;
 using ZENVORIA.Collections;
 
 using System;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using ZENVORIA.Collections;
 
 namespace BattleTech
@@ -79,6 +80,81 @@ namespace BattleTech
 		public List<ITaggedItem> GetAllItems()
 		{
 			return new List<ITaggedItem>(this.items);
+		}
+
+		/// <summary>
+		/// Starts a search for items of the type; WithTag / WithoutTag narrow it.
+		/// </summary>
+		public ItemQuery WithType(TaggedObjectType type)
+		{
+			return new ItemQuery(this, type);
+		}
+
+		/// <summary>
+		/// A search over the registry's items of one type, by tags they must or must not carry. A tag
+		/// may be a pattern: '*' stands for any run of characters, '#' for one digit.
+		/// </summary>
+		public class ItemQuery
+		{
+			private readonly ItemRegistry registry;
+			private readonly TaggedObjectType type;
+			private readonly List<Regex> withTags = new List<Regex>();
+			private readonly List<Regex> withoutTags = new List<Regex>();
+
+			public ItemQuery(ItemRegistry registry, TaggedObjectType type)
+			{
+				this.registry = registry;
+				this.type = type;
+			}
+
+			public ItemQuery WithTag(string tag)
+			{
+				this.withTags.Add(ToPattern(tag));
+				return this;
+			}
+
+			public ItemQuery WithoutTag(string tag)
+			{
+				this.withoutTags.Add(ToPattern(tag));
+				return this;
+			}
+
+			/// <summary>
+			/// The matching items in the order they were added.
+			/// </summary>
+			public List<ITaggedItem> Search()
+			{
+				return this.registry.items.FindAll(item => item.Type == this.type
+					&& this.withTags.TrueForAll(tag => HasTag(item, tag))
+					&& !this.withoutTags.Exists(tag => HasTag(item, tag)));
+			}
+
+			public List<string> SearchForGUIDs()
+			{
+				return this.Search().ConvertAll(item => ((IGuid)item).GUID);
+			}
+
+			private static bool HasTag(ITaggedItem item, Regex tag)
+			{
+				if (item.EncounterTags == null)
+				{
+					return false;
+				}
+				foreach (string itemTag in item.EncounterTags)
+				{
+					if (tag.IsMatch(itemTag))
+					{
+						return true;
+					}
+				}
+				return false;
+			}
+
+			private static Regex ToPattern(string tag)
+			{
+				string pattern = Regex.Escape(tag).Replace("\\*", ".*").Replace("\\#", "\\d");
+				return new Regex("^" + pattern + "$");
+			}
 		}
 	}
 }

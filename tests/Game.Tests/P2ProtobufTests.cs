@@ -113,7 +113,7 @@ namespace Game.Tests
         {
             var types = typeof(FakeVector3DataContract).Assembly.GetTypes()
                 .Where(t => t.Namespace == "BattleTech.DataObjects" && t.IsClass && typeof(IMessage).IsAssignableFrom(t)).ToList();
-            Assert.Equal(234, types.Count);
+            Assert.Equal(235, types.Count);
             foreach (Type type in types)
             {
                 var descriptor = (MessageDescriptor)type.GetProperty("Descriptor").GetValue(null);

@@ -8,6 +8,7 @@ using BattleTech.Serialization.Handlers;
 using BattleTech.Serialization.Models;
 using BattleTech.Serialization.Utility;
 using Google.Protobuf;
+using UnityEngine;
 using Xunit;
 
 public class P3SerializationTests
@@ -142,11 +143,63 @@ public class P3SerializationTests
 		Assert.StartsWith("#####SC######", text);
 		Assert.Contains("Position X=12.3456 (ignore=False)", text);
 		Assert.Contains("Round=3", text);
-		Assert.Equal(left.dataHash, FakeRead(left.GetBytesForOutput()).DataHash1);
+		Assert.Equal(left.dataHash, StatsCompareDataContract.Parser.ParseFrom(left.GetBytesForOutput()).DataHash1);
 	}
 
-	private static StatsCompareDataContract FakeRead(byte[] bytes)
+	private static List<string> CaptureLogs(Action action)
 	{
-		return StatsCompareDataContract.Parser.ParseFrom(bytes);
+		List<string> logs = new List<string>();
+		Application.LogCallback capture = (text, stack, type) => logs.Add(text);
+		Application.logMessageReceived += capture;
+		try
+		{
+			action();
+		}
+		finally
+		{
+			Application.logMessageReceived -= capture;
+		}
+		return logs;
+	}
+
+	[Fact]
+	public void MechSaveManagerRoundTripsAMech()
+	{
+		Mech mech = new Mech { CurrentHeat = 7 };
+		List<string> logs = CaptureLogs(() => new MechSaveManager().SerializeMech(mech));
+		Assert.Equal(12f, mech.CurrentHeat);
+		Assert.Equal(2, logs.Count(l => l.EndsWith("Current Heat 12")));
+
+		Mech read = Serializer.Deserialize<Mech>(Serializer.Serialize(mech, SerializationTarget.SaveGame), SerializationTarget.SaveGame);
+		Assert.Equal(12f, read.CurrentHeat);
+		// Heat is a save-game member only.
+		Assert.Equal(0f, Serializer.Deserialize<Mech>(Serializer.Serialize(mech, SerializationTarget.Networking), SerializationTarget.All).CurrentHeat);
+		Assert.Throws<InvalidOperationException>(() => Serializer.Serialize(new GameObject("x"), SerializationTarget.All));
+	}
+
+	[Fact]
+	public void TestItemRegistrySearchesTheCombatRegistryByTags()
+	{
+		EngineLoop.Reset();
+		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
+		main.AddComponent<DataManagerUnityInstance>();
+		main.AddComponent<UnityGameInstance>();
+		UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "p3" });
+		ItemRegistry registry = UnityGameInstance.BattleTechGame.Combat.ItemRegistry;
+		registry.AddItem(new Mech(null, "kept", null, null));
+
+		new GameObject("tester").AddComponent<TestItemRegistry>();
+		List<string> logs = CaptureLogs(() => EngineLoop.RunFrames(2));
+		Func<string, string> found = heading => string.Join(";", logs.SkipWhile(l => l != heading).Skip(1)
+			.TakeWhile(l => l.StartsWith("Found item")).Select(l => l.Substring(12).Trim('|')));
+
+		Assert.Equal("pc spawner;enemy spawner;npc spawner", found("looking for medium spawners"));
+		Assert.Equal("pc spawner;enemy spawner", found("looking for medium spawners that are not NPC spawners"));
+		Assert.Equal("pc spawner;npc spawner", found("looking for spawners for PCs or NPCs"));
+		Assert.Equal("region for base defensive perimeter;region for base entryway", found("looking for base regions that are not secret"));
+		Assert.Equal("gunspawner #7;gunspawner #17;gunspawner #27;gunspawner #37", found("looking for guns with pattern gun_loc_###7"));
+		// The test clears the registry at the end, and runs only once.
+		Assert.Empty(registry.GetAllItems());
+		Assert.DoesNotContain("testing Item Registry", CaptureLogs(() => EngineLoop.RunFrames(1)));
 	}
 }

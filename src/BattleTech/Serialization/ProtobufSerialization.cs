@@ -108,9 +108,9 @@ namespace BattleTech.Serialization
 
                     PropertyInfo dataProperty = dataObjectType.GetProperties()
                         .FirstOrDefault(p => string.Equals(p.Name, member.Name + "1", StringComparison.OrdinalIgnoreCase));
+                    // A member the data contract's version does not hold is not serialized.
                     if (dataProperty == null)
                     {
-                        Debug.LogWarning($"Contract {name} has no data field for {type.Name}.{member.Name}");
                         continue;
                     }
 
