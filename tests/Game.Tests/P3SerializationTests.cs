@@ -17,6 +17,7 @@ public class P3SerializationTests
 	{
 		public int[,] cells;
 		public List<string> names;
+		public FakeVector3[] points;
 	}
 
 	private static DataContractFieldPair ArrayField(string member, string dataProperty, ArraySerializationOptions options = ArraySerializationOptions.None)
@@ -66,6 +67,7 @@ public class P3SerializationTests
 	public void ArraysAndListsAreFlattenedAndRestored()
 	{
 		ProtobufSerialization serializer = Serializer.Serialization;
+		serializer.Target = SerializationTarget.SaveGame;
 		ArraySerializationHandler handler = new ArraySerializationHandler(serializer.ClassResolver);
 		DataContractFieldPair cells = ArrayField("cells", "SerializedDataKeys1");
 		DataContractFieldPair names = ArrayField("names", "SerializedDataValues1");
@@ -90,6 +92,13 @@ public class P3SerializationTests
 		Assert.False(handler.Deserialize(serializer, names, read, null, new Dictionary<uint, object>()).Success);
 
 		Assert.Throws<InvalidOperationException>(() => handler.Serialize(serializer, names, data, new List<string> { "a", null }, new List<object>()));
+
+		// Contract elements go as their contract's bytes under the class ID of the element type.
+		DataContractFieldPair points = ArrayField("points", "SerializedMetaDataKeys1");
+		Assert.True(handler.Serialize(serializer, points, data, new[] { new FakeVector3 { x = 1 }, new FakeVector3 { z = 2 } }, new List<object>()));
+		Assert.Equal(typeof(FakeVector3), serializer.ClassResolver.ResolveType(data.SerializedMetaDataKeys1.ClassType));
+		handler.Deserialize(serializer, points, read, data.SerializedMetaDataKeys1, new Dictionary<uint, object>());
+		Assert.Equal((1f, 2f), (read.points[0].x, read.points[1].z));
 	}
 
 	[Fact]

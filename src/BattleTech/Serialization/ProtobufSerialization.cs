@@ -29,9 +29,13 @@ namespace BattleTech.Serialization
 
         private readonly List<IContractFieldSerializationHandler> handlers = new List<IContractFieldSerializationHandler>();
 
-        private SerializationTarget target;
+        /// <summary>
+        /// The request of the serialization under way, which nested classes and array elements
+        /// are read and written with.
+        /// </summary>
+        public SerializationTarget Target { get; set; }
 
-        private TargetMaskOperation targetOption;
+        public TargetMaskOperation TargetOption { get; set; }
 
         public ProtobufSerialization(Assembly assembly)
         {
@@ -151,8 +155,8 @@ namespace BattleTech.Serialization
 
         public byte[] Serialize(object instance, SerializationTarget target, TargetMaskOperation targetOption)
         {
-            this.target = target;
-            this.targetOption = targetOption;
+            this.Target = target;
+            this.TargetOption = targetOption;
             return this.SerializeClass(instance, new List<object>()).ClassData;
         }
 
@@ -167,7 +171,7 @@ namespace BattleTech.Serialization
             }
 
             object dataObject = contract.DataObjectFactory();
-            foreach (DataContractFieldPair field in contract.GetFields(this.target, this.targetOption))
+            foreach (DataContractFieldPair field in contract.GetFields(this.Target, this.TargetOption))
             {
                 object value = field.InstanceGetter(instance);
                 // Protobuf has no null: a null member is left out and stays at its default on load.
@@ -227,8 +231,8 @@ namespace BattleTech.Serialization
         /// </summary>
         public object Deserialize(byte[] data, Type type, object instance, SerializationTarget target, TargetMaskOperation targetOption)
         {
-            this.target = target;
-            this.targetOption = targetOption;
+            this.Target = target;
+            this.TargetOption = targetOption;
             if (instance == null)
             {
                 instance = this.GetContract(type).FunctionalityObjectFactory();
@@ -253,7 +257,7 @@ namespace BattleTech.Serialization
             Dictionary<uint, object> references = new Dictionary<uint, object>();
             List<ReferenceRequiredRequest> requests = new List<ReferenceRequiredRequest>();
 
-            foreach (DataContractFieldPair field in contract.GetFields(this.target, this.targetOption))
+            foreach (DataContractFieldPair field in contract.GetFields(this.Target, this.TargetOption))
             {
                 object value = field.ContractGetter(dataObject);
                 IContractFieldSerializationHandler handler = this.handlers.FirstOrDefault(h => h.CanHandle(field, value));
