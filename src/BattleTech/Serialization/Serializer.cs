@@ -1,33 +1,51 @@
-using System;
-using System.Collections.Generic;
 using System.Reflection;
 
 namespace BattleTech.Serialization
 {
-	/// <summary>
-	/// Writes marked objects to their data contracts and back. PrepareSerializer finds the classes
-	/// marked with a data contract, by contract name, once before the first use.
-	/// </summary>
-	public static class Serializer
-	{
-		private static Dictionary<string, Type> contractTypes;
+    /// <summary>
+    /// The program's entry to serialization: one ProtobufSerialization over the game's contracts,
+    /// built by PrepareSerializer or on first use.
+    /// </summary>
+    public static class Serializer
+    {
+        private static readonly object SyncRoot = new object();
 
-		public static void PrepareSerializer()
-		{
-			if (contractTypes != null)
-			{
-				return;
-			}
-			Dictionary<string, Type> found = new Dictionary<string, Type>();
-			foreach (Type type in typeof(Serializer).Assembly.GetTypes())
-			{
-				SerializableContractAttribute contract = type.GetCustomAttribute<SerializableContractAttribute>(false);
-				if (contract != null)
-				{
-					found[contract.ContractName] = type;
-				}
-			}
-			contractTypes = found;
-		}
-	}
+        private static ProtobufSerialization serialization;
+
+        public static ProtobufSerialization Serialization
+        {
+            get
+            {
+                PrepareSerializer();
+                return serialization;
+            }
+        }
+
+        public static void PrepareSerializer()
+        {
+            if (serialization == null)
+            {
+                serialization = new ProtobufSerialization(typeof(Serializer).Assembly);
+            }
+        }
+
+        public static byte[] Serialize(object instance, SerializationTarget target, TargetMaskOperation targetOption = TargetMaskOperation.HAS_ANY)
+        {
+            lock (SyncRoot)
+            {
+                return Serialization.Serialize(instance, target, targetOption);
+            }
+        }
+
+        /// <summary>
+        /// Reads data into instance, or into a new T when instance is null.
+        /// </summary>
+        public static T Deserialize<T>(byte[] data, SerializationTarget target, TargetMaskOperation targetOption = TargetMaskOperation.HAS_ANY, T instance = default(T))
+        {
+            lock (SyncRoot)
+            {
+                return (T)Serialization.Deserialize(data, typeof(T), instance, target, targetOption);
+            }
+        }
+    }
 }
