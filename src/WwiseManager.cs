@@ -29,4 +29,12 @@ public class WwiseManager : UnityEngine.MonoBehaviour
 		PostedEvents.Add(eventName);
 		return (uint)PostedEvents.Count;
 	}
+
+	/// <summary>The switch values set on each emitter, by switch group, as the sound engine keeps them.</summary>
+	public static readonly Dictionary<(AkGameObj, System.Type), string> Switches = new Dictionary<(AkGameObj, System.Type), string>();
+
+	public static void SetSwitch<T>(T switchValue, AkGameObj sourceObject) where T : System.Enum
+	{
+		Switches[(sourceObject, typeof(T))] = switchValue.ToString();
+	}
 }

@@ -11,6 +11,8 @@ namespace BattleTech
 
 		public string Details;
 
+		public string Icon;
+
 		public BaseDescriptionDef()
 		{
 		}
@@ -20,6 +22,11 @@ namespace BattleTech
 			this.Id = id;
 			this.Name = name;
 			this.Details = details;
+		}
+
+		public Localize.Text GetLocalizedDetails()
+		{
+			return new Localize.Text(this.Details ?? string.Empty);
 		}
 	}
 }

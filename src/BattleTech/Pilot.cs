@@ -32,6 +32,32 @@ namespace BattleTech
 			get { return this.pilotDef.BaseTactics; }
 		}
 
+		public Pilot(PilotDef pilotDef, string guid, bool includeAbilities)
+		{
+			this.pilotDef = pilotDef;
+			this.GUID = guid;
+			this.Description = pilotDef.Description;
+		}
+
+		public string GUID { get; private set; }
+
+		public int Health
+		{
+			get { return this.pilotDef.Health; }
+		}
+
+		/// <summary>The player's own commander, known by the tag on the pilot's def.</summary>
+		public bool IsPlayerCharacter
+		{
+			get { return this.pilotDef.PilotTags.Contains("commander_player"); }
+		}
+
+		/// <summary>The portrait named by the description's icon (a blank placeholder: the repo holds no art).</summary>
+		public UnityEngine.Sprite GetPortraitSprite()
+		{
+			return string.IsNullOrEmpty(this.pilotDef.Description.Icon) ? null : UnityEngine.Resources.Load<UnityEngine.Sprite>(this.pilotDef.Description.Icon);
+		}
+
 		public int Piloting
 		{
 			get { return this.pilotDef.BasePiloting; }

@@ -5,7 +5,12 @@ namespace BattleTech
 	/// </summary>
 	public class PilotDef
 	{
-		public DescriptionDef Description = new DescriptionDef();
+		public HumanDescriptionDef Description = new HumanDescriptionDef();
+
+		/// <summary>The voice the pilot speaks with (a dialog character switch name); empty for none.</summary>
+		public string Voice;
+
+		public ZENVORIA.Collections.TagSet PilotTags = new ZENVORIA.Collections.TagSet();
 
 		public int BaseGunnery;
 
@@ -22,7 +27,7 @@ namespace BattleTech
 
 		public PilotDef(DescriptionDef description, int basePiloting, int baseGuts, int health)
 		{
-			this.Description = description;
+			this.Description = description as HumanDescriptionDef ?? new HumanDescriptionDef(description.Id, description.Name, null, null, description.Details, description.Cost);
 			this.BasePiloting = basePiloting;
 			this.BaseGuts = baseGuts;
 			this.Health = health;

@@ -23,6 +23,10 @@ namespace BattleTech.Data
 
 		public DictionaryStore<FactionDef> Factions { get; } = new DictionaryStore<FactionDef>();
 
+		public DictionaryStore<BaseDescriptionDef> BaseDescriptionDefs { get; } = new DictionaryStore<BaseDescriptionDef>();
+
+		public BattleTech.Portraits.PortraitManager PortraitManager { get; set; }
+
 		public BattleTech.Save.SaveManager SaveManager { get; private set; }
 
 		public void SetBTDataManagers(BattleTech.Save.SaveManager saveManager, AssetUnlocks unlocks)
@@ -34,6 +38,12 @@ namespace BattleTech.Data
 		public LoadRequest CreateLoadRequest(System.Action<LoadRequest> loadCompleteCallback, bool useResourceLocator)
 		{
 			return new LoadRequest(this, loadCompleteCallback);
+		}
+
+		/// <summary>Hands the asset to the callback; the repo holds no art, so it is the engine's blank placeholder.</summary>
+		public void RequestResource<T>(BattleTechResourceType resourceType, string id, System.Action<T> onComplete) where T : UnityEngine.Object
+		{
+			onComplete?.Invoke(UnityEngine.Resources.Load<T>(id));
 		}
 
 		public void Update(float deltaTime)

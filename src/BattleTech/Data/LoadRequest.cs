@@ -24,6 +24,19 @@ namespace BattleTech.Data
 		{
 		}
 
+		private readonly System.Collections.Generic.List<string> blindRequests = new System.Collections.Generic.List<string>();
+
+		/// <summary>A def to load into the data manager's stores, with no callback of its own.</summary>
+		public void AddBlindLoadRequest(BattleTechResourceType resourceType, string identifier, bool? filterByOwnership = null)
+		{
+			this.blindRequests.Add(identifier);
+		}
+
+		public int GetRequestCount()
+		{
+			return this.blindRequests.Count;
+		}
+
 		public void ProcessRequests(uint priority)
 		{
 			this.IsComplete = true;

@@ -14,11 +14,23 @@ namespace BattleTech.UI
 
 		public Action OnPointerExitAction;
 
+		/// <summary>What a click does; the prefab wires it to its module's ReceiveButtonPress.</summary>
+		public UnityEngine.Events.UnityEvent OnClicked = new UnityEngine.Events.UnityEvent();
+
 		public ButtonState State { get; private set; } = ButtonState.Enabled;
 
 		public virtual void SetState(ButtonState newState, bool forceInstant = false)
 		{
 			State = newState;
+		}
+
+		/// <summary>A click: ignored while disabled.</summary>
+		public void OnClick()
+		{
+			if (State != ButtonState.Disabled)
+			{
+				OnClicked.Invoke();
+			}
 		}
 
 		public void OnPointerEnter(PointerEventData eventData)

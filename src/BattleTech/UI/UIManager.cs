@@ -29,6 +29,13 @@ namespace BattleTech.UI
 
 		public bool ToggleUINode { get; set; } = true;
 
+		public BattleTech.Data.DataManager dataManager => UnityGameInstance.BattleTechGame?.DataManager;
+
+		/// <summary>Takes the fader off the root; the stand-in draws none.</summary>
+		public void ResetFader(UIManagerRootType root)
+		{
+		}
+
 		public bool ToggleInWorldNode { get; set; } = true;
 
 		public T GetOrCreateUIModule<T>(string prefabOverride = "", bool resort = true) where T : UIModule

@@ -65,6 +65,22 @@ namespace BattleTech.UI
 			return false;
 		}
 
+		/// <summary>Clicks the button when it is shown and can be clicked; says whether it was.</summary>
+		protected bool ClickButtonIfVisible(HBSDOTweenButton button)
+		{
+			if (button == null || !button.gameObject.activeInHierarchy || (button.State != ButtonState.Enabled && button.State != ButtonState.Highlighted))
+			{
+				return false;
+			}
+			button.OnClick();
+			return true;
+		}
+
+		/// <summary>Lays the module out again at once; the stand-in's layout has nothing to measure.</summary>
+		public void ForceRefreshImmediate()
+		{
+		}
+
 		/// <summary>Takes this module down: kept for reuse, or destroyed when forceDestroy is set.</summary>
 		public void Pool(bool forceDestroy)
 		{

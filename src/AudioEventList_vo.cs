@@ -1,0 +1,5 @@
+public enum AudioEventList_vo
+{
+	vo_stop_pilots,
+	vo_play_pilots
+}

@@ -1,0 +1,4 @@
+public enum AudioSwitch_dialog_character_type_pilots
+{
+	f_pro01
+}

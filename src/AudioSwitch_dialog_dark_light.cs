@@ -1,0 +1,5 @@
+public enum AudioSwitch_dialog_dark_light
+{
+	dark,
+	light
+}

@@ -1,0 +1,4 @@
+public enum AudioSwitch_dialog_lines_pilots
+{
+	chosen
+}

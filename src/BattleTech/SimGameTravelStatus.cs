@@ -1,0 +1,8 @@
+namespace BattleTech
+{
+	public enum SimGameTravelStatus
+	{
+		NONE,
+		AT_JUMP_POINT
+	}
+}

@@ -1,0 +1,8 @@
+namespace BattleTech.UI
+{
+	public enum UIManagerRootType
+	{
+		UIRoot,
+		PopupRoot
+	}
+}
