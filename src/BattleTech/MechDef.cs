@@ -7,6 +7,13 @@ namespace BattleTech
 	{
 		public string ChassisID;
 
+		public ChassisDef Chassis = new ChassisDef();
+
+		public MechComponentRef[] Inventory = new MechComponentRef[0];
+
+		/// <summary>The armour assigned over all locations.</summary>
+		public float MechDefAssignedArmor;
+
 		public MechDef(DescriptionDef description, string chassisID)
 		{
 			this.Description = description;

@@ -12,5 +12,18 @@ namespace BattleTech
         {
             return Enum.TryParse(value, ignoreCase, out result);
         }
+
+        /// <summary>True when every character is white space (also for an empty string).</summary>
+        public static bool IsStringAllWhitespace(string value)
+        {
+            foreach (char c in value)
+            {
+                if (!char.IsWhiteSpace(c))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
     }
 }

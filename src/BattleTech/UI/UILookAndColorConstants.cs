@@ -6,5 +6,8 @@ namespace BattleTech.UI
     public class UILookAndColorConstants
     {
         public SVGImporter.SVGAsset GeneralEquipIcon;
+
+        /// <summary>The dimming colour laid behind popups.</summary>
+        public UIColorRef PopupBackfill;
     }
 }

@@ -1,0 +1,8 @@
+namespace BattleTech
+{
+	/// <summary>A heat sink's def: the heat it sheds a turn.</summary>
+	public class HeatSinkDef : MechComponentDef
+	{
+		public float DissipationCapacity;
+	}
+}
