@@ -194,6 +194,11 @@ namespace UnityEngine
 			{
 				return null;
 			}
+			// Serialized events come out of a prefab as empty events, never null.
+			if (IsUnityEvent(type))
+			{
+				return Activator.CreateInstance(type);
+			}
 			if (type == typeof(GameObject))
 			{
 				GameObject blank = CreatePlaceholder(name, false);
@@ -210,6 +215,18 @@ namespace UnityEngine
 				return made;
 			}
 			return null;
+		}
+
+		private static bool IsUnityEvent(Type type)
+		{
+			for (; type != null; type = type.BaseType)
+			{
+				if (type == typeof(Events.UnityEvent) || (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Events.UnityEvent<>)))
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		private Component AddComponentWithChain(Type type, HashSet<Type> chain)
