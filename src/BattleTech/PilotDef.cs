@@ -10,7 +10,7 @@ namespace BattleTech
 		/// <summary>The voice the pilot speaks with (a dialog character switch name); empty for none.</summary>
 		public string Voice;
 
-		public ZENVORIA.Collections.TagSet PilotTags = new ZENVORIA.Collections.TagSet();
+		public System.Collections.Generic.List<string> PilotTags = new System.Collections.Generic.List<string>();
 
 		public int BaseGunnery;
 
