@@ -1,17 +1,17 @@
 namespace BattleTech
 {
 	/// <summary>
-	/// The design of a part that a mech carries: its description and price, what kind of part it is, its
-	/// weight and the inventory slots it takes.
+	/// A kind of part mountable on a mech (weapon, heat sink, ...), as its def describes it: its
+	/// description and price, what kind of part it is, its weight and the inventory slots it takes.
 	/// </summary>
 	public class MechComponentDef
 	{
-		public DescriptionDef Description { get; set; } = new DescriptionDef();
+		public DescriptionDef Description = new DescriptionDef();
 
-		public ComponentType ComponentType { get; set; }
+		public ComponentType ComponentType;
 
-		public float Tonnage { get; set; }
+		public float Tonnage;
 
-		public int InventorySize { get; set; } = 1;
+		public int InventorySize = 1;
 	}
 }

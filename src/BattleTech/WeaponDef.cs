@@ -1,6 +1,6 @@
 namespace BattleTech
 {
-	/// <summary>A weapon part: its category, damage per shot and shots per firing, reach and heat.</summary>
+	/// <summary>A weapon's def: its category, damage per shot, shots a volley, heat a volley and reach.</summary>
 	public class WeaponDef : MechComponentDef
 	{
 		public WeaponDef()
@@ -8,14 +8,14 @@ namespace BattleTech
 			ComponentType = ComponentType.Weapon;
 		}
 
-		public WeaponCategoryValue WeaponCategoryValue { get; set; }
+		public WeaponCategoryValue WeaponCategoryValue;
 
-		public float Damage { get; set; }
+		public float Damage;
 
-		public int ShotsWhenFired { get; set; } = 1;
+		public int ShotsWhenFired = 1;
 
-		public float MaxRange { get; set; }
+		public float HeatGenerated;
 
-		public int HeatGenerated { get; set; }
+		public float MaxRange;
 	}
 }

@@ -212,7 +212,7 @@ public class P13MechLabTests
 		widget.OnFilterButtonClicked("Weapons");
 		widget.SetSortOptions(options, options);
 		ZENVORIA_Dropdown dropdown = Child<ZENVORIA_Dropdown>(widget, "filterDropdown");
-		Assert.Equal("Name", dropdown.captionText.text);
+		Assert.Equal("Name", dropdown.captionText);
 		foreach ((string option, string[] order) in SortOrders)
 		{
 			Sort(dropdown, widget.SetSorting, option);

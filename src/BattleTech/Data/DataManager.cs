@@ -26,6 +26,10 @@ namespace BattleTech.Data
 
 		public DictionaryStore<FactionDef> Factions { get; } = new DictionaryStore<FactionDef>();
 
+		public DictionaryStore<BaseDescriptionDef> BaseDescriptionDefs { get; } = new DictionaryStore<BaseDescriptionDef>();
+
+		public BattleTech.Portraits.PortraitManager PortraitManager { get; set; }
+
 		public BattleTech.Save.SaveManager SaveManager { get; private set; }
 
 		public void SetBTDataManagers(BattleTech.Save.SaveManager saveManager, AssetUnlocks unlocks)
@@ -70,6 +74,12 @@ namespace BattleTech.Data
 				pooledObjects[id] = pool = new Stack<GameObject>();
 			}
 			pool.Push(obj);
+		}
+
+		/// <summary>Hands the asset to the callback; the repo holds no art, so it is the engine's blank placeholder.</summary>
+		public void RequestResource<T>(BattleTechResourceType resourceType, string id, System.Action<T> onComplete) where T : UnityEngine.Object
+		{
+			onComplete?.Invoke(UnityEngine.Resources.Load<T>(id));
 		}
 
 		public void Update(float deltaTime)

@@ -14,6 +14,9 @@ namespace BattleTech.UI
 
 		public Action OnPointerExitAction;
 
+		/// <summary>What a click does; the prefab wires it to its module's ReceiveButtonPress.</summary>
+		public UnityEngine.Events.UnityEvent OnClicked = new UnityEngine.Events.UnityEvent();
+
 		public ButtonState State { get; private set; } = ButtonState.Enabled;
 
 		/// <summary>The radio set this button belongs to, if any.</summary>
@@ -34,6 +37,15 @@ namespace BattleTech.UI
 			else
 			{
 				SetState(ButtonState.Selected);
+			}
+		}
+
+		/// <summary>A click: ignored while disabled.</summary>
+		public void OnClick()
+		{
+			if (State != ButtonState.Disabled)
+			{
+				OnClicked.Invoke();
 			}
 		}
 
