@@ -60,14 +60,18 @@ namespace UnityEngine
 			{
 				fixedAccumulator -= Time.fixedDeltaTime;
 				Each("FixedUpdate");
+				EngineSystems.FixedStep();
 			}
+			EngineSystems.BeforeUpdate();
 			Each("Update");
 			foreach (MonoBehaviour b in Running())
 			{
 				b.RunInvokes();
 			}
 			StepCoroutines(CoroutinePhase.Update);
+			EngineSystems.AfterUpdate(Time.deltaTime);
 			Each("LateUpdate");
+			EngineSystems.Render();
 			StepCoroutines(CoroutinePhase.EndOfFrame);
 			foreach (var item in destroyQueue.Where(d => d.time <= Time.time).ToList())
 			{

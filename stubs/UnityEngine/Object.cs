@@ -104,7 +104,9 @@ namespace UnityEngine
 					}
 				}
 			}
-			return found.ToArray();
+			Object[] typed = typeof(Object).IsAssignableFrom(type) ? (Object[])Array.CreateInstance(type, found.Count) : new Object[found.Count];
+			found.CopyTo(typed);
+			return typed;
 		}
 
 		public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original, null, false);
