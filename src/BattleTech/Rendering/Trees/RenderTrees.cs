@@ -599,3 +599,25 @@ namespace BattleTech.Rendering.Trees {
         }
 	}
 }
+
+namespace BattleTech.Rendering.Trees {
+	/// <summary>
+	/// Plain stand-in for the tree renderer (not rebuilt): the settings and view state the quadtree
+	/// code reads, held as set. CameraPlanes are the view planes of the camera being drawn.
+	/// </summary>
+	public static class RenderTrees
+	{
+		public static Transform ImposterRoot;
+		public static BTSunlight sunlight;
+		public static Plane[] CameraPlanes = new Plane[0];
+		public static float g_shadowCastingDistance;
+		public static int g_minimumCombinedVertexCount;
+		public static int g_minimumInstances;
+		public static bool g_useCombinedMesh;
+		public static bool g_useComputeBuffers;
+		public static bool g_useCommandBufferShadows;
+		public static bool g_drawGeometryTrees = true;
+		public static bool g_drawImposters = true;
+		public static bool g_enableShadows = true;
+	}
+}

@@ -1,4 +1,3 @@
-using FogSystem;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using UnityEngine;
