@@ -1,5 +1,6 @@
 // Stand-in for the game engine's Application (UnityEngine): paths lie in a folder under the working
-// directory (EngineData/), the log event is raised by Debug, and Quit asks the host's loop to quit.
+// directory (EngineData/), except the streaming assets, which ship beside the program's binaries
+// (StreamingAssets/); the log event is raised by Debug, and Quit asks the host's loop to quit.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -65,7 +66,7 @@ namespace UnityEngine
 
 		public static string dataPath => Folder("Data");
 
-		public static string streamingAssetsPath => Folder(Path.Combine("Data", "StreamingAssets"));
+		public static string streamingAssetsPath => Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
 
 		public static string persistentDataPath => Folder("Persistent");
 

@@ -18,7 +18,7 @@ namespace BattleTech.Rendering.Trees
 
         public void GenerateTextures()
         {
-            texture = new Texture2D(1, 1);
+            texture = new Texture2D();
         }
     }
 }
