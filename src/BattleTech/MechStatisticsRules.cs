@@ -4,21 +4,12 @@ using UnityEngine;
 namespace BattleTech
 {
 	/// <summary>
-	/// The six ratings a mech's summary shows, each as a value and the top of its scale.
+	/// The six ratings a mech's summary shows, each as a value and the top of its scale (from the game's
+	/// mech statistics constants).
 	/// </summary>
 	public static class MechStatisticsRules
 	{
-		public const float MaxFirepower = 300f;
-
-		public const float MaxMovement = 240f;
-
-		public const float MaxDurability = 1500f;
-
-		public const float MaxHeatEfficiency = 100f;
-
-		public const float MaxRange = 700f;
-
-		public const float MaxMelee = 100f;
+		private static MechStatisticsConstantsDef Constants => UnityGameInstance.BattleTechGame.MechStatisticsConstants;
 
 		private static WeaponDef[] Weapons(MechDef mechDef) => mechDef.Inventory.Select(r => r.Def).OfType<WeaponDef>().ToArray();
 
@@ -26,20 +17,20 @@ namespace BattleTech
 		public static void CalculateFirepowerStat(MechDef mechDef, ref float currentValue, ref float maxValue)
 		{
 			currentValue = Weapons(mechDef).Sum(w => w.Damage * w.ShotsWhenFired);
-			maxValue = MaxFirepower;
+			maxValue = Constants.MaxFirepower;
 		}
 
 		public static void CalculateMovementStat(MechDef mechDef, ref float currentValue, ref float maxValue)
 		{
 			currentValue = mechDef.Chassis.MaxWalkDistance;
-			maxValue = MaxMovement;
+			maxValue = Constants.MaxMovement;
 		}
 
 		/// <summary>Armour and internal structure together.</summary>
 		public static void CalculateDurabilityStat(MechDef mechDef, ref float currentValue, ref float maxValue)
 		{
 			currentValue = mechDef.MechDefAssignedArmor + mechDef.Chassis.InternalStructure;
-			maxValue = MaxDurability;
+			maxValue = Constants.MaxDurability;
 		}
 
 		/// <summary>The share of a volley's heat the mech sheds in a turn, in percent; full with no heat.</summary>
@@ -47,8 +38,8 @@ namespace BattleTech
 		{
 			float heat = Weapons(mechDef).Sum(w => w.HeatGenerated);
 			float sinking = mechDef.Chassis.HeatSinkCapacity + mechDef.Inventory.Select(r => r.Def).OfType<HeatSinkDef>().Sum(h => h.DissipationCapacity);
-			currentValue = heat <= 0f ? MaxHeatEfficiency : MaxHeatEfficiency * Mathf.Clamp01(sinking / heat);
-			maxValue = MaxHeatEfficiency;
+			maxValue = Constants.MaxHeatEfficiency;
+			currentValue = heat <= 0f ? maxValue : maxValue * Mathf.Clamp01(sinking / heat);
 		}
 
 		/// <summary>The weapons' average reach; 0 with no weapons.</summary>
@@ -56,13 +47,13 @@ namespace BattleTech
 		{
 			WeaponDef[] weapons = Weapons(mechDef);
 			currentValue = weapons.Length == 0 ? 0f : weapons.Average(w => w.MaxRange);
-			maxValue = MaxRange;
+			maxValue = Constants.MaxRange;
 		}
 
 		public static void CalculateMeleeStat(MechDef mechDef, ref float currentValue, ref float maxValue)
 		{
 			currentValue = mechDef.Chassis.MeleeDamage;
-			maxValue = MaxMelee;
+			maxValue = Constants.MaxMelee;
 		}
 	}
 }

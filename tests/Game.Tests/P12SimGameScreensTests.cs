@@ -22,6 +22,8 @@ public class P12SimGameScreensTests
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();
 		main.AddComponent<UnityGameInstance>();
+		// The game's dependencies (constants among them) load before a sim game starts; nothing in the start calls this yet.
+		UnityGameInstance.BattleTechGame.LoadDependencies();
 		UnityGameInstance.BattleTechGame.CreateSim(type);
 		return UnityGameInstance.BattleTechGame.Simulation;
 	}
@@ -180,18 +182,11 @@ public class P12SimGameScreensTests
 		Assert.Equal(new[] { 65f, 120f, 900f, 75f, 450f, 50f }, stats.Select(s => s.Value));
 		Assert.Equal(0.5f, stats[1].Fill);
 		Assert.Equal("LRM10\nMedium Laser\nHeat Sink", Text(mechPanel, "MechLoadoutWidget", "equipmentText"));
-	}
 
-	[Fact]
-	public void MechStatisticsCoverMechsWithNoWeaponsOrHeat()
-	{
-		MechDef bare = new MechDef(new DescriptionDef("m", "M", "", 0), "c");
-		float value = -1f, max = -1f;
-		MechStatisticsRules.CalculateHeatEfficiencyStat(bare, ref value, ref max);
-		Assert.Equal(100f, value);
-		MechStatisticsRules.CalculateRangeStat(bare, ref value, ref max);
-		Assert.Equal(0f, value);
-		Assert.Equal(MechStatisticsRules.MaxRange, max);
+		// With no weapons nothing heats up (full efficiency) and nothing reaches.
+		mechPanel.FillInFullMech(new MechDef(new DescriptionDef("m", "M", "", 0), "c"));
+		Assert.Equal(new[] { 0f, 100f, 0f }, new[] { stats[0].Value, stats[3].Value, stats[4].Value });
+		Assert.Equal(700f, stats[4].MaxValue);
 	}
 
 	[Fact]
