@@ -24,6 +24,7 @@ namespace BattleTech
 			Object.DontDestroyOnLoad(this.gameObject);
 			this.ServicesManager = new ServicesManager();
 			this.Game = new GameInstance();
+			this.Game.LoadDependencies();
 		}
 
 		private void Start()

@@ -22,8 +22,6 @@ public class P12SimGameScreensTests
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();
 		main.AddComponent<UnityGameInstance>();
-		// The game's dependencies (constants among them) load before a sim game starts; nothing in the start calls this yet.
-		UnityGameInstance.BattleTechGame.LoadDependencies();
 		UnityGameInstance.BattleTechGame.CreateSim(type);
 		return UnityGameInstance.BattleTechGame.Simulation;
 	}
