@@ -58,6 +58,15 @@ namespace BattleTech
 			get { return this.AllActors.OfType<Mech>().ToList(); }
 		}
 
+		/// <summary>
+		/// The desync check's reporters, registered when the combat starts.
+		/// </summary>
+		public List<StatsReporter> StatsReporters { get; } = new List<StatsReporter>();
+
+		public AttackDirectorStatsReporter AttackDirectorStatsReporter { get; private set; }
+
+		public InvocationHandlerStatsReporter InvocationHandlerStatsReporter { get; private set; }
+
 		public ICombatant FindCombatantByGUID(string guid, bool returnDestroyed = false)
 		{
 			return this.AllActors.Find(a => a.GUID == guid && (returnDestroyed || !a.IsDead));
@@ -68,6 +77,9 @@ namespace BattleTech
 			this.ActiveContract = contract;
 			this.BattleTechGame = game;
 			this.LocalPlayerTeamGuid = playerGUID;
+			this.AttackDirectorStatsReporter = new AttackDirectorStatsReporter(game);
+			this.InvocationHandlerStatsReporter = new InvocationHandlerStatsReporter(game);
+			this.StatsReporters.AddRange(new StatsReporter[] { this.AttackDirectorStatsReporter, this.InvocationHandlerStatsReporter, new MechStatsReporter(game), new TurnDirectorStatsReporter(game), new NetworkRandomStatsReporter(game), new CombatGameConstantsReporter(game) });
 		}
 
 		public void InitFromSave()
@@ -81,6 +93,7 @@ namespace BattleTech
 		public void OnCombatGameDestroyed()
 		{
 			this.IsDestroyed = true;
+			this.StatsReporters.ForEach(r => r.Unregister());
 		}
 
 		public string GetMissionName()
