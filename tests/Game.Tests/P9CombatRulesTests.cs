@@ -290,5 +290,82 @@ namespace Game.Tests
             unit.CurrentPosition = new Vector3(-50f, 0f, -50f);
             Assert.True(new PathNode(root, 3, 4, new Vector3(15f, 0f, 20f), 0, null, others, unit).IsValidDestination);
         }
+            private class TestInvocation : InvocationMessage
+        {
+            public TestInvocation(int id, int seed) : base(seed) { InvocationID = id; }
+
+            public override MessageCenterMessageType MessageType => MessageCenterMessageType.AttackInvocation;
+        }
+
+        private static string Output(StatsReporter reporter)
+        {
+            reporter.LastReport.IncludeData(false);
+            return reporter.LastReport.GetStringForOutput();
+        }
+
+        private static CombatGameState StartCombat()
+        {
+            EngineLoop.Reset();
+            GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
+            main.AddComponent<DataManagerUnityInstance>();
+            main.AddComponent<UnityGameInstance>();
+            UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "p9" });
+            CombatGameState combat = UnityGameInstance.BattleTechGame.Combat;
+            combat.Constants = new CombatGameConstants();
+            combat.NetworkRandom = new NetworkRandom(42);
+            combat.TurnDirector.CurrentRound = 2;
+            combat.TurnDirector.CurrentPhase = 3;
+            return combat;
+        }
+
+        // Job 5: the combat's reporters record what the activation message and the attack and
+        // invocation calls carry, and their compare output shows it.
+        [Fact]
+        public void StatsReportersRecordTriggersAndCalls()
+        {
+            CombatGameState combat = StartCombat();
+            Mech attacker = NewMech(combat, "m1"), target = NewMech(combat, "m2");
+            attacker.CurrentHeat = 12f;
+            attacker.CurrentPosition = new Vector3(12.34567f, 0f, -1.23456f);
+            attacker.StatCollection.AddStatistic("Armor", 40);
+            int roll = combat.NetworkRandom.Int(0, 100);
+
+            AttackDirector.AttackSequence sequence = new AttackDirector.AttackSequence(attacker, target) { attackTotalShotsFired = 2 };
+            sequence.GetResult("m2").armorDamage = 20f;
+            WeaponHitInfo hit = new WeaponHitInfo { attackWeaponIndex = 1, attackDirections = new[] { AttackDirection.FromFront } };
+            combat.AttackDirectorStatsReporter.RecordMechDamage("m2", (int)ArmorLocation.CenterTorso, hit, ArmorLocation.LeftTorso, new Weapon("AC/20"), 20f, 0, AttackImpactQuality.Solid);
+            combat.AttackDirectorStatsReporter.RecordAttackSequence(sequence);
+            combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(7, 99));
+            combat.InvocationHandlerStatsReporter.LastInvocationFailed();
+
+            UnityGameInstance.BattleTechGame.MessageCenter.PublishMessage(new TurnActorActivateMessage());
+            UnityGameInstance.BattleTechGame.MessageCenter.PublishMessage(new EncounterBeginMessage());
+
+            Dictionary<StatsType, StatsReporter> reporters = new Dictionary<StatsType, StatsReporter>();
+            combat.StatsReporters.ForEach(r => reporters[r.StatsType] = r);
+            string attack = Output(reporters[StatsType.ATTACK_DIRECTOR]);
+            Assert.Contains("Attack Sequence 0\n", attack.Replace("\r", ""));
+            Assert.Contains("Attacker GUID=m1", attack);
+            Assert.Contains("Attack Armor Damage m2=20", attack);
+            Assert.Contains("Current Round=2", attack);
+            Assert.Contains("Current Seed=42", attack);
+            Assert.Contains("Original Hit Location=CenterTorso", attack);
+            Assert.Contains("Hit Location=LeftTorso", attack);
+            Assert.Contains("Weapon Name=AC/20", attack);
+            string mechs = Output(reporters[StatsType.MECHS]);
+            Assert.Contains("Atlas|m1", mechs);
+            Assert.Contains("Current Heat=12", mechs);
+            Assert.Contains("Position X=12.3456", mechs);
+            Assert.Contains("Position Z=-1.2345", mechs);
+            Assert.Contains("MechStatCollection Armor=40", mechs);
+            Assert.Contains("CurrentRound=2", Output(reporters[StatsType.TURN_DIRECTOR]));
+            string invocations = Output(reporters[StatsType.INVOCATION_HANDLER]);
+            Assert.Contains("Invocation 0 ID=7", invocations);
+            Assert.Contains("Invocation 0 RandomSeed=99", invocations);
+            Assert.Contains("Invocation 0=FAILED", invocations);
+            Assert.Contains("0=" + roll, Output(reporters[StatsType.RANDOM_VALUES]));
+            Assert.Contains("CLASS SERIALIZED AS JSON", Output(reporters[StatsType.COMBAT_GAME_CONSTANTS]));
+            Assert.Equal(2, reporters[StatsType.MECHS].LastReport.currentRound);
+        }
     }
 }
