@@ -367,5 +367,87 @@ namespace Game.Tests
             Assert.Contains("CLASS SERIALIZED AS JSON", Output(reporters[StatsType.COMBAT_GAME_CONSTANTS]));
             Assert.Equal(2, reporters[StatsType.MECHS].LastReport.currentRound);
         }
+            // Attack reporter: an unclosed attack gives a warning and keeps the queue; numbering
+        // restarts after each trigger; nothing recorded gives the fixed placeholder.
+        [Fact]
+        public void AttackReporterQueuesSequencesUntilClosed()
+        {
+            CombatGameState combat = StartCombat();
+            Mech attacker = NewMech(combat, "m1"), target = NewMech(combat, "m2");
+            AttackDirectorStatsReporter reporter = combat.AttackDirectorStatsReporter;
+            MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
+            WeaponHitInfo hit = new WeaponHitInfo { attackDirections = new[] { AttackDirection.FromBack, AttackDirection.FromLeft } };
+
+            reporter.RecordAttackSequence(new AttackDirector.AttackSequence(attacker, target));
+            reporter.RecordMechDamage("m2", 8, hit, ArmorLocation.CenterTorso, new Weapon("LL"), 5f, 1, AttackImpactQuality.Normal);
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare warning = (MultiStatsCompare)reporter.LastReport;
+            Assert.Equal(new[] { "OnTrigger for AttackDirectorStatsReporter before attack has finished." }, warning.data.Keys);
+
+            reporter.RecordAttackSequence(new AttackDirector.AttackSequence(attacker, target));
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare report = (MultiStatsCompare)reporter.LastReport;
+            Assert.Equal(new[] { "Attack Sequence 0", "Attack Sequence 1", "Attack Sequence 1 Recorded Damage 0" }, report.data.Keys);
+            Assert.Equal("FromLeft", report.data["Attack Sequence 1 Recorded Damage 0"].data["Attack Direction"].String);
+
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Equal("NO Attacks Performed", ((MultiStatsCompare)reporter.LastReport).data["NO Attacks Performed"].data["0"].String);
+        }
+
+        // Reports of two peers: the same values compare OK, a changed value is a mismatch found in
+        // its entry, another reporter's report is an error; a report survives the network bytes.
+        [Fact]
+        public void ReportsComparedBetweenPeers()
+        {
+            CombatGameState combat = StartCombat();
+            Mech mech = NewMech(combat, "m1");
+            StatsReporter mechs = combat.StatsReporters.Find(r => r.StatsType == StatsType.MECHS);
+            MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare first = (MultiStatsCompare)mechs.LastReport;
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare same = (MultiStatsCompare)mechs.LastReport;
+            mech.CurrentHeat = 30f;
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare changed = (MultiStatsCompare)mechs.LastReport;
+
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { first.id, same.id, changed.id });
+            Assert.Equal(CompareResult.OK, first.Compare(same));
+            Assert.Equal(CompareResult.DATA_MISMATCH | CompareResult.NEEDS_DATA, first.Compare(changed));
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Equal(CompareResult.COMPARISON_ERROR, first.Compare(combat.StatsReporters.Find(r => r.StatsType == StatsType.TURN_DIRECTOR).LastReport));
+
+            changed.IncludeData(false);
+            MultiStatsCompare read = Serializer.Deserialize<MultiStatsCompare>(changed.GetBytesForOutput(), SerializationTarget.Networking);
+            Assert.Equal(changed.dataHash, read.dataHash);
+            Assert.Equal("30", read.data["Atlas|m1"].data["Current Heat"].String);
+            Assert.Equal(CompareResult.OK, read.Compare(changed));
+        }
+
+        // Invocation and random reporters start afresh after each trigger; a cleared combat's
+        // reporters stop listening.
+        [Fact]
+        public void ReportersStartAfreshAndStopWithTheCombat()
+        {
+            CombatGameState combat = StartCombat();
+            MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
+            StatsReporter random = combat.StatsReporters.Find(r => r.StatsType == StatsType.RANDOM_VALUES);
+            combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(1, 5));
+            combat.NetworkRandom.Float();
+            center.PublishMessage(new TurnActorActivateMessage());
+            combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(2, 6));
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Contains("Invocation 0 ID=2", Output(combat.InvocationHandlerStatsReporter));
+            Assert.Contains("No random values generated", Output(random));
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Contains("No Invocatiosn invoked", Output(combat.InvocationHandlerStatsReporter));
+
+            BaseStatsCompare last = random.LastReport;
+            UnityGameInstance.BattleTechGame.ClearCombat();
+            UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "next" });
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Same(last, random.LastReport);
+            Assert.NotNull(UnityGameInstance.BattleTechGame.Combat.StatsReporters.Find(r => r.StatsType == StatsType.RANDOM_VALUES).LastReport);
+        }
     }
 }
