@@ -433,7 +433,7 @@ namespace Game.Tests
             MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
             StatsReporter random = combat.StatsReporters.Find(r => r.StatsType == StatsType.RANDOM_VALUES);
             combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(1, 5));
-            combat.NetworkRandom.Float();
+            combat.NetworkRandom.Int(0, 6);
             center.PublishMessage(new TurnActorActivateMessage());
             combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(2, 6));
             center.PublishMessage(new TurnActorActivateMessage());
