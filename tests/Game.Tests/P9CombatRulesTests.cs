@@ -290,5 +290,164 @@ namespace Game.Tests
             unit.CurrentPosition = new Vector3(-50f, 0f, -50f);
             Assert.True(new PathNode(root, 3, 4, new Vector3(15f, 0f, 20f), 0, null, others, unit).IsValidDestination);
         }
+            private class TestInvocation : InvocationMessage
+        {
+            public TestInvocation(int id, int seed) : base(seed) { InvocationID = id; }
+
+            public override MessageCenterMessageType MessageType => MessageCenterMessageType.AttackInvocation;
+        }
+
+        private static string Output(StatsReporter reporter)
+        {
+            reporter.LastReport.IncludeData(false);
+            return reporter.LastReport.GetStringForOutput();
+        }
+
+        private static CombatGameState StartCombat()
+        {
+            EngineLoop.Reset();
+            GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
+            main.AddComponent<DataManagerUnityInstance>();
+            main.AddComponent<UnityGameInstance>();
+            UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "p9" });
+            CombatGameState combat = UnityGameInstance.BattleTechGame.Combat;
+            combat.Constants = new CombatGameConstants();
+            combat.NetworkRandom = new NetworkRandom(42);
+            combat.TurnDirector.CurrentRound = 2;
+            combat.TurnDirector.CurrentPhase = 3;
+            return combat;
+        }
+
+        // Job 5: the combat's reporters record what the activation message and the attack and
+        // invocation calls carry, and their compare output shows it.
+        [Fact]
+        public void StatsReportersRecordTriggersAndCalls()
+        {
+            CombatGameState combat = StartCombat();
+            Mech attacker = NewMech(combat, "m1"), target = NewMech(combat, "m2");
+            attacker.CurrentHeat = 12f;
+            attacker.CurrentPosition = new Vector3(12.34567f, 0f, -1.23456f);
+            attacker.StatCollection.AddStatistic("Armor", 40);
+            int roll = combat.NetworkRandom.Int(0, 100);
+
+            AttackDirector.AttackSequence sequence = new AttackDirector.AttackSequence(attacker, target) { attackTotalShotsFired = 2 };
+            sequence.GetResult("m2").armorDamage = 20f;
+            WeaponHitInfo hit = new WeaponHitInfo { attackWeaponIndex = 1, attackDirections = new[] { AttackDirection.FromFront } };
+            combat.AttackDirectorStatsReporter.RecordMechDamage("m2", (int)ArmorLocation.CenterTorso, hit, ArmorLocation.LeftTorso, new Weapon("AC/20"), 20f, 0, AttackImpactQuality.Solid);
+            combat.AttackDirectorStatsReporter.RecordAttackSequence(sequence);
+            combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(7, 99));
+            combat.InvocationHandlerStatsReporter.LastInvocationFailed();
+
+            UnityGameInstance.BattleTechGame.MessageCenter.PublishMessage(new TurnActorActivateMessage());
+            UnityGameInstance.BattleTechGame.MessageCenter.PublishMessage(new EncounterBeginMessage());
+
+            Dictionary<StatsType, StatsReporter> reporters = new Dictionary<StatsType, StatsReporter>();
+            combat.StatsReporters.ForEach(r => reporters[r.StatsType] = r);
+            string attack = Output(reporters[StatsType.ATTACK_DIRECTOR]);
+            Assert.Contains("Attack Sequence 0\n", attack.Replace("\r", ""));
+            Assert.Contains("Attacker GUID=m1", attack);
+            Assert.Contains("Attack Armor Damage m2=20", attack);
+            Assert.Contains("Current Round=2", attack);
+            Assert.Contains("Current Seed=42", attack);
+            Assert.Contains("Original Hit Location=CenterTorso", attack);
+            Assert.Contains("Hit Location=LeftTorso", attack);
+            Assert.Contains("Weapon Name=AC/20", attack);
+            string mechs = Output(reporters[StatsType.MECHS]);
+            Assert.Contains("Atlas|m1", mechs);
+            Assert.Contains("Current Heat=12", mechs);
+            Assert.Contains("Position X=12.3456", mechs);
+            Assert.Contains("Position Z=-1.2345", mechs);
+            Assert.Contains("MechStatCollection Armor=40", mechs);
+            Assert.Contains("CurrentRound=2", Output(reporters[StatsType.TURN_DIRECTOR]));
+            string invocations = Output(reporters[StatsType.INVOCATION_HANDLER]);
+            Assert.Contains("Invocation 0 ID=7", invocations);
+            Assert.Contains("Invocation 0 RandomSeed=99", invocations);
+            Assert.Contains("Invocation 0=FAILED", invocations);
+            Assert.Contains("0=" + roll, Output(reporters[StatsType.RANDOM_VALUES]));
+            Assert.Contains("CLASS SERIALIZED AS JSON", Output(reporters[StatsType.COMBAT_GAME_CONSTANTS]));
+            Assert.Equal(2, reporters[StatsType.MECHS].LastReport.currentRound);
+        }
+            // Attack reporter: an unclosed attack gives a warning and keeps the queue; numbering
+        // restarts after each trigger; nothing recorded gives the fixed placeholder.
+        [Fact]
+        public void AttackReporterQueuesSequencesUntilClosed()
+        {
+            CombatGameState combat = StartCombat();
+            Mech attacker = NewMech(combat, "m1"), target = NewMech(combat, "m2");
+            AttackDirectorStatsReporter reporter = combat.AttackDirectorStatsReporter;
+            MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
+            WeaponHitInfo hit = new WeaponHitInfo { attackDirections = new[] { AttackDirection.FromBack, AttackDirection.FromLeft } };
+
+            reporter.RecordAttackSequence(new AttackDirector.AttackSequence(attacker, target));
+            reporter.RecordMechDamage("m2", 8, hit, ArmorLocation.CenterTorso, new Weapon("LL"), 5f, 1, AttackImpactQuality.Normal);
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare warning = (MultiStatsCompare)reporter.LastReport;
+            Assert.Equal(new[] { "OnTrigger for AttackDirectorStatsReporter before attack has finished." }, warning.data.Keys);
+
+            reporter.RecordAttackSequence(new AttackDirector.AttackSequence(attacker, target));
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare report = (MultiStatsCompare)reporter.LastReport;
+            Assert.Equal(new[] { "Attack Sequence 0", "Attack Sequence 1", "Attack Sequence 1 Recorded Damage 0" }, report.data.Keys);
+            Assert.Equal("FromLeft", report.data["Attack Sequence 1 Recorded Damage 0"].data["Attack Direction"].String);
+
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Equal("NO Attacks Performed", ((MultiStatsCompare)reporter.LastReport).data["NO Attacks Performed"].data["0"].String);
+        }
+
+        // Reports of two peers: the same values compare OK, a changed value is a mismatch found in
+        // its entry, another reporter's report is an error; a report survives the network bytes.
+        [Fact]
+        public void ReportsComparedBetweenPeers()
+        {
+            CombatGameState combat = StartCombat();
+            Mech mech = NewMech(combat, "m1");
+            StatsReporter mechs = combat.StatsReporters.Find(r => r.StatsType == StatsType.MECHS);
+            MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare first = (MultiStatsCompare)mechs.LastReport;
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare same = (MultiStatsCompare)mechs.LastReport;
+            mech.CurrentHeat = 30f;
+            center.PublishMessage(new TurnActorActivateMessage());
+            MultiStatsCompare changed = (MultiStatsCompare)mechs.LastReport;
+
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { first.id, same.id, changed.id });
+            Assert.Equal(CompareResult.OK, first.Compare(same));
+            Assert.Equal(CompareResult.DATA_MISMATCH | CompareResult.NEEDS_DATA, first.Compare(changed));
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Equal(CompareResult.COMPARISON_ERROR, first.Compare(combat.StatsReporters.Find(r => r.StatsType == StatsType.TURN_DIRECTOR).LastReport));
+
+            changed.IncludeData(false);
+            MultiStatsCompare read = Serializer.Deserialize<MultiStatsCompare>(changed.GetBytesForOutput(), SerializationTarget.Networking);
+            Assert.Equal(changed.dataHash, read.dataHash);
+            Assert.Equal("30", read.data["Atlas|m1"].data["Current Heat"].String);
+            Assert.Equal(CompareResult.OK, read.Compare(changed));
+        }
+
+        // Invocation and random reporters start afresh after each trigger; a cleared combat's
+        // reporters stop listening.
+        [Fact]
+        public void ReportersStartAfreshAndStopWithTheCombat()
+        {
+            CombatGameState combat = StartCombat();
+            MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
+            StatsReporter random = combat.StatsReporters.Find(r => r.StatsType == StatsType.RANDOM_VALUES);
+            combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(1, 5));
+            combat.NetworkRandom.Int(0, 6);
+            center.PublishMessage(new TurnActorActivateMessage());
+            combat.InvocationHandlerStatsReporter.RecordInvocation(new TestInvocation(2, 6));
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Contains("Invocation 0 ID=2", Output(combat.InvocationHandlerStatsReporter));
+            Assert.Contains("No random values generated", Output(random));
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Contains("No Invocatiosn invoked", Output(combat.InvocationHandlerStatsReporter));
+
+            BaseStatsCompare last = random.LastReport;
+            UnityGameInstance.BattleTechGame.ClearCombat();
+            UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "next" });
+            center.PublishMessage(new TurnActorActivateMessage());
+            Assert.Same(last, random.LastReport);
+            Assert.NotNull(UnityGameInstance.BattleTechGame.Combat.StatsReporters.Find(r => r.StatsType == StatsType.RANDOM_VALUES).LastReport);
+        }
     }
 }
