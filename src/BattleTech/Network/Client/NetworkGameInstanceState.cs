@@ -1,0 +1,9 @@
+namespace BattleTech.Network.Client
+{
+    public enum NetworkGameInstanceState
+    {
+        None,
+        Client,
+        Server
+    }
+}

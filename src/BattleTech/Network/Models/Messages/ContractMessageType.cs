@@ -1,0 +1,8 @@
+namespace BattleTech.Network.Models.Messages
+{
+    public enum ContractMessageType
+    {
+        LanceUpdate,
+        GameUpdate
+    }
+}

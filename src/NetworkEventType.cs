@@ -1,0 +1,10 @@
+public enum NetworkEventType
+{
+    Connected,
+    ConnectionFailed,
+    SuddenDisconnect,
+    GameConnectionFailure,
+    Disconnected,
+    DebugMessage,
+    ErrorMessage
+}
