@@ -1,11 +1,12 @@
 namespace BattleTech.Network.Models
 {
-    public class NetworkPlayerInfo
-    {
-        public string PlayerID { get; set; }
+	/// <summary>A player of a network game as the others see them.</summary>
+	public class NetworkPlayerInfo
+	{
+		public string Handle { get; set; }
 
-        public string Handle { get; set; }
+		public string PlayerID { get; set; }
 
-        public bool IsReady { get; set; }
-    }
+		public bool IsReady { get; set; }
+	}
 }
