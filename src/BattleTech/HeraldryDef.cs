@@ -6,5 +6,10 @@ namespace BattleTech
 	public class HeraldryDef
 	{
 		public string textureLogoID;
+
+		public string ToJSON()
+		{
+			return Newtonsoft.Json.JsonConvert.SerializeObject(this);
+		}
 	}
 }

@@ -39,5 +39,20 @@ namespace BattleTech.Data
 		public void Update(float deltaTime)
 		{
 		}
+
+		/// <summary>
+		/// The JSON of the multiplayer defs loaded, in load order; none are in the repo.
+		/// </summary>
+		public static System.Collections.Generic.List<string> MPDefJson { get; } = new System.Collections.Generic.List<string>();
+
+		/// <summary>
+		/// SHA-256 of the multiplayer defs, sent in the connection handshake so a host can tell a
+		/// client loads the same defs.
+		/// </summary>
+		public static string GetMPDefHash()
+		{
+			byte[] defs = System.Text.Encoding.UTF8.GetBytes(string.Join("\n", MPDefJson));
+			return System.Convert.ToHexString(System.Security.Cryptography.SHA256.HashData(defs));
+		}
 	}
 }

@@ -1,6 +1,6 @@
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
-using BattleTech.Save;
+using BattleTech.Save.Profiles;
 
 namespace BattleTech.Network.Client
 {

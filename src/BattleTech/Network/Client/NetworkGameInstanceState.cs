@@ -3,7 +3,6 @@ namespace BattleTech.Network.Client
     public enum NetworkGameInstanceState
     {
         None,
-        Client,
         Server
     }
 }

@@ -10,5 +10,16 @@ namespace BattleTech.Save.Profiles
 		public string Callsign { get; set; }
 
 		public ProfileType ProfileType { get; set; }
+
+		public string ID => this.ProfileId;
+
+		public HeraldryDef MultiplayerHeraldry { get; set; }
+
+		public BackerUnlock BackerUnlock { get; set; }
+
+		public bool IsOnline()
+		{
+			return this.ProfileType == ProfileType.Online;
+		}
 	}
 }
