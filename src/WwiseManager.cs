@@ -22,4 +22,19 @@ public class WwiseManager : UnityEngine.MonoBehaviour
 		PostedEvents.Add(audioEvent.ToString());
 		return (uint)PostedEvents.Count;
 	}
+
+	/// <summary>Posts a sound event given by its name.</summary>
+	public static uint PostEventByName(string eventName, AkGameObj sourceObject, object callback = null, object cookie = null)
+	{
+		PostedEvents.Add(eventName);
+		return (uint)PostedEvents.Count;
+	}
+
+	/// <summary>The switch values set on each emitter, by switch group, as the sound engine keeps them.</summary>
+	public static readonly Dictionary<(AkGameObj, System.Type), string> Switches = new Dictionary<(AkGameObj, System.Type), string>();
+
+	public static void SetSwitch<T>(T switchValue, AkGameObj sourceObject) where T : System.Enum
+	{
+		Switches[(sourceObject, typeof(T))] = switchValue.ToString();
+	}
 }

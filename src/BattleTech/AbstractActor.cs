@@ -54,7 +54,7 @@ namespace BattleTech
 
 		public abstract UnitType UnitType { get; }
 
-		public TaggedObjectType Type { get { return TaggedObjectType.Unit; } }
+		public virtual TaggedObjectType Type { get { return TaggedObjectType.Unit; } }
 
 		public TagSet EncounterTags { get; set; } = new TagSet();
 
@@ -131,7 +131,19 @@ namespace BattleTech
 
 		public bool IsMarked { get { return this.marks.Count > 0; } }
 
-		public bool IsInRegion(string regionGuid) { return false; }
+		/// <summary>
+		/// GUIDs of the regions the unit stands in, as its moves set them.
+		/// </summary>
+		public List<string> occupiedRegionGuids = new List<string>();
+
+		public bool IsInRegion(string regionGuid) { return this.occupiedRegionGuids.Contains(regionGuid); }
+
+		/// <summary>
+		/// GUIDs of the units this one has line of sight to, as the visibility checks set them.
+		/// </summary>
+		public List<string> targetsInLOS = new List<string>();
+
+		public bool HasLOSToTargetUnit(ICombatant targetUnit) { return this.targetsInLOS.Contains(targetUnit.GUID); }
 
 		// Armor and structure
 

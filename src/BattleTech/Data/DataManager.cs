@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using UnityEngine;
+
 namespace BattleTech.Data
 {
 	/// <summary>
@@ -23,6 +26,10 @@ namespace BattleTech.Data
 
 		public DictionaryStore<FactionDef> Factions { get; } = new DictionaryStore<FactionDef>();
 
+		public DictionaryStore<BaseDescriptionDef> BaseDescriptionDefs { get; } = new DictionaryStore<BaseDescriptionDef>();
+
+		public BattleTech.Portraits.PortraitManager PortraitManager { get; set; }
+
 		public BattleTech.Save.SaveManager SaveManager { get; private set; }
 
 		public void SetBTDataManagers(BattleTech.Save.SaveManager saveManager, AssetUnlocks unlocks)
@@ -34,6 +41,45 @@ namespace BattleTech.Data
 		public LoadRequest CreateLoadRequest(System.Action<LoadRequest> loadCompleteCallback, bool useResourceLocator)
 		{
 			return new LoadRequest(this, loadCompleteCallback);
+		}
+
+		private readonly Dictionary<string, Stack<GameObject>> pooledObjects = new Dictionary<string, Stack<GameObject>>();
+
+		/// <summary>
+		/// Takes an object made from the named prefab out of the pool, or makes one; the repo holds no
+		/// prefabs, so a new one is the engine's blank placeholder named after it.
+		/// </summary>
+		public GameObject PooledInstantiate(string id)
+		{
+			Stack<GameObject> pool;
+			while (pooledObjects.TryGetValue(id, out pool) && pool.Count > 0)
+			{
+				GameObject pooled = pool.Pop();
+				if (pooled != null)
+				{
+					pooled.SetActive(true);
+					return pooled;
+				}
+			}
+			return GameObject.CreatePlaceholder(id, false);
+		}
+
+		/// <summary>Puts an object made from the named prefab away, hidden, for PooledInstantiate to reuse.</summary>
+		public void PoolGameObject(string id, GameObject obj)
+		{
+			obj.SetActive(false);
+			obj.transform.SetParent(null, false);
+			if (!pooledObjects.TryGetValue(id, out Stack<GameObject> pool))
+			{
+				pooledObjects[id] = pool = new Stack<GameObject>();
+			}
+			pool.Push(obj);
+		}
+
+		/// <summary>Hands the asset to the callback; the repo holds no art, so it is the engine's blank placeholder.</summary>
+		public void RequestResource<T>(BattleTechResourceType resourceType, string id, System.Action<T> onComplete) where T : UnityEngine.Object
+		{
+			onComplete?.Invoke(UnityEngine.Resources.Load<T>(id));
 		}
 
 		public void Update(float deltaTime)
