@@ -46,6 +46,7 @@ namespace BattleTech.Network.Client
             _activeConnectionStrategies = connectionStrategies.ToList();
             _messageCenter.AddSubscriber(MessageCenterMessageType.NetworkEvent, OnNetworkEvent);
             _messageCenter.AddSubscriber(MessageCenterMessageType.OnAppShutdown, OnAppShutdown);
+            NetworkChange.NetworkAvailabilityChanged += OnNetworkAvailabilityChanged;
         }
 
         private void OnNetworkEvent(MessageCenterMessage messageCenterMessage)
