@@ -7,6 +7,7 @@ using BattleTech.Common.Models;
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
 using BattleTech.Save;
+using BattleTech.Save.Profiles;
 using Newtonsoft.Json;
 
 namespace BattleTech.Network.Client
@@ -45,6 +46,7 @@ namespace BattleTech.Network.Client
             _activeConnectionStrategies = connectionStrategies.ToList();
             _messageCenter.AddSubscriber(MessageCenterMessageType.NetworkEvent, OnNetworkEvent);
             _messageCenter.AddSubscriber(MessageCenterMessageType.OnAppShutdown, OnAppShutdown);
+            NetworkChange.NetworkAvailabilityChanged += OnNetworkAvailabilityChanged;
         }
 
         private void OnNetworkEvent(MessageCenterMessage messageCenterMessage)

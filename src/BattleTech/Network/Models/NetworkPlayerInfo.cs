@@ -4,5 +4,9 @@ namespace BattleTech.Network.Models
 	public class NetworkPlayerInfo
 	{
 		public string Handle { get; set; }
+
+		public string PlayerID { get; set; }
+
+		public bool IsReady { get; set; }
 	}
 }

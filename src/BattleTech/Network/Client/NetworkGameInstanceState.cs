@@ -1,0 +1,8 @@
+namespace BattleTech.Network.Client
+{
+    public enum NetworkGameInstanceState
+    {
+        None,
+        Server
+    }
+}
