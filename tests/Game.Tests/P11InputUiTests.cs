@@ -227,7 +227,7 @@ public class P11InputUiTests
 	public void CombatChatOpensSendsHoldsSpamMutesMarksUnreadAndDismisses()
 	{
 		GameInstance game = StartGame();
-		game.ProfileManager.ActiveSession = new BattleTech.Save.Profiles.PlayerProfile { Callsign = "Ace" };
+		game.ProfileManager.ActiveSession = new BattleTech.Save.PlayerProfile { Callsign = "Ace" };
 		List<ChatMessage> sent = new List<ChatMessage>();
 		game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnChatMessage, m => sent.Add((ChatMessage)m));
 		CombatChatModule chat = UIManager.Instance.GetOrCreateUIModule<CombatChatModule>();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
+using BattleTech.Save;
 using BattleTech.Save.Profiles;
 using Xunit;
 using ZENVORIA.Json;

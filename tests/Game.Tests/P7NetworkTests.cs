@@ -12,6 +12,7 @@ using BattleTech.Network.Client;
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
 using BattleTech.Network.Server;
+using BattleTech.Save;
 using BattleTech.Save.Profiles;
 using UnityEngine;
 using Xunit;

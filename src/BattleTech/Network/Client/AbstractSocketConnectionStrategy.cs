@@ -5,7 +5,6 @@ using BattleTech.Data;
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
 using BattleTech.Save;
-using BattleTech.Save.Profiles;
 using BattleTech.Serialization;
 using static BattleTech.Serialization.Serializer;
 

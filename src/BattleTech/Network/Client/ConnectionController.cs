@@ -7,7 +7,6 @@ using BattleTech.Common.Models;
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
 using BattleTech.Save;
-using BattleTech.Save.Profiles;
 using Newtonsoft.Json;
 
 namespace BattleTech.Network.Client

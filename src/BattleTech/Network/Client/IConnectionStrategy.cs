@@ -1,6 +1,6 @@
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
-using BattleTech.Save.Profiles;
+using BattleTech.Save;
 
 namespace BattleTech.Network.Client
 {

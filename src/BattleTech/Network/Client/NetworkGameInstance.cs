@@ -70,7 +70,7 @@ namespace BattleTech.Network.Client
 		/// </summary>
 		private void OnNetworkEvent(MessageCenterMessage message)
 		{
-			BattleTech.Save.Profiles.PlayerProfile profile = this.game.ProfileManager.ActiveSession;
+			BattleTech.Save.PlayerProfile profile = this.game.ProfileManager.ActiveSession;
 			if (((NetworkEventMessage)message).EventType == NetworkEventType.Connected && profile != null)
 			{
 				this.ActiveSession.Player.Handle = profile.Callsign;

@@ -1,4 +1,6 @@
-namespace BattleTech.Save.Profiles
+using BattleTech.Save.Profiles;
+
+namespace BattleTech.Save
 {
 	/// <summary>
 	/// A player's profile: who is signed in, and how.
