@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BattleTech.UI;
 using BattleTech.Save;
-using DG.Tweening;
 using ZENVORIA;
 using BattleTech.Framework;
 using BattleTech.Save.SaveGameStructure;

@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
+using BattleTech.Data;
+using FogOfWar;
+using UnityEngine;
 
 namespace BattleTech
 {
@@ -35,6 +38,57 @@ namespace BattleTech
 		}
 
 		public CombatGameConstants Constants { get; set; }
+
+		public DataManager DataManager
+		{
+			get { return this.BattleTechGame.DataManager; }
+		}
+
+		public MapMetaData MapMetaData { get; set; }
+
+		public LineOfSight LOS { get; private set; }
+
+		public HitLocation HitLocation { get; } = new HitLocation();
+
+		/// <summary>
+		/// The combat stack, made when the combat starts.
+		/// </summary>
+		public StackManager StackManager { get; private set; }
+
+		public VisualFogOfWar FogOfWarRenderer { get; set; }
+
+		public bool IsLoadingFromSave { get; set; }
+
+		public bool WasFromSave { get; set; }
+
+		/// <summary>
+		/// The combat camera's pose, as a save holds it.
+		/// </summary>
+		public Vector3 CombatCamPos { get; set; }
+
+		public Quaternion CombatCamRot { get; set; } = Quaternion.identity;
+
+		public Team LocalPlayerTeam
+		{
+			get { return this.ItemRegistry.GetItemByGUID<Team>(this.LocalPlayerTeamGuid); }
+		}
+
+		/// <summary>
+		/// The living units that are not on a team friendly to the local player.
+		/// </summary>
+		public List<AbstractActor> AllEnemies
+		{
+			get
+			{
+				Team local = this.LocalPlayerTeam;
+				return this.AllActors.FindAll(a => !a.IsDead && (a.team == null || !a.team.IsFriendly(local)));
+			}
+		}
+
+		public List<AbstractActor> GetAllLivingActors()
+		{
+			return this.AllActors.FindAll(a => !a.IsDead);
+		}
 
 		public EffectManager EffectManager { get; set; } = new EffectManager();
 
@@ -80,6 +134,8 @@ namespace BattleTech
 			this.AttackDirectorStatsReporter = new AttackDirectorStatsReporter(game);
 			this.InvocationHandlerStatsReporter = new InvocationHandlerStatsReporter(game);
 			this.StatsReporters.AddRange(new StatsReporter[] { this.AttackDirectorStatsReporter, this.InvocationHandlerStatsReporter, new MechStatsReporter(game), new TurnDirectorStatsReporter(game), new NetworkRandomStatsReporter(game), new CombatGameConstantsReporter(game) });
+			this.StackManager = new StackManager(this);
+			this.LOS = new LineOfSight(this);
 		}
 
 		public void InitFromSave()
@@ -88,12 +144,20 @@ namespace BattleTech
 
 		public void Update()
 		{
+			if (this.StackManager != null)
+			{
+				this.StackManager.Update(Time.deltaTime);
+			}
 		}
 
+		/// <summary>
+		/// Marks the combat destroyed and tells its subscribers.
+		/// </summary>
 		public void OnCombatGameDestroyed()
 		{
 			this.IsDestroyed = true;
 			this.StatsReporters.ForEach(r => r.Unregister());
+			this.MessageCenter.PublishMessage(new CombatGameDestroyedMessage());
 		}
 
 		public string GetMissionName()

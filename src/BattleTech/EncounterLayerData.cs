@@ -19,9 +19,28 @@ namespace BattleTech
 		[SerializableMember(SerializationTarget.All)]
 		public List<string> teamDefinitionGuidList = new List<string>();
 
+		/// <summary>The fog of war's visibility when combat begins, 0 unseen to 1 seen.</summary>
+		public float startingFogOfWarVisibility;
+
 		public override TaggedObjectType Type
 		{
 			get { return TaggedObjectType.Layer; }
+		}
+
+		/// <summary>
+		/// Where the team's camera starts: the first lance spawner of the team under this layer, or
+		/// null.
+		/// </summary>
+		public GameObject GetCameraStartForTeamGuid(string teamGuid)
+		{
+			foreach (LanceSpawnerGameLogic spawner in base.GetComponentsInChildren<LanceSpawnerGameLogic>())
+			{
+				if (spawner.teamDefinitionGuid == teamGuid)
+				{
+					return spawner.gameObject;
+				}
+			}
+			return null;
 		}
 
 		public bool IsInEncounterBounds(Vector3 position)

@@ -77,6 +77,11 @@ namespace BattleTech
 			return this.items.FindAll(item => item.Type == type && item.EncounterTags != null && item.EncounterTags.ContainsAll(tagSet));
 		}
 
+		public List<ITaggedItem> GetObjectsOfType(TaggedObjectType type)
+		{
+			return this.items.FindAll(item => item.Type == type);
+		}
+
 		public List<ITaggedItem> GetAllItems()
 		{
 			return new List<ITaggedItem>(this.items);

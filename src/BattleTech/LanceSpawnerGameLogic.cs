@@ -11,6 +11,10 @@ namespace BattleTech
 		[fastJSON.JsonIgnore]
 		public Lance lance;
 
+		/// <summary>The team the lance joins.</summary>
+		[SerializableMember(SerializationTarget.All)]
+		public string teamDefinitionGuid;
+
 		public override TaggedObjectType Type
 		{
 			get { return TaggedObjectType.LanceSpawner; }

@@ -40,6 +40,14 @@ namespace BattleTech
 		}
 
 		/// <summary>
+		/// Only a team is friendly to itself; no alliances are held here.
+		/// </summary>
+		public bool IsFriendly(Team other)
+		{
+			return other == this;
+		}
+
+		/// <summary>
 		/// The combatant joins this team; one already on it is not added twice.
 		/// </summary>
 		public void AddCombatant(ICombatant combatant)

@@ -1,5 +1,5 @@
 // Stand-in for the game engine's Shader, Material and MaterialPropertyBlock (UnityEngine): property
-// names map to stable ids; global textures and keywords and per-block values are held as set. Nothing
+// names map to stable ids; global textures and keywords, per-material floats, vectors and keywords, and per-block values are held as set. Nothing
 // is compiled or drawn.
 using System.Collections.Generic;
 
@@ -45,9 +45,34 @@ namespace UnityEngine
 			this.shader = shader;
 		}
 
+		/// <summary>A copy of a material: its shader, values and keywords.</summary>
+		public Material(Material source)
+		{
+			this.shader = source.shader;
+			this.floats = new Dictionary<int, float>(source.floats);
+			this.vectors = new Dictionary<int, Vector4>(source.vectors);
+			this.keywords = new HashSet<string>(source.keywords);
+		}
+
+		private readonly Dictionary<int, Vector4> vectors = new Dictionary<int, Vector4>();
+
+		private readonly HashSet<string> keywords = new HashSet<string>();
+
 		public Shader shader { get; set; }
 
 		public void SetFloat(string name, float value) => this.floats[Shader.PropertyToID(name)] = value;
+
+		public void SetFloat(int nameID, float value) => this.floats[nameID] = value;
+
+		public float GetFloat(int nameID) => this.floats.TryGetValue(nameID, out float v) ? v : 0f;
+
+		public void SetVector(int nameID, Vector4 value) => this.vectors[nameID] = value;
+
+		public Vector4 GetVector(int nameID) => this.vectors.TryGetValue(nameID, out Vector4 v) ? v : Vector4.zero;
+
+		public void EnableKeyword(string keyword) => this.keywords.Add(keyword);
+
+		public bool IsKeywordEnabled(string keyword) => this.keywords.Contains(keyword);
 
 		public float GetFloat(string name) => this.floats.TryGetValue(Shader.PropertyToID(name), out float v) ? v : 0f;
 	}

@@ -4,7 +4,7 @@ using System;
 namespace fastJSON
 {
 	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
-	public sealed class JsonIgnore : Attribute
+	public sealed class JsonIgnoreAttribute : Attribute
 	{
 	}
 }

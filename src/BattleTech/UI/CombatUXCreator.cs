@@ -1,4 +1,3 @@
-using Harmony;
 using UnityEngine;
 using UnityEngine.UI;
 using Localize;

@@ -56,7 +56,7 @@ namespace ZENVORIA.Util
 				{
 					property.Writable = true;
 				}
-				if (member.GetCustomAttribute<fastJSON.JsonIgnore>() != null)
+				if (member.GetCustomAttribute<fastJSON.JsonIgnoreAttribute>() != null)
 				{
 					property.Ignored = true;
 				}

@@ -1,0 +1,14 @@
+namespace BattleTech
+{
+	public static class Biome
+	{
+		/// <summary>
+		/// The look of a map.
+		/// </summary>
+		public enum BIOMESKIN
+		{
+			NONE,
+			urbanHighTech
+		}
+	}
+}
