@@ -33,6 +33,14 @@ public class WwiseManager : UnityEngine.MonoBehaviour
 	/// <summary>The switch values set on each emitter, by switch group, as the sound engine keeps them.</summary>
 	public static readonly Dictionary<(AkGameObj, System.Type), string> Switches = new Dictionary<(AkGameObj, System.Type), string>();
 
+	/// <summary>The last value set for each real-time parameter, as the sound engine keeps it.</summary>
+	public static readonly Dictionary<string, float> RTPCValues = new Dictionary<string, float>();
+
+	public static void SetRTPC<T>(T rtpc, float value) where T : System.Enum
+	{
+		RTPCValues[rtpc.ToString()] = value;
+	}
+
 	public static void SetSwitch<T>(T switchValue, AkGameObj sourceObject) where T : System.Enum
 	{
 		Switches[(sourceObject, typeof(T))] = switchValue.ToString();

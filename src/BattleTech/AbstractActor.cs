@@ -145,6 +145,38 @@ namespace BattleTech
 
 		public bool HasLOSToTargetUnit(ICombatant targetUnit) { return this.targetsInLOS.Contains(targetUnit.GUID); }
 
+		/// <summary>
+		/// Line of fire: the combat's line of sight from this unit's highest sight point to the
+		/// target, within the range. An indirect shot needs only the range.
+		/// </summary>
+		public bool HasLOFToTargetUnit(ICombatant targetUnit, float maxRange, bool indirect)
+		{
+			Vector3 eye = this.CurrentPosition + this.HighestLOSPosition;
+			if (indirect)
+			{
+				return Vector3.Distance(eye, targetUnit.TargetPosition) <= maxRange;
+			}
+			return this.Combat.LOS.HasLineOfSight(eye, targetUnit.TargetPosition, maxRange);
+		}
+
+		// Combat view: the unit's weapons, sight height, size, movement and stealth
+
+		public List<Weapon> Weapons { get; } = new List<Weapon>();
+
+		/// <summary>The offset from the unit's position to its highest sight point.</summary>
+		public Vector3 HighestLOSPosition { get; set; }
+
+		public float Radius { get; set; }
+
+		/// <summary>Where the unit is moving to.</summary>
+		public PositionAndRotation MovingToPosition { get; set; }
+
+		public MovementCapabilitiesDef MovementCaps { get; set; } = new MovementCapabilitiesDef();
+
+		public int StealthPipsCurrent { get; set; }
+
+		public bool CanShootAfterSprinting { get; set; }
+
 		// Armor and structure
 
 		private static float Get(Dictionary<int, float> values, int loc) { float v; return values.TryGetValue(loc, out v) ? v : 0f; }

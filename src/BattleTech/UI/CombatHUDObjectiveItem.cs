@@ -674,7 +674,7 @@ namespace BattleTech.UI
 					base.gameObject.SetActive(false);
 					return;
 				}
-				if (this.Objective.CurrentObjectiveStatus == ObjectiveGameLogic.ObjectiveStatus.Incomplete)
+				if (this.Objective.CurrentObjectiveStatus == ObjectiveStatus.Incomplete)
 				{
 					base.gameObject.SetActive(true);
 				}
