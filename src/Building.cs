@@ -6,4 +6,10 @@ using UnityEngine;
 public class Building : MonoBehaviour {
     public BuildingPlot.FootprintSize footprintSize;
     public GameObject model;
+
+    /// <summary>The object holding the placed building's collider.</summary>
+    public GameObject buildingColliderGameObject;
+
+    /// <summary>The encounter obstruction the placed building stands as.</summary>
+    public BattleTech.ObstructionGameLogic obstruction;
 }

@@ -32,6 +32,19 @@ public class MessageCenter
 		}
 	}
 
+	/// <summary>Adds the subscriber, or removes it when subscribe is false.</summary>
+	public void Subscribe(MessageCenterMessageType type, ReceiveMessageCenterMessage subscriber, bool subscribe)
+	{
+		if (subscribe)
+		{
+			this.AddSubscriber(type, subscriber);
+		}
+		else
+		{
+			this.RemoveSubscriber(type, subscriber);
+		}
+	}
+
 	public void AddFiniteSubscriber(MessageCenterMessageType type, ReceiveMessageCenterMessageAutoDelete subscriber)
 	{
 		if (!this.finiteSubscribers.TryGetValue(type, out List<ReceiveMessageCenterMessageAutoDelete> list))

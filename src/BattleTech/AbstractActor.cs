@@ -24,7 +24,20 @@ namespace BattleTech
 
 		public PilotableActorDef PilotableActorDef { get; protected set; }
 
-		public Pathing Pathing { get; set; }
+		private Pathing pathing;
+
+		public Pathing Pathing
+		{
+			get { return this.pathing; }
+			set
+			{
+				this.pathing = value;
+				if (value != null)
+				{
+					value.OwningActor = this;
+				}
+			}
+		}
 
 		public StatCollection StatCollection { get; } = new StatCollection();
 

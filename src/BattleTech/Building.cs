@@ -1,3 +1,5 @@
+using UnityEngine;
+
 namespace BattleTech
 {
 	/// <summary>
@@ -8,6 +10,12 @@ namespace BattleTech
 		public Building(CombatGameState combat, string guid, PilotableActorDef def) : base(combat, guid, def, null)
 		{
 		}
+
+		/// <summary>The top of the building.</summary>
+		public Vector3 HeadPosition { get; set; }
+
+		/// <summary>The destructible urban building this stands for, if it is one.</summary>
+		public DestructibleUrbanBuilding UrbanDestructible { get; set; }
 
 		public override UnitType UnitType
 		{

@@ -22,5 +22,27 @@ namespace BattleTech
 			}
 			return false;
 		}
+
+		/// <summary>
+		/// The rectangle whose nearest edge point is closest to the position on the ground, or null
+		/// when there is none.
+		/// </summary>
+		public Rect? GetClosestBoundaryRect(Vector3 position)
+		{
+			Rect? closest = null;
+			float best = float.PositiveInfinity;
+			foreach (Rect rect in this.encounterBoundaryRectList)
+			{
+				float dx = Mathf.Max(rect.xMin - position.x, 0f, position.x - rect.xMax);
+				float dz = Mathf.Max(rect.yMin - position.z, 0f, position.z - rect.yMax);
+				float distance = dx * dx + dz * dz;
+				if (distance < best)
+				{
+					best = distance;
+					closest = rect;
+				}
+			}
+			return closest;
+		}
 	}
 }

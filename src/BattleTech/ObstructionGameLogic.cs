@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using BattleTech.Serialization;
 
 namespace BattleTech
@@ -14,6 +15,10 @@ namespace BattleTech
 
 		[fastJSON.JsonIgnore]
 		public Building building;
+
+		/// <summary>The map cells the obstruction stands on.</summary>
+		[fastJSON.JsonIgnore]
+		public List<MapEncounterLayerDataCell> occupiedCells = new List<MapEncounterLayerDataCell>();
 
 		public override TaggedObjectType Type
 		{

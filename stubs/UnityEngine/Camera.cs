@@ -53,6 +53,19 @@ namespace UnityEngine
 			return new Ray(this.transform.position, this.transform.rotation * new Vector3(x, y, 1f));
 		}
 
+		/// <summary>The ray from the camera through a viewport point (0..1, origin bottom left).</summary>
+		public Ray ViewportPointToRay(Vector3 position) => this.ScreenPointToRay(new Vector3(position.x * this.pixelWidth, position.y * this.pixelHeight, 0f));
+
+		/// <summary>A world point on the screen, in pixels (origin bottom left); z is its depth along the view.</summary>
+		public Vector3 WorldToScreenPoint(Vector3 position)
+		{
+			Vector3 local = Quaternion.Inverse(this.transform.rotation) * (position - this.transform.position);
+			float tan = Mathf.Tan(this.fieldOfView * 0.5f * Mathf.Deg2Rad);
+			float x = local.x / (local.z * tan * this.aspect);
+			float y = local.y / (local.z * tan);
+			return new Vector3((x + 1f) * 0.5f * this.pixelWidth, (y + 1f) * 0.5f * this.pixelHeight, local.z);
+		}
+
 		/// <summary>The six planes of the view volume, normals pointing inwards: left, right, bottom, top, near, far.</summary>
 		internal Plane[] FrustumPlanes()
 		{

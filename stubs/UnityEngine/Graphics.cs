@@ -130,10 +130,33 @@ namespace UnityEngine
 
 	public struct LayerMask
 	{
-		private static readonly List<string> names = new List<string> { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI" };
+		/// <summary>The built-in layers, then the project's own layers that the combat names (from 8).</summary>
+		private static readonly List<string> names = new List<string> { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI", null, null, "Terrain", "Obstruction", "Combatant" };
 
-		/// <summary>The index of a built-in layer name; -1 for any other name, as the project defines no more layers.</summary>
+		/// <summary>The layers' bits.</summary>
+		public int value;
+
+		/// <summary>The index of a layer name; -1 for a name no layer has.</summary>
 		public static int NameToLayer(string layerName) => names.IndexOf(layerName);
+
+		/// <summary>The mask of the named layers; unknown names add nothing.</summary>
+		public static int GetMask(params string[] layerNames)
+		{
+			int mask = 0;
+			foreach (string name in layerNames)
+			{
+				int layer = NameToLayer(name);
+				if (layer >= 0)
+				{
+					mask |= 1 << layer;
+				}
+			}
+			return mask;
+		}
+
+		public static implicit operator int(LayerMask mask) => mask.value;
+
+		public static implicit operator LayerMask(int value) => new LayerMask { value = value };
 	}
 }
 

@@ -21,6 +21,8 @@ namespace UnityEngine
 
 		public TerrainData terrainData { get; set; }
 
+		public Vector3 GetPosition() => this.transform.position;
+
 		public float SampleHeight(Vector3 worldPosition)
 		{
 			Vector3 local = worldPosition - this.transform.position;

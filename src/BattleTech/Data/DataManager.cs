@@ -46,8 +46,8 @@ namespace BattleTech.Data
 		private readonly Dictionary<string, Stack<GameObject>> pooledObjects = new Dictionary<string, Stack<GameObject>>();
 
 		/// <summary>
-		/// Takes an object made from the named prefab out of the pool, or makes one; the repo holds no
-		/// prefabs, so a new one is the engine's blank placeholder named after it.
+		/// Takes an object made from the named prefab out of the pool, or makes a copy of the prefab the
+		/// engine loads by that name (the repo holds no prefabs: a blank placeholder), named after it.
 		/// </summary>
 		public GameObject PooledInstantiate(string id)
 		{
@@ -61,7 +61,30 @@ namespace BattleTech.Data
 					return pooled;
 				}
 			}
-			return GameObject.CreatePlaceholder(id, false);
+			GameObject made = UnityEngine.Object.Instantiate(Resources.Load<GameObject>(id));
+			made.name = id;
+			return made;
+		}
+
+		/// <summary>
+		/// As PooledInstantiate(id), then placed at the position and rotation given, under the parent given.
+		/// </summary>
+		public GameObject PooledInstantiate(string id, BattleTechResourceType resourceType, Vector3? position, Quaternion? rotation, Transform parent)
+		{
+			GameObject made = this.PooledInstantiate(id);
+			if (parent != null)
+			{
+				made.transform.SetParent(parent, false);
+			}
+			if (position != null)
+			{
+				made.transform.position = position.Value;
+			}
+			if (rotation != null)
+			{
+				made.transform.rotation = rotation.Value;
+			}
+			return made;
 		}
 
 		/// <summary>Puts an object made from the named prefab away, hidden, for PooledInstantiate to reuse.</summary>
