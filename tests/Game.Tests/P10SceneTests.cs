@@ -372,7 +372,7 @@ public class P10SceneTests
 		mesh.triangles = new[] { 0, 1, 0 };
 		QuadTreePrototype prototype = new QuadTreePrototype
 		{
-			name = "Pine", meshes = new[] { mesh }, materials = new[] { new Material(null) }, materialsNoInstance = new[] { new Material(null) },
+			name = "Pine", meshes = new[] { mesh }, materials = new[] { new Material((Shader)null) }, materialsNoInstance = new[] { new Material((Shader)null) },
 			castingMode = ShadowCastingMode.On, useImposter = true, imposter = new QuadTreeImposter()
 		};
 		RenderTrees.g_minimumInstances = 5;
