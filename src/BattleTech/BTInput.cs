@@ -13,7 +13,27 @@ namespace BattleTech
 	{
 		private const string SAVED_BINDINGS_PREF = "KeyBindings";
 
-		public class BTStaticActions : PlayerActionSet
+		/// <summary>
+		/// An action set whose actions are made with one default binding, a key or a mouse control.
+		/// </summary>
+		public class BTActionSet : PlayerActionSet
+		{
+			protected PlayerAction Key(string name, KeyCode key)
+			{
+				PlayerAction action = CreatePlayerAction(name);
+				action.AddDefaultBinding(new KeyBindingSource(key));
+				return action;
+			}
+
+			protected PlayerAction Mouse(string name, Mouse control)
+			{
+				PlayerAction action = CreatePlayerAction(name);
+				action.AddDefaultBinding(new MouseBindingSource(control));
+				return action;
+			}
+		}
+
+		public class BTStaticActions : BTActionSet
 		{
 			public PlayerAction None;
 			public PlayerAction Escape;
@@ -85,23 +105,9 @@ namespace BattleTech
 				DEBUG_CameraRotateDown = Key("DEBUG_CameraRotateDown", KeyCode.KeypadMinus);
 				DEBUG_CameraRotate = CreateTwoAxisPlayerAction(DEBUG_CameraRotateLeft, DEBUG_CameraRotateRight, DEBUG_CameraRotateDown, DEBUG_CameraRotateUp);
 			}
-
-			private PlayerAction Key(string name, KeyCode key)
-			{
-				PlayerAction action = CreatePlayerAction(name);
-				action.AddDefaultBinding(new KeyBindingSource(key));
-				return action;
-			}
-
-			private PlayerAction Mouse(string name, Mouse control)
-			{
-				PlayerAction action = CreatePlayerAction(name);
-				action.AddDefaultBinding(new MouseBindingSource(control));
-				return action;
-			}
 		}
 
-		public class BTDynamicActions : PlayerActionSet
+		public class BTDynamicActions : BTActionSet
 		{
 			public PlayerAction SelectNext;
 			public PlayerAction SelectPrevious;
@@ -155,13 +161,6 @@ namespace BattleTech
 				{
 					Abilities.Add(Key("Ability " + i, KeyCode.Alpha0 + i));
 				}
-			}
-
-			private PlayerAction Key(string name, KeyCode key)
-			{
-				PlayerAction action = CreatePlayerAction(name);
-				action.AddDefaultBinding(new KeyBindingSource(key));
-				return action;
 			}
 		}
 
