@@ -19,6 +19,7 @@ public static class Program
 		// The startup scene: one object that lives across scene loads, holding the program's start
 		// behaviours in the order the engine wakes them, and the engine systems it shuts down on quit.
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
+		main.AddComponent<ZENVORIA.Logging.LogInitializer>();
 		DataManagerUnityInstance data = main.AddComponent<DataManagerUnityInstance>();
 		data.MessageCenter.AddSubscriber(MessageCenterMessageType.AllMessages, m => Console.WriteLine("[host] message: " + m.MessageType));
 		main.AddComponent<UnityGameInstance>();

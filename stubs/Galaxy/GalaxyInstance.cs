@@ -22,6 +22,7 @@ namespace Galaxy.Api
 		private static IStorage storage;
 		private static IStats stats;
 		private static IUser user;
+		private static IFriends friends;
 		private static IError lastError;
 
 		private static bool IsInitialized => user != null;
@@ -40,6 +41,7 @@ namespace Galaxy.Api
 			storage = new IStorage(Path.Combine(Directory.GetCurrentDirectory(), "GalaxyStorage"));
 			stats = new IStats();
 			user = new IUser(new GalaxyID((ulong)StableHash(Environment.UserName)));
+			friends = new IFriends(Environment.UserName);
 		}
 
 		public static void Shutdown()
@@ -50,6 +52,7 @@ namespace Galaxy.Api
 				pending.Clear();
 			}
 			user = null;
+			friends = null;
 			storage = null;
 			stats = null;
 		}
@@ -75,6 +78,8 @@ namespace Galaxy.Api
 		public static IStats Stats() => Initialized() ? stats : null;
 
 		public static IUser User() => Initialized() ? user : null;
+
+		public static IFriends Friends() => Initialized() ? friends : null;
 
 		public static IListenerRegistrar ListenerRegistrar() => registrar;
 

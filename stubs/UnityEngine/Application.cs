@@ -82,10 +82,26 @@ namespace UnityEngine
 			OpenedURLs.Add(url);
 		}
 
+		[ThreadStatic]
+		private static bool raisingLog;
+
+		/// <summary>As in the engine, a message logged inside a log handler is not handed to the handlers again.</summary>
 		internal static void RaiseLog(string text, string stackTrace, LogType type)
 		{
-			logMessageReceived?.Invoke(text, stackTrace, type);
-			logMessageReceivedThreaded?.Invoke(text, stackTrace, type);
+			if (raisingLog)
+			{
+				return;
+			}
+			raisingLog = true;
+			try
+			{
+				logMessageReceived?.Invoke(text, stackTrace, type);
+				logMessageReceivedThreaded?.Invoke(text, stackTrace, type);
+			}
+			finally
+			{
+				raisingLog = false;
+			}
 		}
 
 		internal static void RaiseQuitting() => quitting?.Invoke();

@@ -1,5 +1,6 @@
 // Stand-in for the game engine's Debug (UnityEngine): writes to the player log (standard output) and
-// raises Application.logMessageReceived, as the engine does. Drawing calls draw nothing.
+// raises Application.logMessageReceived with the engine's stack trace text, as the engine does.
+// Drawing calls draw nothing.
 using System;
 
 namespace UnityEngine
@@ -69,9 +70,23 @@ namespace UnityEngine
 		private static void Write(LogType type, object message)
 		{
 			string text = message?.ToString() ?? "Null";
-			string stackTrace = type == LogType.Exception || type == LogType.Error ? Environment.StackTrace : string.Empty;
+			string stackTrace = StackTraceText();
 			Console.Out.WriteLine(text);
 			Application.RaiseLog(text, stackTrace, type);
+		}
+
+		/// <summary>The engine's stack trace text, from the Debug call out: a "Type:Method(Params) (at file:line)" line a frame.</summary>
+		private static string StackTraceText()
+		{
+			System.Text.StringBuilder text = new System.Text.StringBuilder();
+			foreach (System.Diagnostics.StackFrame frame in new System.Diagnostics.StackTrace(2, true).GetFrames())
+			{
+				System.Reflection.MethodBase method = frame.GetMethod();
+				string parameters = string.Join(",", Array.ConvertAll(method.GetParameters(), p => p.ParameterType.Name));
+				string at = frame.GetFileName() == null ? string.Empty : " (at " + frame.GetFileName() + ":" + frame.GetFileLineNumber() + ")";
+				text.Append(method.DeclaringType + ":" + method.Name + "(" + parameters + ")" + at + "\n");
+			}
+			return text.ToString();
 		}
 	}
 

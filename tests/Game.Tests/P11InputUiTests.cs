@@ -227,7 +227,6 @@ public class P11InputUiTests
 	public void CombatChatOpensSendsHoldsSpamMutesMarksUnreadAndDismisses()
 	{
 		GameInstance game = StartGame();
-		game.ProfileManager.ActiveSession = new BattleTech.Save.PlayerProfile { Callsign = "Ace" };
 		List<ChatMessage> sent = new List<ChatMessage>();
 		game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnChatMessage, m => sent.Add((ChatMessage)m));
 		CombatChatModule chat = UIManager.Instance.GetOrCreateUIModule<CombatChatModule>();
@@ -248,7 +247,7 @@ public class P11InputUiTests
 		field.Type("hello");
 		Tap(KeyCode.Return);
 		ChatMessage mine = Assert.Single(sent);
-		Assert.Equal("Ace", mine.SenderName);
+		Assert.Equal(Environment.UserName, mine.SenderName);
 		Assert.Equal("hello", mine.Message);
 		Assert.Equal(string.Empty, field.text);
 		EngineLoop.RunFrames(1);

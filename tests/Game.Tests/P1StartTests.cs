@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using BattleTech;
+using BattleTech.Save;
+using BattleTech.Save.Profiles;
 using UnityEngine;
 using Xunit;
 using ZENVORIA.Logging;
@@ -28,7 +30,10 @@ public class P1StartTests
 		List<MessageCenterMessageType> seen = new List<MessageCenterMessageType>();
 		Capture capture = new Capture();
 		Logger.AddAppender("GameInfo", capture);
+		Capture engine = new Capture();
+		Logger.AddAppender("Unity", engine);
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
+		main.AddComponent<LogInitializer>();
 		DataManagerUnityInstance data = main.AddComponent<DataManagerUnityInstance>();
 		data.MessageCenter.AddSubscriber(MessageCenterMessageType.AllMessages, m => seen.Add(m.MessageType));
 		main.AddComponent<UnityGameInstance>();
@@ -40,6 +45,12 @@ public class P1StartTests
 		Assert.NotNull(game);
 		Assert.Contains(MessageCenterMessageType.OnGameInstanceStart, seen);
 		Assert.Contains(capture.Records, r => r.message.ToString().StartsWith("GameInstance created: "));
+		Debug.LogWarning("engine warning");
+		var warning = Assert.Single(engine.Records, r => r.message.Equals("engine warning"));
+		Assert.Equal(("Unity", LogLevel.Warning), (warning.name, warning.level));
+		Assert.Equal("P1StartTests.StartRunsFramesAndQuitShutsDown()", warning.location.GetFrame(0).Method);
+		Assert.EndsWith("P1StartTests.cs", warning.location.GetFrame(0).FileName);
+		Assert.True(warning.location.GetFrame(0).FileLineNumber > 0);
 		EngineLoop.RunFrames(3);
 		Assert.Equal("MainMenu", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
 		Assert.Equal(3, Time.frameCount);
@@ -50,6 +61,25 @@ public class P1StartTests
 		Assert.True(game.SaveManager.IsShutdown);
 		Assert.True(Application.QuitRequested);
 		Assert.True(main == null);
+	}
+
+	[Fact]
+	public void TheStartSignsInAPlatformUsersLocalProfileAndTheNextStartTheSameOne()
+	{
+		Application.RootFolder = Path.Combine(Path.GetTempPath(), "p1-" + Guid.NewGuid().ToString("N"));
+		List<PlayerProfile> signedIn = new List<PlayerProfile>();
+		for (int start = 0; start < 2; start++)
+		{
+			EngineLoop.Reset();
+			PlayerPrefs.Reload();
+			GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
+			main.AddComponent<DataManagerUnityInstance>();
+			main.AddComponent<UnityGameInstance>();
+			signedIn.Add(UnityGameInstance.BattleTechGame.ProfileManager.ActiveSession);
+		}
+		Assert.All(signedIn, p => Assert.Equal((ProfileType.Local, Environment.UserName), (p.ProfileType, p.Callsign)));
+		Assert.False(string.IsNullOrEmpty(signedIn[0].ID));
+		Assert.Equal(signedIn[0].ID, signedIn[1].ID);
 	}
 
 	[Fact]

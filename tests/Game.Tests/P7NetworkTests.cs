@@ -12,7 +12,6 @@ using BattleTech.Network.Client;
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
 using BattleTech.Network.Server;
-using BattleTech.Save;
 using BattleTech.Save.Profiles;
 using UnityEngine;
 using Xunit;
@@ -22,7 +21,7 @@ public class P7NetworkTests
 	private GameInstance game;
 	private readonly List<NetworkEventMessage> events = new List<NetworkEventMessage>();
 
-	/// <summary>Starts the program as the engine does, signed in as "Ace", and records its network events.</summary>
+	/// <summary>Starts the program as the engine does, signed in as the program signs in, and records its network events.</summary>
 	private ConnectionController StartGame()
 	{
 		EngineLoop.Reset();
@@ -32,7 +31,6 @@ public class P7NetworkTests
 		main.AddComponent<DataManagerUnityInstance>();
 		main.AddComponent<UnityGameInstance>();
 		this.game = UnityGameInstance.BattleTechGame;
-		this.game.ProfileManager.ActiveSession = new PlayerProfile { ProfileId = "p1", Callsign = "Ace" };
 		this.game.MessageCenter.AddSubscriber(MessageCenterMessageType.NetworkEvent, m => this.events.Add((NetworkEventMessage)m));
 		return this.game.NetworkGameInstance.ConnectionController;
 	}
@@ -100,7 +98,8 @@ public class P7NetworkTests
 		Assert.Equal(info.LobbyId.ServerToken, controller.GetServerToken());
 		Assert.False(string.IsNullOrEmpty(controller.GetClientToken()));
 		Assert.True(this.game.NetworkGameInstance.ActiveSession.IsHost);
-		Assert.Equal("Ace", this.game.NetworkGameInstance.ActiveSession.Player.Handle);
+		Assert.Equal(Environment.UserName, this.game.NetworkGameInstance.ActiveSession.Player.Handle);
+		Assert.Equal(this.game.ProfileManager.ActiveSession.ID, this.game.NetworkGameInstance.ActiveSession.Player.PlayerID);
 		Assert.True(this.game.IsMultiplayer);
 		controller.Disconnect();
 		Assert.False(this.game.IsMultiplayer);
@@ -198,7 +197,7 @@ public class P7NetworkTests
 		List<NetworkMessage> got = host.ReceivedMessages;
 		Assert.All(got, m => Assert.Equal(host.LobbyId.ServerToken, m.DestinationServerToken));
 		Assert.All(got, m => Assert.Equal(controller.GetClientToken(), m.ClientToken));
-		Assert.All(got, m => Assert.Equal("p1", m.PlayerID));
+		Assert.All(got, m => Assert.Equal(this.game.ProfileManager.ActiveSession.ID, m.PlayerID));
 		GameContractNetworkMessage lanceUpdate = (GameContractNetworkMessage)got[0];
 		Assert.Equal(ContractMessageType.LanceUpdate, lanceUpdate.ContractType);
 		Assert.Equal(new[] { "mechdef_atlas_AS7-D" }, lanceUpdate.LanceConfiguration.Lances["team-1"]);
@@ -209,8 +208,8 @@ public class P7NetworkTests
 		Assert.Equal("p9", ((GameCommandNetworkMessage)got[5]).Payload);
 		Assert.False(this.game.NetworkGameInstance.ActiveSession.Player.IsReady);
 		LeaveGameNetworkMessage leave = (LeaveGameNetworkMessage)got[8];
-		Assert.Equal("Ace", leave.PlayerHandle);
-		Assert.Equal($"Ace surrenders:{Environment.NewLine}{Environment.NewLine}\"gg\"", leave.Reason);
+		Assert.Equal(Environment.UserName, leave.PlayerHandle);
+		Assert.Equal($"{Environment.UserName} surrenders:{Environment.NewLine}{Environment.NewLine}\"gg\"", leave.Reason);
 
 		controller.Disconnect();
 		host.StopServer();
