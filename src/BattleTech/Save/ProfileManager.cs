@@ -42,7 +42,6 @@ namespace BattleTech.Save
 				Callsign = PlayerPrefs.GetString(CALLSIGN_PREF),
 				ProfileType = ProfileType.Local
 			};
-			this.messageCenter.PublishMessage(ProfileSwitchedMessage.CreateLoginMessage(this.ActiveSession));
 		}
 
 		public bool IsLoggedIn()
