@@ -174,13 +174,19 @@ public class P3SerializationTests
 	[Fact]
 	public void MechSaveManagerRoundTripsAMech()
 	{
-		Mech mech = new Mech { CurrentHeat = 7 };
+		Mech mech = new Mech { CurrentHeat = 7, CurrentPosition = new Vector3(1, 2, 3), CurrentRotation = Quaternion.Euler(0, 90, 0) };
+		Mech other = new Mech { CurrentHeat = 1, CurrentPosition = new Vector3(-4, 0, 5.5f), CurrentRotation = Quaternion.Euler(0, 45, 0) };
 		List<string> logs = CaptureLogs(() => new MechSaveManager().SerializeMech(mech));
+		List<string> otherLogs = CaptureLogs(() => new MechSaveManager().SerializeMech(other));
 		Assert.Equal(12f, mech.CurrentHeat);
-		Assert.Equal(2, logs.Count(l => l.EndsWith("Current Heat 12")));
+		// Logged before and after the round trip: position, rotation (as x, y, z, w) and heat.
+		Assert.Equal(2, logs.Count(l => l.Contains(" (1.0, 2.0, 3.0)The") && l.EndsWith(" (0.0, 0.7, 0.0, 0.7)Current Heat 12")));
+		Assert.Equal(2, otherLogs.Count(l => l.Contains(" (-4.0, 0.0, 5.5)The") && l.EndsWith(" (0.0, 0.4, 0.0, 0.9)Current Heat 6")));
 
 		Mech read = Serializer.Deserialize<Mech>(Serializer.Serialize(mech, SerializationTarget.SaveGame), SerializationTarget.SaveGame);
 		Assert.Equal(12f, read.CurrentHeat);
+		Assert.Equal(new Vector3(1, 2, 3), read.CurrentPosition);
+		Assert.True((read.CurrentRotation.eulerAngles - new Vector3(0, 90, 0)).magnitude < 0.001f);
 		// Heat is a save-game member only.
 		Assert.Equal(0f, Serializer.Deserialize<Mech>(Serializer.Serialize(mech, SerializationTarget.Networking), SerializationTarget.All).CurrentHeat);
 		Assert.Throws<InvalidOperationException>(() => Serializer.Serialize(new GameObject("x"), SerializationTarget.All));

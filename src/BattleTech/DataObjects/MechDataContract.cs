@@ -1,6 +1,8 @@
 /*
- * The save-game record of a mech: its current heat in field 1 (float). Written in the form of the
- * other generated records: a zero heat is not written, so an all-default record is zero bytes.
+ * The save-game record of a mech: its current heat in field 1 (float), its current position in
+ * field 2 and its current rotation in field 3 (each a NestedClass holding a FakeVector3 record).
+ * Written in the form of the other generated records: a zero heat and an absent nested field are
+ * not written, so an all-default record is zero bytes.
  */
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
@@ -11,16 +13,13 @@ namespace BattleTech.DataObjects {
 
   #region Messages
   public sealed class MechDataContract : pb::IMessage<MechDataContract> {
-    public const int CurrentHeat1FieldNumber = 1;
-    private float currentHeat1_;
-
     private static readonly pb::MessageParser<MechDataContract> _parser = new pb::MessageParser<MechDataContract>(() => new MechDataContract());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<MechDataContract> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::BattleTech.DataObjects.DataObjectsReflection.Descriptor.MessageTypes[777]; }
+      get { return global::BattleTech.DataObjects.DataObjectsReflection.Descriptor.MessageTypes[547]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -35,6 +34,8 @@ namespace BattleTech.DataObjects {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public MechDataContract(MechDataContract other) : this() {
       currentHeat1_ = other.currentHeat1_;
+      CurrentPosition1 = other.currentPosition1_ != null ? other.CurrentPosition1.Clone() : null;
+      CurrentRotation1 = other.currentRotation1_ != null ? other.CurrentRotation1.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -42,11 +43,36 @@ namespace BattleTech.DataObjects {
       return new MechDataContract(this);
     }
 
+    /// <summary>Field number for the "CurrentHeat1" field.</summary>
+    public const int CurrentHeat1FieldNumber = 1;
+    private float currentHeat1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public float CurrentHeat1 {
       get { return currentHeat1_; }
       set {
         currentHeat1_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentPosition1" field.</summary>
+    public const int CurrentPosition1FieldNumber = 2;
+    private global::BattleTech.DataObjects.NestedClass currentPosition1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.NestedClass CurrentPosition1 {
+      get { return currentPosition1_; }
+      set {
+        currentPosition1_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentRotation1" field.</summary>
+    public const int CurrentRotation1FieldNumber = 3;
+    private global::BattleTech.DataObjects.NestedClass currentRotation1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.NestedClass CurrentRotation1 {
+      get { return currentRotation1_; }
+      set {
+        currentRotation1_ = value;
       }
     }
 
@@ -60,13 +86,21 @@ namespace BattleTech.DataObjects {
       if (ReferenceEquals(other, null)) {
         return false;
       }
-      return ReferenceEquals(other, this) || CurrentHeat1 == other.CurrentHeat1;
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CurrentHeat1 != other.CurrentHeat1) return false;
+      if (!object.Equals(CurrentPosition1, other.CurrentPosition1)) return false;
+      if (!object.Equals(CurrentRotation1, other.CurrentRotation1)) return false;
+      return true;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
       if (CurrentHeat1 != 0F) hash ^= CurrentHeat1.GetHashCode();
+      if (currentPosition1_ != null) hash ^= CurrentPosition1.GetHashCode();
+      if (currentRotation1_ != null) hash ^= CurrentRotation1.GetHashCode();
       return hash;
     }
 
@@ -81,17 +115,50 @@ namespace BattleTech.DataObjects {
         output.WriteRawTag(13);
         output.WriteFloat(CurrentHeat1);
       }
+      if (currentPosition1_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(CurrentPosition1);
+      }
+      if (currentRotation1_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(CurrentRotation1);
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
-      return CurrentHeat1 != 0F ? 1 + 4 : 0;
+      int size = 0;
+      if (CurrentHeat1 != 0F) {
+        size += 1 + 4;
+      }
+      if (currentPosition1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(CurrentPosition1);
+      }
+      if (currentRotation1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(CurrentRotation1);
+      }
+      return size;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void MergeFrom(MechDataContract other) {
-      if (other != null && other.CurrentHeat1 != 0F) {
+      if (other == null) {
+        return;
+      }
+      if (other.CurrentHeat1 != 0F) {
         CurrentHeat1 = other.CurrentHeat1;
+      }
+      if (other.currentPosition1_ != null) {
+        if (currentPosition1_ == null) {
+          currentPosition1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        CurrentPosition1.MergeFrom(other.CurrentPosition1);
+      }
+      if (other.currentRotation1_ != null) {
+        if (currentRotation1_ == null) {
+          currentRotation1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        CurrentRotation1.MergeFrom(other.CurrentRotation1);
       }
     }
 
@@ -105,6 +172,20 @@ namespace BattleTech.DataObjects {
             break;
           case 13: {
             CurrentHeat1 = input.ReadFloat();
+            break;
+          }
+          case 18: {
+            if (currentPosition1_ == null) {
+              currentPosition1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(currentPosition1_);
+            break;
+          }
+          case 26: {
+            if (currentRotation1_ == null) {
+              currentRotation1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(currentRotation1_);
             break;
           }
         }

@@ -15,8 +15,9 @@ namespace BattleTech.Serialization
     /// <summary>
     /// Turns an object of a [SerializableContract("X")] class into the protobuf message
     /// BattleTech.DataObjects.XDataContract and back. A [SerializableMember] field or property "name"
-    /// (of the class or its bases) maps to the message property "Name1". Nested contract objects are
-    /// written as NestedClass bytes, enums as EnumMember, arrays and lists by the handlers. Every
+    /// (of the class, its bases or its interfaces) maps to the message property "Name1". Nested
+    /// contract objects are written as NestedClass bytes (a Vector3 as a FakeVector3, a Quaternion as
+    /// the FakeVector3 of its Euler angles), enums as EnumMember, arrays and lists by the handlers. Every
     /// contract class gets an ID (its place in contract-name order, from 1), the same on every peer.
     /// </summary>
     public class ProtobufSerialization : ProtobufBaseSerialization
@@ -100,7 +101,7 @@ namespace BattleTech.Serialization
             }
 
             List<DataContract.PostDeserializationMethod> postDeserialization = new List<DataContract.PostDeserializationMethod>();
-            foreach (Type t in hierarchy)
+            foreach (Type t in hierarchy.Concat(type.GetInterfaces()))
             {
                 foreach (MemberInfo member in t.GetFields(DeclaredMembers).Cast<MemberInfo>().Concat(t.GetProperties(DeclaredMembers)))
                 {
@@ -122,7 +123,8 @@ namespace BattleTech.Serialization
                     PropertyInfo property = member as PropertyInfo;
                     if (property != null)
                     {
-                        pair.BindToInstanceProperty(property, attribute.Targets);
+                        // A member marked on an interface is bound through the class's own property.
+                        pair.BindToInstanceProperty(t.IsInterface ? type.GetProperty(property.Name) : property, attribute.Targets);
                     }
                     else
                     {
@@ -216,6 +218,15 @@ namespace BattleTech.Serialization
             }
             if (field.ContractMemberType == typeof(NestedClass))
             {
+                if (value is Quaternion)
+                {
+                    value = ((Quaternion)value).eulerAngles;
+                }
+                if (value is Vector3)
+                {
+                    Vector3 vector = (Vector3)value;
+                    value = new FakeVector3 { x = vector.x, y = vector.y, z = vector.z };
+                }
                 return this.SerializeNestedClass(value, processedReferences);
             }
             if (field.ContractMemberType == typeof(ByteString))
@@ -298,14 +309,22 @@ namespace BattleTech.Serialization
             NestedClass nested = value as NestedClass;
             if (nested != null)
             {
-                // An existing member object is filled in place; otherwise its contract builds one.
-                object nestedInstance = field.InstanceGetter(instance) ?? this.GetContract(memberType).FunctionalityObjectFactory();
+                // A vector or rotation is read as a FakeVector3; an existing member object is filled
+                // in place; otherwise its contract builds one.
+                bool vector = memberType == typeof(Vector3) || memberType == typeof(Quaternion);
+                object nestedInstance = vector ? new FakeVector3() : field.InstanceGetter(instance) ?? this.GetContract(memberType).FunctionalityObjectFactory();
                 DeserializedClassResult result = this.DeserializeClass(nested.ClassData.ToByteArray(), nestedInstance);
                 foreach (KeyValuePair<uint, object> pair in result.DeserializedReferences)
                 {
                     references[pair.Key] = pair.Value;
                 }
                 requests.AddRange(result.ReferenceRequests);
+                if (vector)
+                {
+                    FakeVector3 read = (FakeVector3)result.Instance;
+                    Vector3 components = new Vector3(read.x, read.y, read.z);
+                    return memberType == typeof(Quaternion) ? (object)Quaternion.Euler(components) : components;
+                }
                 return result.Instance;
             }
             ByteString bytes = value as ByteString;
