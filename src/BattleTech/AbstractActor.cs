@@ -12,12 +12,14 @@ namespace BattleTech
 	/// </summary>
 	public abstract class AbstractActor : ICombatant
 	{
+		[fastJSON.JsonSerialized]
 		private string guid;
 
 		public Pilot pilot;
 
 		public Team team { get; private set; }
 
+		[fastJSON.JsonIgnore]
 		public CombatGameState Combat { get; private set; }
 
 		public GameRepresentation GameRep { get; set; }

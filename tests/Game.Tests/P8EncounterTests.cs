@@ -411,5 +411,11 @@ public class P8EncounterTests
 		ReportMovementCompleteMessage moved = new ReportMovementCompleteMessage(null);
 		moved.FromJSON(new ReportMovementCompleteMessage("actor-1").ToJSON());
 		Assert.Equal("actor-1", moved.currentActorGUID);
+		Mech hot = Unit(StartCombat(), "mech-1", "hot");
+		hot.AdjustHeatDirectly(40, 1, "test", true);
+		ReportMechOverheatedMessage overheated = new ReportMechOverheatedMessage(null);
+		overheated.FromJSON(new ReportMechOverheatedMessage(hot).ToJSON());
+		Assert.Equal((40f, "mech-1", "mech-1"), (overheated.currentMech.CurrentHeat, overheated.currentMech.GUID, overheated.currentMech.UnitName));
+		Assert.True(overheated.currentMech.EncounterTags.Contains("hot"));
 	}
 }

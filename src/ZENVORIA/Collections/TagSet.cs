@@ -6,8 +6,10 @@ namespace ZENVORIA.Collections
 {
 	/// <summary>
 	/// A set of tag strings, each held once in the order added. The source name says which tag
-	/// collection the tags are drawn from. Written to a stream as a count and the tags.
+	/// collection the tags are drawn from. Written to a stream as a count and the tags, and to JSON
+	/// by its members.
 	/// </summary>
+	[Newtonsoft.Json.JsonObject]
 	public class TagSet : IEnumerable<string>
 	{
 		public string tagSetSourceFile;
