@@ -121,7 +121,7 @@ namespace BattleTech
 
 		/// <summary>
 		/// The MRB level a MechWarrior asks for: one for each hiring skill cap their skill total
-		/// (piloting and guts) is above.
+		/// (piloting, guts, gunnery and tactics) is above.
 		/// </summary>
 		public int IndexOfMRBRatingToHireMechWarrior(Pilot pilot)
 		{
@@ -140,16 +140,16 @@ namespace BattleTech
 			return this.IndexOfMRBRatingToHireMechWarrior(pilot) <= this.GetCurrentMRBLevel();
 		}
 
-		/// <summary>The highest morale hiring threshold the company's morale reaches; -1 when none.</summary>
+		/// <summary>The next morale hiring threshold: the lowest the company's morale has not reached; -1 when it reaches them all.</summary>
 		public int GetMoraleHiringLevelIndex()
 		{
-			return System.Linq.Enumerable.Count(this.Constants.Story.MoraleHiringThresholds, threshold => this.Morale >= threshold) - 1;
+			return System.Array.FindIndex(this.Constants.Story.MoraleHiringThresholds, threshold => this.Morale < threshold);
 		}
 
 		/// <summary>A MechWarrior asking for level k (above 0) needs the morale of threshold k - 1.</summary>
 		public bool CanMechWarriorBeHiredAccordingToMorale(Pilot pilot)
 		{
-			return this.IndexOfMRBRatingToHireMechWarrior(pilot) <= this.GetMoraleHiringLevelIndex() + 1;
+			return this.IndexOfMRBRatingToHireMechWarrior(pilot) <= System.Linq.Enumerable.Count(this.Constants.Story.MoraleHiringThresholds, threshold => this.Morale >= threshold);
 		}
 
 		/// <summary>Moves the player to a room of the ship; the room entered opens its screen.</summary>

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using BattleTech;
 using BattleTech.Portraits;
+using BattleTech.Save.SaveGameStructure.Messages;
 using BattleTech.UI;
 using BattleTech.UI.TMProWrapper;
 using SVGImporter;
@@ -99,24 +100,24 @@ public class P12SimGameScreensTests
 		(SimGameState sim, SG_HiringHall_Screen screen) = OpenHiringHall(1000, 1, Recruit("pilot_a", "Ace", 300, skill: 5));
 		sim.Constants.Story.MRBRepCap = new[] { 10f, 25.5f };
 		sim.Constants.Story.MRBHiringSkillCaps = new[] { 4, 8 };
-		sim.Constants.Story.MoraleHiringThresholds = new[] { 20, 40 };
+		sim.Constants.Story.MoraleHiringThresholds = new[] { 10, 30 };
 		sim.Morale = 50;
 
-		// Skills of 20 ask for MRB level 2, which needs a rating of 25.
+		// Skills of 20 ask for level 2: an MRB rating of 25 and a morale of 30.
 		screen.WarningsCheck();
 		Assert.Equal("This MechWarrior will only work for you if you have an MRB rating of 25 or higher.", Warning(screen));
 		sim.MRBRating = 12;
-		sim.Morale = 25;
+		sim.Morale = 20;
 		screen.WarningsCheck();
-		Assert.Equal("This MechWarrior only works for companies with an MRB rating of 25 or higher and Morale of 20 or higher", Warning(screen));
-		sim.Morale = 10;
+		Assert.Equal("This MechWarrior only works for companies with an MRB rating of 25 or higher and Morale of 30 or higher", Warning(screen));
 		sim.MRBRating = 30;
 		screen.WarningsCheck();
-		Assert.Equal("This MechWarrior will only work for a company with a Morale of 0 or higher.", Warning(screen));
+		Assert.Equal("This MechWarrior will only work for a company with a Morale of 30 or higher.", Warning(screen));
 		screen.HireCurrentPilot();
 		Assert.Empty(sim.PilotRoster);
 
-		sim.Morale = 40;
+		// Below the second skill cap the recruit asks for level 1, which a morale of 20 reaches: hired at the end.
+		sim.Constants.Story.MRBHiringSkillCaps = new[] { 4, 80 };
 		sim.AddFunds(-800);
 		screen.WarningsCheck();
 		Assert.Equal("You cannot afford to hire this MechWarrior.", Warning(screen));
@@ -144,6 +145,20 @@ public class P12SimGameScreensTests
 		Assert.Equal(0, sim.Funds);
 		Assert.Equal("There are no MechWarriors to hire currently.  Check back later.", Warning(screen));
 		Assert.Equal("", Text(screen, "MWInitialCostText"));
+	}
+
+	[Fact]
+	public void ManualSaveIsNamedForTheSystemOrInCombatForTheContract()
+	{
+		SimGameState sim = StartSim();
+		sim.CurSystem = new StarSystem { Name = "Detroit" };
+		GameInstance game = UnityGameInstance.BattleTechGame;
+		List<string> names = new List<string>();
+		game.MessageCenter.AddSubscriber(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete, m => names.Add(((StructureSaveComplete)m).Slot.GetDisplayText()));
+		game.ManualSave(null, false);
+		game.LaunchContract(new Contract { Name = "Smithon Raid" });
+		game.ManualSave(null, false);
+		Assert.Equal(new[] { "Manual: Detroit", "Manual: Smithon Raid" }, names);
 	}
 
 	[Fact]
@@ -208,6 +223,11 @@ public class P12SimGameScreensTests
 		Assert.Null(stores.GetDataFromIndex(0));
 		Assert.Null(stores.GetDataFromIndex(9));
 		Assert.Null(stores.GetToolipForDropdown());
+		stores.Show();
+		SGNavigationStoreDropdown_Entry[] entries = stores.GetComponentsInChildren<SGNavigationStoreDropdown_Entry>();
+		Assert.Equal(stores.options.Select(o => o.text), entries.Select(e => Text(e, "biomeName")));
+		Assert.Equal(new[] { "uixSvgIcon_special_Equipment", "uixSvgIcon_equipment_Weapons", "uixSvgIcon_mech_Mech", "uixSvgIcon_equipment_Ammo", "uixSvgIcon_equipment_Upgrades" },
+			entries.Select(e => Child<SVGImage>(e, "biomeIcon").vectorGraphics.name));
 
 		SGDifficultyDropdown difficulty = GameObject.CreatePlaceholder("uixPrfPanl_SIM_difficultyDropdown", false).AddComponent<SGDifficultyDropdown>();
 		difficulty.SetupDifficultyEntries();
@@ -216,6 +236,7 @@ public class P12SimGameScreensTests
 		Assert.Equal("Difficulty: 5", difficulty.options[10].text);
 		difficulty.Show();
 		Assert.Equal("No Filter", difficulty.GetComponentsInChildren<ZENVORIA_Dropdown.DropdownItem>()[0].text.text);
+		Assert.Equal(Enumerable.Range(1, 10), difficulty.GetComponentsInChildren<SGDifficultyIndicatorWidget>().Select(w => w.Difficulty));
 
 		SGBiomeDropdown_Entry biome = GameObject.CreatePlaceholder("uixPrfPanl_SIM_biomeEntry", false).AddComponent<SGBiomeDropdown_Entry>();
 		biome.SetTitleAndIcon("Desert", "uixSvgIcon_biome_desert", sim);

@@ -69,7 +69,7 @@ public class P13MechLabTests
 		Weapon("Machine Gun", "SupportWeapon", 0.5f, 1, 150, 5, 3, 90, 0),
 		Ammo("AC/20 Ammo", "AC20"),
 		Ammo("Flamer Ammo", "Flamer"),
-		new MechComponentDef { Description = new DescriptionDef("Gear_HeatSink", "Heat Sink", "", 30), ComponentType = ComponentType.HeatSink },
+		new HeatSinkDef { Description = new DescriptionDef("Gear_HeatSink", "Heat Sink", "", 30) },
 		new JumpJetDef { Description = new DescriptionDef("Gear_JumpJet", "Jump Jet", "", 20), MinTonnage = 20, MaxTonnage = 55 },
 	};
 
@@ -117,9 +117,7 @@ public class P13MechLabTests
 		widget.SetData(lab, dataManager);
 		foreach (MechComponentDef part in Parts())
 		{
-			InventoryDataObject_BASE item = part is WeaponDef ? new InventoryDataObject_InventoryWeapon() : new InventoryDataObject_InventoryGear();
-			item.Init_ListView(new MechComponentRef(part), dataManager, widget, 1, false);
-			widget.AddItemToInventory(item);
+			widget.AddItemToInventory(widget.CreateInventoryItem(new MechComponentRef(part), true, 1).controller);
 		}
 		widget.AddItemToInventory(new InventoryDataObject_BASE { mechDef = Mech(), quantity = 1 });
 		return (widget, lab, dataManager);
@@ -224,14 +222,16 @@ public class P13MechLabTests
 		widget.InvertSort();
 		Assert.Equal("Machine Gun", Shown(widget)[0]);
 
-		// The list view keeps each comparer's own order: the reverse of the above past Name and Type.
+		// The list view shows the same orders, and InvertSort reverses them.
 		(MechLabInventoryWidget_ListView listWidget, _, _) = OpenListWidget();
 		listWidget.SetSortOptions(options, options);
 		dropdown = Child<ZENVORIA_Dropdown>(listWidget, "filterDropdown");
 		foreach ((string option, string[] order) in SortOrders)
 		{
 			Sort(dropdown, listWidget.SetSorting, option);
-			Assert.Equal(option == "Name" ? order : order.Reverse(), Shown(listWidget));
+			Assert.Equal(order, Shown(listWidget));
+			listWidget.InvertSort();
+			Assert.Equal(order.Reverse(), Shown(listWidget));
 		}
 		Sort(dropdown, listWidget.SetSorting, "Type");
 		Assert.Equal(new[] { "AC/20", "Medium Laser", "LRM 5", "LRM 10", "Machine Gun" }, Shown(listWidget));
@@ -240,10 +240,10 @@ public class P13MechLabTests
 	[Fact]
 	public void AddingAListedItemStacksAndRemovingUnstacks()
 	{
-		(MechLabInventoryWidget widget, MechLab lab, DataManager dataManager) = OpenWidget();
-		MechComponentDef laser = Parts()[1];
-		InventoryItemElement_NotListView row = widget.localInventory.Single(r => Name(r) == "Medium Laser");
-		widget.OnAddItem(widget.CreateInventoryItem(new MechComponentRef(laser), true, 1), false);
+		(MechLabInventoryWidget widget, MechLab lab, _) = OpenWidget();
+		MechComponentDef heatSink = Parts()[7];
+		InventoryItemElement_NotListView row = widget.localInventory.Single(r => Name(r) == "Heat Sink");
+		widget.OnAddItem(widget.CreateInventoryItem(new MechComponentRef(heatSink), true, 1), false);
 		Assert.Equal(10, widget.localInventory.Count);
 		Assert.Equal(2, row.Quantity);
 		Assert.True(widget.OnRemoveItem(row, false));
@@ -253,23 +253,21 @@ public class P13MechLabTests
 
 		// Without stacking each copy gets its own row.
 		lab.StackQuantities = false;
-		widget.OnAddItem(widget.CreateInventoryItem(new MechComponentRef(laser), true, 1), false);
-		widget.OnAddItem(widget.CreateInventoryItem(new MechComponentRef(laser), true, 1), false);
-		Assert.Equal(2, widget.localInventory.Count(r => Name(r) == "Medium Laser"));
+		widget.OnAddItem(widget.CreateInventoryItem(new MechComponentRef(heatSink), true, 1), false);
+		widget.OnAddItem(widget.CreateInventoryItem(new MechComponentRef(heatSink), true, 1), false);
+		Assert.Equal(2, widget.localInventory.Count(r => Name(r) == "Heat Sink"));
 
 		(MechLabInventoryWidget_ListView listWidget, MechLab listLab, _) = OpenListWidget();
-		InventoryDataObject_BASE listed = listWidget.inventoryData.Single(i => i.GetName() == "Medium Laser");
-		InventoryDataObject_BASE copy = new InventoryDataObject_InventoryWeapon();
-		copy.Init_ListView(new MechComponentRef(laser), dataManager, listWidget, 1, false);
-		listWidget.AddItemToInventory(copy);
+		InventoryDataObject_BASE listed = listWidget.inventoryData.Single(i => i.GetName() == "Heat Sink");
+		listWidget.AddItemToInventory(listWidget.CreateInventoryItem(new MechComponentRef(heatSink), true, 1).controller);
 		Assert.Equal(10, listWidget.inventoryData.Count);
 		Assert.Equal(2, listed.quantity);
 		Assert.True(listWidget.RemoveDataItem(listed));
 		Assert.Equal(1, listed.quantity);
 		Assert.True(listWidget.RemoveDataItem(listed));
 		Assert.DoesNotContain(listed, listWidget.inventoryData);
-		listWidget.OnFilterButtonClicked("Weapons");
-		Assert.DoesNotContain("Medium Laser", Shown(listWidget));
+		listWidget.OnFilterButtonClicked("Equipment");
+		Assert.DoesNotContain("Heat Sink", Shown(listWidget));
 
 		// Outside the sim game nothing is taken out.
 		listLab.IsSimGame = false;
@@ -305,21 +303,21 @@ public class P13MechLabTests
 		Assert.False(widget.OnRemoveItem(added, false));
 		Assert.Contains(added, widget.localInventory);
 
-		(MechLabInventoryWidget_ListView listWidget, MechLab listLab, DataManager dataManager) = OpenListWidget();
-		InventoryDataObject_BASE data = new InventoryDataObject_InventoryGear();
-		data.Init_ListView(new MechComponentRef(Parts()[7]), dataManager, null, 1, false);
-		InventoryItemElement view = new GameObject("row").AddComponent<InventoryItemElement>();
-		view.SetData(data, null);
-		listLab.DragItem = view;
+		// In the list view a part dragged off the mech is listed, stacking onto a matching row.
+		(MechLabInventoryWidget_ListView listWidget, MechLab listLab, _) = OpenListWidget();
+		listLab.DragItem = slot;
 		listLab.Initialized = false;
 		listWidget.OnDrop(new PointerEventData());
 		Assert.Empty(listWidget.localInventory);
 		listLab.Initialized = true;
 		listWidget.OnDrop(new PointerEventData());
-		Assert.Same(listWidget, view.DropParent);
-		Assert.Equal(new[] { view }, listWidget.localInventory);
+		EngineLoop.RunFrames(1);
+		Assert.Contains("Large Laser", Shown(listWidget));
+		slot.ComponentRef = new MechComponentRef(Parts()[1]);
 		listWidget.OnDrop(new PointerEventData());
-		Assert.Equal(2, data.quantity);
+		listWidget.OnDrop(new PointerEventData());
+		Assert.Equal(3, listWidget.inventoryData.Single(i => i.GetName() == "Medium Laser").quantity);
+		Assert.Single(Shown(listWidget), "Medium Laser");
 	}
 
 	[Fact]

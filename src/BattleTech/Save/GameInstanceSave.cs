@@ -28,6 +28,7 @@ namespace BattleTech.Save
 			this.IsIronmanCampaign = game.Simulation != null && game.Simulation.IsIronmanCampaign;
 			this.IsCareer = game.Simulation != null && game.Simulation.SimGameMode == SimGameState.SimGameType.CAREER;
 			this.IsCampaign = game.Simulation != null && !this.IsCareer;
+			this.SimGameSave.CurrentSystemName = game.Simulation?.CurSystem?.Name;
 		}
 
 		public string InstanceGUID { get; set; }

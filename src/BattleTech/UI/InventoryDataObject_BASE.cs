@@ -1,4 +1,5 @@
 using BattleTech.Data;
+using UnityEngine;
 
 namespace BattleTech.UI
 {
@@ -50,7 +51,10 @@ namespace BattleTech.UI
 			return cbillValue;
 		}
 
-		/// <summary>Takes in the part and the count for a list held by the drop parent.</summary>
+		/// <summary>
+		/// Takes in the part and the count for a list held by the drop parent, then binds a row view
+		/// from the data manager's pool to it.
+		/// </summary>
 		public void Init_ListView(MechComponentRef componentRef, DataManager dataManager, IMechLabDropTarget dropParent, int quantity, bool playOnEnable)
 		{
 			this.dataManager = dataManager;
@@ -60,6 +64,8 @@ namespace BattleTech.UI
 			componentDef = componentRef.Def;
 			weaponDef = componentDef as WeaponDef;
 			RefreshPrice(false);
+			GameObject widget = dataManager.PooledInstantiate(MechLabInventoryWidget_ListView.INVENTORY_ITEM_PREFAB);
+			(widget.GetComponent<InventoryItemElement>() ?? widget.AddComponent<InventoryItemElement>()).SetData(this, dropParent);
 		}
 
 		public void ModifyQuantity(int delta)

@@ -476,7 +476,7 @@ namespace BattleTech.UI
                     {
                         InventoryDataObject_InventoryWeapon controller = new InventoryDataObject_InventoryWeapon();
                         controller.Init_ListView(inventoryComponentRef, dataManager, this, quantity, playOnEnable: false);
-                        return null;
+                        return controller.ItemWidget;
                     }
                 case ComponentType.AmmunitionBox:
                 case ComponentType.Upgrade:
@@ -485,7 +485,7 @@ namespace BattleTech.UI
                 {
                         InventoryDataObject_InventoryGear controller = new InventoryDataObject_InventoryGear();
                         controller.Init_ListView(inventoryComponentRef, dataManager, this, quantity, playOnEnable: false);
-                        return null;
+                        return controller.ItemWidget;
                     }
                 default:
                     break;
@@ -517,6 +517,11 @@ namespace BattleTech.UI
             if (targetDataObject != null)
             {
                 targetDataObject.ModifyQuantity(1);
+                // A row view of ItemData now stands for the stack it joined.
+                if (ItemData.ItemWidget != null)
+                {
+                    ItemData.ItemWidget.SetData(targetDataObject, this);
+                }
                 return true;
             }
 
@@ -597,6 +602,11 @@ namespace BattleTech.UI
             }
             else
             {
+                // The list shows the view's entry, or the matching entry it stacks onto.
+                if (oldView.controller != null)
+                {
+                    AddItemToInventory(oldView.controller);
+                }
                 localInventory.Add(oldView);
 
                 oldView.DropParent = this;
@@ -1754,8 +1764,9 @@ namespace BattleTech.UI
         }
 
         /// <summary>
-        /// The list view sorts with currentListItemSorter. Nothing happens while currentSort is
-        /// still null.
+        /// The list view sorts with currentListItemSorter: in its order with invertSort true, and
+        /// reversed otherwise, as the other widget shows its rows. Nothing happens while
+        /// currentSort is still null.
         /// </summary>
         public void ApplySorting()
         {
@@ -1763,7 +1774,8 @@ namespace BattleTech.UI
             {
                 return;
             }
-            ListView.ListViewItemSorter = currentListItemSorter;
+            IComparer<InventoryDataObject_BASE> sorter = currentListItemSorter;
+            ListView.ListViewItemSorter = invertSort ? sorter : Comparer<InventoryDataObject_BASE>.Create((a, b) => sorter.Compare(b, a));
             ListView.Sort();
         }
 

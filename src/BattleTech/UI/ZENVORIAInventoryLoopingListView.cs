@@ -10,7 +10,8 @@ namespace BattleTech.UI
 	/// <summary>
 	/// The inventory list that shows its data source through row views it reuses: each refresh runs the
 	/// entries through the filter pipeline, orders them with the sorter and binds one view to each shown
-	/// entry in that order. Adds made after PrepareForBulkAdd show at the next refresh.
+	/// entry in that order. Adds made after PrepareForBulkAdd show at the next refresh, at the latest
+	/// when the frame ends.
 	/// </summary>
 	public class ZENVORIAInventoryLoopingListView : MonoBehaviour
 	{
@@ -108,6 +109,14 @@ namespace BattleTech.UI
 			if (selectedIndex >= ShownItems.Count)
 			{
 				selectedIndex = -1;
+			}
+		}
+
+		private void LateUpdate()
+		{
+			if (bulkAdding)
+			{
+				Refresh();
 			}
 		}
 

@@ -10,7 +10,7 @@ namespace BattleTech.UI
 	/// <summary>
 	/// The game's drop-down list: options with a caption showing the chosen one. Setting value to
 	/// another option refreshes the caption and raises onValueChanged; Show lays out one item for
-	/// each option, Hide takes them down.
+	/// each option, a copy of the item template, Hide takes them down.
 	/// </summary>
 	public class ZENVORIA_Dropdown : Selectable
 	{
@@ -47,11 +47,21 @@ namespace BattleTech.UI
 			public LocalizableText text;
 		}
 
+		/// <summary>A shown line that carries a subclass's entry component below its text.</summary>
+		public class DropdownItem<TEntry> : DropdownItem where TEntry : Component
+		{
+			[SerializeField]
+			public TEntry entry;
+		}
+
 		[SerializeField]
 		private LocalizableText m_CaptionText;
 
 		[SerializeField]
 		private Transform m_ListContent;
+
+		[SerializeField]
+		private DropdownItem m_ItemTemplate;
 
 		protected List<DropdownItem> m_Items = new List<DropdownItem>();
 
@@ -92,6 +102,16 @@ namespace BattleTech.UI
 			this.RefreshShownValue();
 		}
 
+		/// <summary>The line each shown item is a copy of; a subclass whose items carry an entry component holds its own.</summary>
+		protected virtual DropdownItem ItemTemplate => this.m_ItemTemplate;
+
+		/// <summary>The templates stay hidden; Show lays out shown copies.</summary>
+		private void Awake()
+		{
+			this.m_ItemTemplate.gameObject.SetActive(false);
+			this.ItemTemplate.gameObject.SetActive(false);
+		}
+
 		public virtual void RefreshShownValue()
 		{
 			this.m_CaptionText.SetText(this.options.Count > 0 ? this.options[Mathf.Clamp(this.m_Value, 0, this.options.Count - 1)].text : string.Empty, Array.Empty<object>());
@@ -102,9 +122,9 @@ namespace BattleTech.UI
 			this.Hide();
 			for (int i = 0; i < this.options.Count; i++)
 			{
-				GameObject itemObject = GameObject.CreatePlaceholder("Item " + i + ": " + this.options[i].text, false);
-				itemObject.transform.SetParent(this.m_ListContent, false);
-				DropdownItem item = itemObject.AddComponent<DropdownItem>();
+				DropdownItem item = UnityEngine.Object.Instantiate(this.ItemTemplate, this.m_ListContent, false);
+				item.name = "Item " + i + ": " + this.options[i].text;
+				item.gameObject.SetActive(true);
 				item.text.SetText(this.options[i].text, Array.Empty<object>());
 				this.m_Items.Add(item);
 			}
