@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using BattleTech;
 using BattleTech.Rendering.Mood;
 using BattleTech.UI;
@@ -15,36 +14,6 @@ public class P14CombatViewTests
 
 	private const string BeaconName = "uixPrfIndc_objectiveBeacon";
 
-	private static void SetField(object target, string name, object value) =>
-		target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-
-	private static T Prefab<T>(string path) where T : Component
-	{
-		GameObject asset = Resources.Load<GameObject>(path);
-		return asset.GetComponent<T>() ?? asset.AddComponent<T>();
-	}
-
-	/// <summary>
-	/// The prefabs the combat UI loads, as the editor would have made them: the game camera (pitched
-	/// down, with the fog renderer on its camera and the ground on its focal and ground layers), the
-	/// mood controller, the firing arc and the objective beacon.
-	/// </summary>
-	private static void AuthorPrefabs()
-	{
-		CameraControl camera = Prefab<CameraControl>("Internal/GameCamera");
-		camera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
-		Camera main = camera.GetMainCamera();
-		if (main.GetComponent<VisualFogOfWar>() == null)
-		{
-			main.gameObject.AddComponent<VisualFogOfWar>();
-		}
-		SetField(camera, "focalLayer", (LayerMask)LayerMask.GetMask("Terrain"));
-		SetField(camera, "groundLayer", (LayerMask)LayerMask.GetMask("Terrain"));
-		Prefab<MoodController>("Internal/MoodController");
-		Prefab<WeaponRangeIndicators>("Internal/FiringArc");
-		Prefab<ObjectiveBeacon>(BeaconName);
-	}
-
 	/// <summary>
 	/// Starts the program, launches a contract and lays out its encounter: flat ground 2048 across
 	/// (terrain, collider and map cells), the play area, the player's lance spawner (where the camera
@@ -53,7 +22,6 @@ public class P14CombatViewTests
 	private static CombatGameState StartCombat(Rect area, out EncounterLayerData layer)
 	{
 		EngineLoop.Reset();
-		AuthorPrefabs();
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();
 		main.AddComponent<UnityGameInstance>();
@@ -108,7 +76,7 @@ public class P14CombatViewTests
 		mech.HighestLOSPosition = new Vector3(0f, 20f, 0f);
 		mech.AddToTeam(new Team("enemy-" + guid));
 		mech.GameRep = new GameObject(guid).AddComponent<GameRepresentation>();
-		combat.AllActors.Add(mech);
+		combat.AddActor(mech);
 		return mech;
 	}
 
@@ -158,6 +126,7 @@ public class P14CombatViewTests
 		EngineLoop.RunFrames(1);
 		Assert.Null(CameraControl.Instance);
 		Assert.Null(WeaponRangeIndicators.Instance);
+		Assert.Null(VisRangeIndicator.Instance);
 		Assert.Null(CombatMovementReticle.Instance);
 		Assert.Null(RadarPingIndicator.Instance);
 	}
@@ -337,6 +306,11 @@ public class P14CombatViewTests
 		Vector3 overHill = Enumerable.Range(0, arc.positionCount).Select(arc.GetPosition).First(p => p.x > 150f);
 		Assert.True(overHill.y > 60f);
 		Assert.Equal(AttackDirection.FromBack, hud.InWorldMgr.AttackDirections[near].direction);
+
+		// A melee preview against one unit leaves every unit in the combat.
+		attacker.Pathing = new Pathing(new PathingGrid(5f, 5f));
+		arcs.UpdateTargetingLines(attacker, attacker.CurrentPosition, Quaternion.identity, true, near, false, new List<ICombatant>(), true);
+		Assert.Equal(4, combat.AllActors.Count);
 
 		// The arc's points: from start to end, over the building in the way.
 		MapMetaData flat = new MapMetaData(16, 8f);

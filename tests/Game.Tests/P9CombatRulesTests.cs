@@ -39,7 +39,7 @@ namespace Game.Tests
             mech.MaxStability = 100f;
             mech.Pathing = new Pathing(new PathingGrid(5f, 5f));
             mech.GameRep = new GameObject(guid).AddComponent<GameRepresentation>();
-            combat.AllActors.Add(mech);
+            combat.AddActor(mech);
             return mech;
         }
 

@@ -67,9 +67,8 @@ namespace BattleTech.UI
 		{
 			foreach (Pilot pilot in pilots)
 			{
-				GameObject slotObject = GameObject.CreatePlaceholder(SLOT_PREFAB, false);
-				slotObject.transform.SetParent(this.listContent, false);
-				SGBarracksRosterSlot slot = slotObject.AddComponent<SGBarracksRosterSlot>();
+				GameObject slotObject = this.simState.DataManager.PooledInstantiate(SLOT_PREFAB, BattleTechResourceType.UIModulePrefabs, null, null, this.listContent);
+				SGBarracksRosterSlot slot = slotObject.GetComponent<SGBarracksRosterSlot>() ?? slotObject.AddComponent<SGBarracksRosterSlot>();
 				slot.Init(pilot, clickAction);
 				this.slots.Add(slot);
 				yield return null;

@@ -34,9 +34,8 @@ namespace BattleTech.UI
 			List<PortraitSettings> settings = File.Exists(path) ? JsonConvert.DeserializeObject<List<PortraitSettings>>(File.ReadAllText(path)) : new List<PortraitSettings>();
 			foreach (PortraitSettings setting in settings)
 			{
-				GameObject presetObject = GameObject.CreatePlaceholder(setting.ID, false);
-				presetObject.transform.SetParent(this.listContent, false);
-				SGCharacterCreationPortraitPreset preset = presetObject.AddComponent<SGCharacterCreationPortraitPreset>();
+				GameObject presetObject = UnityGameInstance.BattleTechGame.DataManager.PooledInstantiate(setting.ID, BattleTechResourceType.UIModulePrefabs, null, null, this.listContent);
+				SGCharacterCreationPortraitPreset preset = presetObject.GetComponent<SGCharacterCreationPortraitPreset>() ?? presetObject.AddComponent<SGCharacterCreationPortraitPreset>();
 				preset.portraitSettings = setting;
 				preset.panel = this;
 				this.presets.Add(preset);

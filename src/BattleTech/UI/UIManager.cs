@@ -85,10 +85,8 @@ namespace BattleTech.UI
 			}
 			else
 			{
-				// The prefab is not in the repo: the engine gives a blank placeholder named after it.
-				GameObject instance = GameObject.CreatePlaceholder(PrefabName(typeof(T), prefabOverride), false);
-				instance.transform.SetParent(root, false);
-				module = instance.AddComponent<T>();
+				GameObject instance = this.dataManager.PooledInstantiate(PrefabName(typeof(T), prefabOverride), BattleTechResourceType.UIModulePrefabs, null, null, root);
+				module = instance.GetComponent<T>() ?? instance.AddComponent<T>();
 			}
 			module.transform.SetAsLastSibling();
 			module.SetUIManager(this);
