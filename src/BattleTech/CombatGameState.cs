@@ -102,20 +102,13 @@ namespace BattleTech
 
 		public NetworkRandom NetworkRandom { get; set; } = new NetworkRandom(0);
 
-		private readonly List<AbstractActor> allActors = new List<AbstractActor>();
-
 		/// <summary>
-		/// Every unit in the fight, as the combat adds them: a copy, so what a caller takes out of it
-		/// stays in the combat.
+		/// Every unit in the fight, as the combat registers them: a new list, so what a caller takes
+		/// out of it stays in the combat.
 		/// </summary>
 		public List<AbstractActor> AllActors
 		{
-			get { return new List<AbstractActor>(this.allActors); }
-		}
-
-		public void AddActor(AbstractActor actor)
-		{
-			this.allActors.Add(actor);
+			get { return this.ItemRegistry.GetAllItems().OfType<AbstractActor>().ToList(); }
 		}
 
 		public List<Mech> AllMechs

@@ -76,7 +76,7 @@ public class P14CombatViewTests
 		mech.HighestLOSPosition = new Vector3(0f, 20f, 0f);
 		mech.AddToTeam(new Team("enemy-" + guid));
 		mech.GameRep = new GameObject(guid).AddComponent<GameRepresentation>();
-		combat.AddActor(mech);
+		combat.ItemRegistry.AddItem(mech);
 		return mech;
 	}
 

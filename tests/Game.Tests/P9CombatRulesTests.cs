@@ -39,7 +39,7 @@ namespace Game.Tests
             mech.MaxStability = 100f;
             mech.Pathing = new Pathing(new PathingGrid(5f, 5f));
             mech.GameRep = new GameObject(guid).AddComponent<GameRepresentation>();
-            combat.AddActor(mech);
+            combat.ItemRegistry.AddItem(mech);
             return mech;
         }
 
