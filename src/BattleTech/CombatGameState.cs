@@ -103,9 +103,13 @@ namespace BattleTech
 		public NetworkRandom NetworkRandom { get; set; } = new NetworkRandom(0);
 
 		/// <summary>
-		/// Every unit in the fight, as the combat adds them.
+		/// Every unit in the fight, as the combat registers them: a new list, so what a caller takes
+		/// out of it stays in the combat.
 		/// </summary>
-		public List<AbstractActor> AllActors { get; } = new List<AbstractActor>();
+		public List<AbstractActor> AllActors
+		{
+			get { return this.ItemRegistry.GetAllItems().OfType<AbstractActor>().ToList(); }
+		}
 
 		public List<Mech> AllMechs
 		{
