@@ -117,6 +117,11 @@ public class P10SceneTests
 		Assert.Same(rt, Shader.GetGlobalTexture(UICameraRenderer.mainUIName));
 		Assert.Null(ui.targetTexture);
 		Assert.Same(rt, world.targetTexture);
+		// A second renderer is removed; the first keeps its texture and cameras.
+		new GameObject("Second UI Renderer").AddComponent<UICameraRenderer>();
+		EngineLoop.RunFrames(1);
+		Assert.Same(renderer, UICameraRenderer.Instance);
+		Assert.True(rt.IsCreated() && world.targetTexture == rt);
 
 		renderer.EnableRenderTexture();
 		Assert.True(Shader.IsKeywordEnabled("_BT_UIENABLED"));
@@ -364,47 +369,37 @@ public class P10SceneTests
 	}
 
 	[Fact]
-	public void TreeQuadtreeDrawsOnlyArraysInsideTheView()
+	public void TreeRendererDrawsItsTreesThroughTheQuadtree()
 	{
 		EngineLoop.Reset();
-		Camera cam = MainCamera(new Vector3(1000f, 0f, 900f));
-		Mesh mesh = Cube();
-		mesh.triangles = new[] { 0, 1, 0 };
-		QuadTreePrototype prototype = new QuadTreePrototype
+		Camera cam = MainCamera(new Vector3(50f, 0f, -600f));
+		QuadTreePrototype Prototype() => new QuadTreePrototype
 		{
-			name = "Pine", meshes = new[] { mesh }, materials = new[] { new Material((Shader)null) }, materialsNoInstance = new[] { new Material((Shader)null) },
+			meshes = new[] { Cube() }, materials = new[] { new Material((Shader)null) }, materialsNoInstance = new[] { new Material((Shader)null) },
 			castingMode = ShadowCastingMode.On, useImposter = true, imposter = new QuadTreeImposter()
 		};
 		RenderTrees.g_minimumInstances = 5;
-		QuadTreeData small = new QuadTreeData(prototype);
-		QuadTreeData big = new QuadTreeData(prototype);
-		for (int i = 0; i < 1030; i++)
+		RenderTrees renderer = new GameObject("Trees").AddComponent<RenderTrees>();
+		renderer.imposterDistance = 1000f;
+		renderer.AddTrees(Prototype(), Enumerable.Range(0, 1500).Select(i => new QuadTreeTransform(new Vector3(i % 50 * 2f, 0f, 200f + i / 50 * 2f), Quaternion.identity, Vector3.one)).ToList());
+		renderer.AddTrees(Prototype(), Enumerable.Range(0, 4).Select(i => new QuadTreeTransform(new Vector3(i * 2f, 0f, -200f), Quaternion.identity, Vector3.one)).ToList());
+		int Drawn(Vector3 position, float turn)
 		{
-			Vector3 pos = new Vector3(1000f + i % 10, 0f, 1000f + i / 10 * 0.1f);
-			big.Insert(Matrix4x4.TRS(pos, Quaternion.identity, Vector3.one), pos, Quaternion.identity, Vector3.one);
-			if (i < 3)
-			{
-				small.Insert(Matrix4x4.TRS(pos, Quaternion.identity, Vector3.one), pos, Quaternion.identity, Vector3.one);
-			}
-		}
-		int Drawn(Vector3 camPos)
-		{
-			cam.transform.position = camPos;
-			RenderTrees.CameraPlanes = GeometryUtility.CalculateFrustumPlanes(cam);
+			cam.transform.position = position;
+			cam.transform.rotation = Quaternion.Euler(0f, turn, 0f);
 			Graphics.ResetCounts();
-			small.ProcessDrawCommands(0f, 0.5f, 0, cam, 100f);
-			big.ProcessDrawCommands(0f, 0.5f, 0, cam, 100f);
+			EngineLoop.RunFrames(1);
 			return Graphics.DrawnInstances;
 		}
-		Assert.Equal(1033, Drawn(new Vector3(1000f, 0f, 900f)));
-		Assert.Equal(0, Drawn(new Vector3(1000f, 0f, 1200f)));
+		Assert.Equal(1504, Drawn(new Vector3(50f, 0f, -600f), 0f));
+		// Turned away from the 1500 behind it, the camera sees the 4 ahead.
+		Assert.Equal(4, Drawn(new Vector3(50f, 0f, 100f), 180f));
 
-		small.ProcessDrawCommands(0f, 2f, 2, cam, 100f);
-		MeshRenderer imposter = Object.FindObjectsOfType<MeshRenderer>().Single(r => r.name == "Imposter Object");
-		Assert.True(imposter.enabled && prototype.imposter.TextureCreated());
-		Assert.Equal(12, imposter.GetComponent<MeshFilter>().sharedMesh.vertexCount);
-		small.ProcessDrawCommands(0f, 0.5f, 0, cam, 100f);
-		Assert.False(imposter.enabled);
+		Assert.Equal(0, Drawn(new Vector3(50f, 0f, -3000f), 0f));
+		MeshRenderer[] imposters = renderer.GetComponentsInChildren<MeshRenderer>();
+		Assert.Equal(2, imposters.Count(r => r.enabled && r.name == "Imposter Object"));
+		Assert.Equal(1504, Drawn(new Vector3(50f, 0f, -600f), 0f));
+		Assert.DoesNotContain(imposters, r => r.enabled);
 	}
 
 	[Fact]

@@ -139,13 +139,14 @@ public class P11InputUiTests
 		WriteMod(mods, "ModA", "{\"Name\":\"ModA\",\"Version\":\"1.0\",\"Website\":\"https://example.org/moda\"}");
 		WriteMod(mods, "ModB", "{\"Name\":\"ModB\",\"Version\":\"2.0\",\"DependsOn\":[\"ModA\"]}");
 		WriteMod(mods, "Broken", "{ not json");
+		WriteMod(mods, "ModC", "{\"Name\":\"ModC\",\"Enabled\":false,\"DependsOn\":[\"Missing\"]}");
 		ModLoader.LoadModStatus();
 		PlayerPrefs.SetInt("ModsEnabled", 1);
 
 		ModManagerScreen screen = UIManager.Instance.GetOrCreateUIModule<ModManagerScreen>();
 		Assert.Equal("uixPrfScrn_Mods-screen", screen.name);
 		Dictionary<string, ModManagerListViewItem> rows = screen.GetComponentsInChildren<ModManagerListViewItem>().ToDictionary(r => r.ModStatusItem.name);
-		Assert.Equal(new[] { "Broken", "ModA", "ModB" }, rows.Keys.OrderBy(k => k));
+		Assert.Equal(new[] { "Broken", "ModA", "ModB", "ModC" }, rows.Keys.OrderBy(k => k));
 		Assert.Equal("Enabled", Status(rows["ModA"]));
 		Assert.Equal("Failed to Load", Status(rows["Broken"]));
 		Assert.Equal("2.0", Child<LocalizableText>(rows["ModB"], "versionNumText").text);
@@ -159,6 +160,10 @@ public class P11InputUiTests
 		rows["ModB"].ToggleItemEnabled();
 		Assert.True(screen.tempLoadedMods["ModA"].enabled);
 		Assert.Equal("Enabled", Status(rows["ModA"]));
+		// Its dependency not installed, ModC switches on alone.
+		Child<HBSDOTweenToggle>(rows["ModC"], "toggleBox").OnPointerClick(null);
+		rows["ModC"].ToggleItemEnabled();
+		Assert.True(screen.tempLoadedMods["ModC"].enabled);
 
 		// The master switch locks every row; revert undoes it all.
 		Child<HBSDOTweenToggle>(screen, "modsEnabledToggleBox").OnPointerClick(null);
@@ -201,11 +206,10 @@ public class P11InputUiTests
 		JObject saved = JObject.Parse(File.ReadAllText(ModLoader.ModStatusFilePath));
 		Assert.False((bool)saved["ModB"]);
 		Assert.True((bool)saved["ModA"]);
-		ModLoader.LoadModStatus();
-		Assert.False(ModLoader.loadedGameModStatus["ModB"].enabled);
 
-		// The website opens through the engine after the player agrees to leave.
+		// Reopened, it shows the saved states; the website opens through the engine after the player agrees to leave.
 		screen = UIManager.Instance.GetOrCreateUIModule<ModManagerScreen>();
+		Assert.False(screen.tempLoadedMods["ModB"].enabled);
 		ModManagerListViewItem modA = screen.GetComponentsInChildren<ModManagerListViewItem>().First(r => r.ModStatusItem.name == "ModA");
 		modA.OpenURL();
 		Popup().ReceiveButtonPress("Continue");

@@ -90,6 +90,8 @@ public class P5DataTests
 		finally
 		{
 			File.WriteAllText(enumeration.GetEnumFilePath(), shipped);
+			MetadataDatabase.Instance.Execute("DELETE FROM EnumValue WHERE EnumType=@EnumType", new { EnumType = enumeration.GetEnumType() });
+			enumeration.UpdateDatabaseFromFile();
 		}
 	}
 
@@ -117,24 +119,33 @@ public class P5DataTests
 	public void ResourceLoaderReadsDefsListedInTheManifest()
 	{
 		string root = Application.streamingAssetsPath;
-		Directory.CreateDirectory(Path.Combine(root, "mods"));
-		File.WriteAllText(Path.Combine(root, "mods", "alpha.json"), "{\"Name\":\"Alpha\",\"Version\":\"1.0\"}");
-		File.WriteAllText(Path.Combine(root, "mods", "beta.json"), "{\"Name\":\"Beta\",\"Enabled\":false}");
-		File.WriteAllText(Path.Combine(root, "VersionManifest.csv"), "alpha,SystemModDef,mods/alpha.json\nbeta,SystemModDef,mods/beta.json\n\nlance,LanceDef,mods/lance.json\nodd,NoSuchType,mods/odd.json\n");
-		BattleTechResourceLoader.Refresh();
+		try
+		{
+			Directory.CreateDirectory(Path.Combine(root, "mods"));
+			File.WriteAllText(Path.Combine(root, "mods", "alpha.json"), "{\"Name\":\"Alpha\",\"Version\":\"1.0\"}");
+			File.WriteAllText(Path.Combine(root, "mods", "beta.json"), "{\"Name\":\"Beta\",\"Enabled\":false}");
+			File.WriteAllText(Path.Combine(root, "VersionManifest.csv"), "alpha,SystemModDef,mods/alpha.json\nbeta,SystemModDef,mods/beta.json\n\nlance,LanceDef,mods/lance.json\nodd,NoSuchType,mods/odd.json\n");
+			BattleTechResourceLoader.Refresh();
 
-		var defs = BattleTechResourceLoader.PopulateDefDictionary<SystemModDef>(BattleTechResourceType.SystemModDef);
-		Assert.Equal(new[] { "alpha", "beta" }, defs.Keys);
-		Assert.Equal("Alpha", defs["alpha"].Name);
-		Assert.False(defs["beta"].Enabled);
-		Assert.Equal(new[] { "Alpha", "Beta" }, BattleTechResourceLoader.PopulateDefList<SystemModDef>(BattleTechResourceType.SystemModDef).Select(d => d.Name));
-		Assert.Equal(new[] { "lance" }, BattleTechResourceLoader.PopulateDefIdList(BattleTechResourceType.LanceDef));
-		Assert.Equal("Beta", BattleTechResourceLoader.LoadDefFromId<SystemModDef>("beta", BattleTechResourceType.SystemModDef).Name);
-		Assert.Null(BattleTechResourceLoader.LoadDefFromId<SystemModDef>("gamma", BattleTechResourceType.SystemModDef));
-		Assert.Equal("1.0", BattleTechResourceLoader.LoadDefFromPath<SystemModDef>(Path.Combine(root, "mods", "alpha.json")).Version);
-		Assert.True(BattleTechResourceLoader.DefIdExists("alpha", BattleTechResourceType.SystemModDef));
-		Assert.False(BattleTechResourceLoader.DefIdExists("alpha", BattleTechResourceType.LanceDef));
-		Assert.False(BattleTechResourceLoader.DefIdExists("odd", BattleTechResourceType.SystemModDef));
+			var defs = BattleTechResourceLoader.PopulateDefDictionary<SystemModDef>(BattleTechResourceType.SystemModDef);
+			Assert.Equal(new[] { "alpha", "beta" }, defs.Keys);
+			Assert.Equal("Alpha", defs["alpha"].Name);
+			Assert.False(defs["beta"].Enabled);
+			Assert.Equal(new[] { "Alpha", "Beta" }, BattleTechResourceLoader.PopulateDefList<SystemModDef>(BattleTechResourceType.SystemModDef).Select(d => d.Name));
+			Assert.Equal(new[] { "lance" }, BattleTechResourceLoader.PopulateDefIdList(BattleTechResourceType.LanceDef));
+			Assert.Equal("Beta", BattleTechResourceLoader.LoadDefFromId<SystemModDef>("beta", BattleTechResourceType.SystemModDef).Name);
+			Assert.Null(BattleTechResourceLoader.LoadDefFromId<SystemModDef>("gamma", BattleTechResourceType.SystemModDef));
+			Assert.Equal("1.0", BattleTechResourceLoader.LoadDefFromPath<SystemModDef>(Path.Combine(root, "mods", "alpha.json")).Version);
+			Assert.True(BattleTechResourceLoader.DefIdExists("alpha", BattleTechResourceType.SystemModDef));
+			Assert.False(BattleTechResourceLoader.DefIdExists("alpha", BattleTechResourceType.LanceDef));
+			Assert.False(BattleTechResourceLoader.DefIdExists("odd", BattleTechResourceType.SystemModDef));
+		}
+		finally
+		{
+			Directory.Delete(Path.Combine(root, "mods"), true);
+			File.Delete(Path.Combine(root, "VersionManifest.csv"));
+			BattleTechResourceLoader.Refresh();
+		}
 	}
 
 	[Fact]
@@ -144,6 +155,7 @@ public class P5DataTests
 		File.WriteAllText(path, "{\"Name\":\"Better Lights\",\"Version\":\"2.1\",\"Description\":\"Brighter lamps\",\"DependsOn\":[\"Core\"]}");
 		SystemModDef def = new SystemModDef();
 		def.FromJSON(File.ReadAllText(path));
+		File.Delete(path);
 
 		Assert.Equal("Better Lights", def.Name);
 		Assert.True(def.Enabled);

@@ -71,12 +71,13 @@ namespace BattleTech.ModSupport
 			return combined;
 		}
 
-		/// <summary>Writes whether each mod is on; read at the next start.</summary>
+		/// <summary>Writes whether each mod is on, then reads the statuses back; mods take it at the next start.</summary>
 		public static void SaveModStatusToFile(Dictionary<string, ModStatusItem> modStatus)
 		{
 			Directory.CreateDirectory(ModsDirectory);
 			Dictionary<string, bool> enabled = modStatus.Values.ToDictionary(m => m.name, m => m.enabled);
 			File.WriteAllText(ModStatusFilePath, JsonConvert.SerializeObject(enabled, Formatting.Indented));
+			LoadModStatus();
 		}
 
 		/// <summary>Reads the Mods folder and the status file.</summary>

@@ -230,9 +230,11 @@ namespace BattleTech.UI
                 {
                     foreach (string modId in ModStatusItem.dependsOn)
                     {
-                        // Each dependency name must be a key in tempLoadedMods, otherwise the
-                        // indexer throws.
-                        screen.tempLoadedMods[modId].enabled = ModStatusItem.enabled;
+                        // A dependency that is not installed is skipped.
+                        if (screen.tempLoadedMods.ContainsKey(modId))
+                        {
+                            screen.tempLoadedMods[modId].enabled = ModStatusItem.enabled;
+                        }
                     }
 
                     screen.tempLoadedMods[ModStatusItem.name].enabled = ModStatusItem.enabled;

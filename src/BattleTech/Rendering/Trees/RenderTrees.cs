@@ -58,8 +58,8 @@ namespace BattleTech.Rendering.Trees {
 
 		/// <summary>
 		/// Returns false when full. The inverse is stored at the same index as its matrix. Bounds
-		/// grow by a 10-unit cube around each tree's translation, which MultiplyPoint3x4(zero)
-		/// extracts.
+		/// start at the first tree's box and grow by a 10-unit cube around each tree's translation,
+		/// which MultiplyPoint3x4(zero) extracts.
 		/// </summary>
 		internal bool Add(Matrix4x4 trs)
 		{
@@ -70,7 +70,11 @@ namespace BattleTech.Rendering.Trees {
 			trsListInv.Add(trs.inverse);
 
 			Vector3 vector = trs.MultiplyPoint3x4(Vector3.zero);
-			this.bounds.Encapsulate(new Bounds(vector, new Vector3(10, 10, 10)));
+			Bounds treeBounds = new Bounds(vector, new Vector3(10, 10, 10));
+			if (this.count == 1)
+				this.bounds = treeBounds;
+			else
+				this.bounds.Encapsulate(treeBounds);
 
 			return true;
 		}
@@ -603,9 +607,11 @@ namespace BattleTech.Rendering.Trees {
 namespace BattleTech.Rendering.Trees {
 	/// <summary>
 	/// Plain stand-in for the tree renderer (not rebuilt): the settings and view state the quadtree
-	/// code reads, held as set. CameraPlanes are the view planes of the camera being drawn.
+	/// code reads, held as set. Callers hand it prototypes with their trees; it builds one QuadTreeData
+	/// a prototype and, each frame, for each camera sets CameraPlanes to that camera's view planes and
+	/// draws every set, as imposters beyond imposterDistance from the camera.
 	/// </summary>
-	public static class RenderTrees
+	public class RenderTrees : MonoBehaviour
 	{
 		public static Transform ImposterRoot;
 		public static BTSunlight sunlight;
@@ -619,5 +625,41 @@ namespace BattleTech.Rendering.Trees {
 		public static bool g_drawGeometryTrees = true;
 		public static bool g_drawImposters = true;
 		public static bool g_enableShadows = true;
+
+		public float imposterDistance = 500f;
+
+		private readonly List<QuadTreeData> treeData = new List<QuadTreeData>();
+		private readonly List<Bounds> treeBounds = new List<Bounds>();
+
+		private void Awake()
+		{
+			ImposterRoot = this.transform;
+		}
+
+		public void AddTrees(QuadTreePrototype prototype, List<QuadTreeTransform> trees)
+		{
+			QuadTreeData data = new QuadTreeData(prototype);
+			Bounds bounds = new Bounds(trees[0].position, Vector3.zero);
+			foreach (QuadTreeTransform tree in trees)
+			{
+				data.Insert(Matrix4x4.TRS(tree.position, tree.rotation, tree.scale), tree.position, tree.rotation, tree.scale);
+				bounds.Encapsulate(tree.position);
+			}
+			this.treeData.Add(data);
+			this.treeBounds.Add(bounds);
+		}
+
+		private void LateUpdate()
+		{
+			foreach (Camera camera in Camera.allCameras)
+			{
+				CameraPlanes = GeometryUtility.CalculateFrustumPlanes(camera);
+				for (int i = 0; i < this.treeData.Count; i++)
+				{
+					float distance = Mathf.Sqrt(this.treeBounds[i].SqrDistance(camera.transform.position));
+					this.treeData[i].ProcessDrawCommands(0f, distance / this.imposterDistance, 0, camera, this.imposterDistance - distance);
+				}
+			}
+		}
 	}
 }

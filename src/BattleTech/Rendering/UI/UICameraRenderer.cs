@@ -301,10 +301,15 @@ namespace BattleTech.Rendering.UI
 
         /// <summary>
         /// Restores on-screen rendering with the UI camera (depth 2) above the in-world camera
-        /// (depth 1), then frees the shared texture.
+        /// (depth 1), then frees the shared texture. Only the instance owns that state; a second
+        /// renderer, removed in Awake, leaves it alone.
         /// </summary>
         private void OnDestroy()
         {
+            if (_instance != this)
+            {
+                return;
+            }
             _mainUI_ID = -1;
             Shader.DisableKeyword("_BT_UIENABLED");
             isRendering = false;
