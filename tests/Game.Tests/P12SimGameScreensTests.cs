@@ -206,7 +206,7 @@ public class P12SimGameScreensTests
 	public void StarmapDropdownsFillFromTheManifestAndReportSelections()
 	{
 		SimGameState sim = StartSim();
-		SGNavigationStoreDropdown stores = GameObject.CreatePlaceholder("uixPrfPanl_SIM_storeDropdown", false).AddComponent<SGNavigationStoreDropdown>();
+		SGNavigationStoreDropdown stores = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("uixPrfPanl_SIM_storeDropdown")).GetComponent<SGNavigationStoreDropdown>();
 		stores.SetupStoreEntries(sim);
 		stores.SetupStoreEntries(sim);
 		Assert.Equal(new[] { "No Filter", "Weapons", "Mechs", "Ammunition", "Upgrades" }, stores.options.Select(o => o.text));
@@ -229,7 +229,7 @@ public class P12SimGameScreensTests
 		Assert.Equal(new[] { "uixSvgIcon_special_Equipment", "uixSvgIcon_equipment_Weapons", "uixSvgIcon_mech_Mech", "uixSvgIcon_equipment_Ammo", "uixSvgIcon_equipment_Upgrades" },
 			entries.Select(e => Child<SVGImage>(e, "biomeIcon").vectorGraphics.name));
 
-		SGDifficultyDropdown difficulty = GameObject.CreatePlaceholder("uixPrfPanl_SIM_difficultyDropdown", false).AddComponent<SGDifficultyDropdown>();
+		SGDifficultyDropdown difficulty = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("uixPrfPanl_SIM_difficultyDropdown")).GetComponent<SGDifficultyDropdown>();
 		difficulty.SetupDifficultyEntries();
 		Assert.Equal(11, difficulty.options.Count);
 		Assert.Equal("Difficulty: 1.5", difficulty.options[3].text);

@@ -2,17 +2,11 @@ using System;
 using System.Collections.Generic;
 using BattleTech.UI.TMProWrapper;
 using Localize;
-using UnityEngine;
 
 namespace BattleTech.UI
 {
     public class SGDifficultyDropdown : ZENVORIA_Dropdown
     {
-        [SerializeField]
-        private ZENVORIA_Dropdown.DropdownItem<SGDifficultyIndicatorWidget> m_EntryTemplate;
-
-        protected override ZENVORIA_Dropdown.DropdownItem ItemTemplate => this.m_EntryTemplate;
-
         /// <summary>
         /// Option 0 is "No Filter". Options 1 to 10 show difficulty in half steps, so option k
         /// reads k / 2: option 3 shows 1.5 and option 10 shows 5.

@@ -20,11 +20,6 @@ namespace BattleTech.UI
         [SerializeField]
         public SVGImage ShownValueImage;
 
-        [SerializeField]
-        private ZENVORIA_Dropdown.DropdownItem<SGNavigationStoreDropdown_Entry> m_EntryTemplate;
-
-        protected override ZENVORIA_Dropdown.DropdownItem ItemTemplate => this.m_EntryTemplate;
-
         private SimGameState theSim;
 
         private List<SGNavigationStoreDropdown.StoreData> storeDataList;

@@ -47,13 +47,6 @@ namespace BattleTech.UI
 			public LocalizableText text;
 		}
 
-		/// <summary>A shown line that carries a subclass's entry component below its text.</summary>
-		public class DropdownItem<TEntry> : DropdownItem where TEntry : Component
-		{
-			[SerializeField]
-			public TEntry entry;
-		}
-
 		[SerializeField]
 		private LocalizableText m_CaptionText;
 
@@ -102,14 +95,10 @@ namespace BattleTech.UI
 			this.RefreshShownValue();
 		}
 
-		/// <summary>The line each shown item is a copy of; a subclass whose items carry an entry component holds its own.</summary>
-		protected virtual DropdownItem ItemTemplate => this.m_ItemTemplate;
-
-		/// <summary>The templates stay hidden; Show lays out shown copies.</summary>
+		/// <summary>The item template stays hidden; Show lays out shown copies.</summary>
 		private void Awake()
 		{
 			this.m_ItemTemplate.gameObject.SetActive(false);
-			this.ItemTemplate.gameObject.SetActive(false);
 		}
 
 		public virtual void RefreshShownValue()
@@ -122,7 +111,7 @@ namespace BattleTech.UI
 			this.Hide();
 			for (int i = 0; i < this.options.Count; i++)
 			{
-				DropdownItem item = UnityEngine.Object.Instantiate(this.ItemTemplate, this.m_ListContent, false);
+				DropdownItem item = UnityEngine.Object.Instantiate(this.m_ItemTemplate, this.m_ListContent, false);
 				item.name = "Item " + i + ": " + this.options[i].text;
 				item.gameObject.SetActive(true);
 				item.text.SetText(this.options[i].text, Array.Empty<object>());
