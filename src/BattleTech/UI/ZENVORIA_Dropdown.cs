@@ -10,7 +10,7 @@ namespace BattleTech.UI
 	/// <summary>
 	/// The game's drop-down list: options with a caption showing the chosen one. Setting value to
 	/// another option refreshes the caption and raises onValueChanged; Show lays out one item for
-	/// each option, Hide takes them down.
+	/// each option, a copy of the item template, Hide takes them down.
 	/// </summary>
 	public class ZENVORIA_Dropdown : Selectable
 	{
@@ -53,6 +53,9 @@ namespace BattleTech.UI
 		[SerializeField]
 		private Transform m_ListContent;
 
+		[SerializeField]
+		private DropdownItem m_ItemTemplate;
+
 		protected List<DropdownItem> m_Items = new List<DropdownItem>();
 
 		protected int m_Value;
@@ -92,6 +95,12 @@ namespace BattleTech.UI
 			this.RefreshShownValue();
 		}
 
+		/// <summary>The item template stays hidden; Show lays out shown copies.</summary>
+		private void Awake()
+		{
+			this.m_ItemTemplate.gameObject.SetActive(false);
+		}
+
 		public virtual void RefreshShownValue()
 		{
 			this.m_CaptionText.SetText(this.options.Count > 0 ? this.options[Mathf.Clamp(this.m_Value, 0, this.options.Count - 1)].text : string.Empty, Array.Empty<object>());
@@ -102,9 +111,9 @@ namespace BattleTech.UI
 			this.Hide();
 			for (int i = 0; i < this.options.Count; i++)
 			{
-				GameObject itemObject = GameObject.CreatePlaceholder("Item " + i + ": " + this.options[i].text, false);
-				itemObject.transform.SetParent(this.m_ListContent, false);
-				DropdownItem item = itemObject.AddComponent<DropdownItem>();
+				DropdownItem item = UnityEngine.Object.Instantiate(this.m_ItemTemplate, this.m_ListContent, false);
+				item.name = "Item " + i + ": " + this.options[i].text;
+				item.gameObject.SetActive(true);
 				item.text.SetText(this.options[i].text, Array.Empty<object>());
 				this.m_Items.Add(item);
 			}
