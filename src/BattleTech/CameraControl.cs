@@ -172,7 +172,7 @@ namespace BattleTech {
                 // && binds tighter than ||. Input is allowed when the game has begun with the UI
                 // node shown, or the debug cycle has hidden the UI, or the tutorial is running. In
                 // every case the selection handler must not be blocking combat input.
-                return (Combat.TurnDirector.GameHasBegun && LazySingletonBehavior<UIManager>.Instance.ToggleUINode || uiState != UIState.None || IsInTutorialMode) && !HUD.SelectionHandler.CombatInputBlocked;
+                return (Combat.TurnDirector.GameHasBegun && LazySingletonBehavior<UIManager>.Instance.ToggleUINode || uiState != UIState.All || IsInTutorialMode) && !HUD.SelectionHandler.CombatInputBlocked;
             }
         }
 
@@ -411,7 +411,7 @@ namespace BattleTech {
                     return hitInfo.point;
                 }
             }
-            return lastOnScreenPos;
+            return fallbackWorldPos;
         }
         //return world position based on current screen middle position
         public Vector3 ScreenCenterToGroundPosition {
@@ -815,7 +815,7 @@ namespace BattleTech {
             adjusted.y = Combat.MapMetaData.GetCellAt(adjusted).cachedHeight;
             // The play position sits initialCamerFocusDistance behind the marker. The camera
             // itself starts 1200 units behind it so the intro can fly in.
-            startPos = startTrans.position + (startRot * Vector3.forward * -initialCamerFocusDistance);
+            startPos = adjusted + (startRot * Vector3.forward * -initialCamerFocusDistance);
 
             Vector3 introPos = startTrans.position + startRot * Vector3.forward * -1200f;
 
