@@ -156,9 +156,8 @@ namespace BattleTech {
         public static List<FactionValue> ProceduralContractFactionList {
             get {
                 if (proceduralContractFactionList == null) {
-                    // Filtered from FactionList once, on the first read, and then kept.
-                    // RefreshStaticData does not clear it, so it keeps the factions that existed
-                    // at that time.
+                    // Filtered from FactionList on the first read and kept until
+                    // RefreshStaticData clears it.
                     proceduralContractFactionList = FactionList.FindAll(delegate (FactionValue faction) {
                         return faction.IsProceduralContractFaction == true;
                     });
@@ -262,6 +261,11 @@ namespace BattleTech {
             factionList = new List<FactionValue>();
             stringFactionDict = new Dictionary<string, FactionValue>();
             intFactionDict = new Dictionary<int, FactionValue>();
+            proceduralContractFactionList = null;
+            possibleNeutralToAllList = null;
+            possibleHostileToAllList = null;
+            possibleAllyFallbackList = null;
+            aiBehaviorVariableScopeList = null;
 
             MetadataDatabase mdd = MetadataDatabase.Instance;
             stringFactionDict = new Dictionary<string, FactionValue>();
