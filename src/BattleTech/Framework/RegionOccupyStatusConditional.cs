@@ -116,7 +116,7 @@ namespace BattleTech.Framework
 
             // Either a lance or a non-empty tag set must select the units; both empty is reported
             // as an error.
-            if ((this.requiredTagsOnUnit.Count == 0) && (!this.requiredLance.HasGuid))
+            if (((this.requiredTagsOnUnit == null) || (this.requiredTagsOnUnit.Count == 0)) && (!this.requiredLance.HasGuid))
             {
                 EncounterObjectValidationEntry error = EncounterObjectValidationEntry.GenericGameLogicError(containingObject, containingObjectName, "You must have a RequiredLance set OR have a non-empty RequiredTagsOnUnit");
                 validationEntries.Add(error);
