@@ -33,7 +33,7 @@ namespace BattleTech {
 
         public float GetPilotingMultiplier(Mech mech, Pilot pilot, PilotingCheckContext context) {
             // An incapacitated pilot always gets 0, so the chance is 0 whatever the base.
-            if (pilot.IsIncapacitated) {
+            if (pilot != null && pilot.IsIncapacitated) {
                 return 0f;
             } else {
                 float modifiers = this.GetAllPilotingModifiers(mech, pilot, context);
