@@ -273,7 +273,7 @@ namespace BattleTech.Rendering.Trees {
 								{
 									if(RenderTrees.g_drawGeometryTrees)
 										Graphics.DrawMesh(mesh, this.fullMatrixArray[i], this.prototype.materialsNoInstance[lodMax], 0, camera, 0, mpb, false, true, false);
-									if (shadowmode == ShadowCastingMode.On && RenderTrees.sunlight != null)
+									if (shadowmode == ShadowCastingMode.On && RenderTrees.sunlight != null && RenderTrees.g_enableShadows)
 									{
 										// With command-buffer shadows, the main draw casts
 										// nothing. Pass 3 is drawn into both sunlight buffers
