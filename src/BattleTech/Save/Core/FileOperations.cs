@@ -48,14 +48,14 @@ namespace BattleTech.Save.Core
                     string ext = Path.GetExtension(path);
                     string dir = Path.GetDirectoryName(path);
 
-                    // Recursive mode keeps any file whose directory string begins with the given
-                    // one, ignoring case. Non-recursive mode needs an exact directory match; files
+                    // Recursive mode keeps any file whose directory is the given one or lies
+                    // beneath it, ignoring case. Non-recursive mode needs an exact directory match; files
                     // at the root have an empty directory, so pass "" rather than null.
                     if (recursive)
                     {
                         if (!string.IsNullOrEmpty(directory)) //If they didn't provide a directory, don't filter folders
                         {
-                            if (!dir.StartsWith(directory, StringComparison.OrdinalIgnoreCase))
+                            if (!IsUnderDirectory(dir, directory))
                             {
                                 continue;
                             }
@@ -93,6 +93,25 @@ namespace BattleTech.Save.Core
             }
 
             return filteredFiles.ToArray();
+        }
+
+        private static bool IsUnderDirectory(string dir, string directory)
+        {
+            if (!dir.StartsWith(directory, StringComparison.OrdinalIgnoreCase))
+            {
+                return false;
+            }
+            if (dir.Length == directory.Length)
+            {
+                return true;
+            }
+            char last = directory[directory.Length - 1];
+            if (last == '/' || last == '\\')
+            {
+                return true;
+            }
+            char next = dir[directory.Length];
+            return next == '/' || next == '\\';
         }
 
         /// <summary>
