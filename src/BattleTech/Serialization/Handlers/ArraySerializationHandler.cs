@@ -109,7 +109,7 @@ namespace BattleTech.Serialization.Handlers
                     {
                         IArrayIdentifiable identifiable = orgValue as IArrayIdentifiable;
 
-                        if (identifiable.ArrayIdentifiableGuid == arrayData.Guid)
+                        if (identifiable != null && identifiable.ArrayIdentifiableGuid == arrayData.Guid)
                         {
                             DeserializedClassResult result = 
                                 serializer.DeserializeClass(arrayData.ArrayData.ToByteArray(), orgValue);
@@ -241,7 +241,7 @@ namespace BattleTech.Serialization.Handlers
 
                 object serializationElement = element;
 
-                if (isClassType)
+                if (inEntryType.ToFieldType() == SerializableFieldType.Class)
                 {
                     // Class elements become NestedClass, and its ClassData becomes the entry
                     // bytes.
