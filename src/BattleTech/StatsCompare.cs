@@ -277,7 +277,7 @@ namespace BattleTech
             // as the separator on every peer.
             double d = data;
             double power = Math.Pow(10, numDecimalPlaces);
-            d = ((int)(d*power))/power;
+            d = Math.Truncate(d*power)/power;
 
             return d.ToString(CultureInfo.InvariantCulture);
         }
