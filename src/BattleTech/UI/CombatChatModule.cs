@@ -160,10 +160,12 @@ namespace BattleTech.UI
         /// </summary>
         public void SendInput()
         {
-            // Sending with an empty field closes the input back to Passive instead of sending.
+            // Outside Fixed, sending with an empty field closes the input back to Passive instead
+            // of sending.
             if (_inputField == null || string.IsNullOrEmpty(_inputField.text))
             {
-                _stateMachine.SetState((int) State.Passive);
+                if (CurrentChatState != State.Fixed)
+                    _stateMachine.SetState((int) State.Passive);
                 return;
             }
 
