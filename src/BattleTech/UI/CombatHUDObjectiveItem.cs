@@ -140,12 +140,12 @@ namespace BattleTech.UI
 
 		public void Init(CombatGameState combat, CombatHUD HUD, CombatHUDObjectivesList objectivesList, CombatHUDObjectiveStatusNotify notify, ObjectiveGameLogic objective)
 		{
-			this.combat = combat;
-			// This fallback only changes the local parameter, which then supplies the data manager
-			// and message center below.
+			// A null combat falls back to the running game's combat, which then supplies the data
+			// manager and message center below.
 			if (combat == null) {
 				combat = UnityGameInstance.BattleTechGame.Combat;
 			}
+			this.combat = combat;
 			this.HUD = HUD;
 			this.dataManager = combat.DataManager;
 			this.messageCenter = combat.MessageCenter;
@@ -155,6 +155,7 @@ namespace BattleTech.UI
 			this.SetUpdateRateValues(9, 12);
 			this.ObjectiveGUID = objective.GUID;
 			this.highlightAnims = base.GetComponentInChildren<HBSDOTweenButton>(true);
+			this.hexColorOrig = LazySingletonBehavior<UIManager>.Instance.UIColorRefs.gold;
 			this.SetObjectiveText();
 			// Hidden or already finished objectives start inactive. They listen for activation
 			// instead of placing beacons now.
@@ -210,7 +211,6 @@ namespace BattleTech.UI
 			{
 				this.SVGColorsOrig[i] = this.SVGsToFade[i].color;
 			}
-			this.hexColorOrig = LazySingletonBehavior<UIManager>.Instance.UIColorRefs.gold;
 			this.TextColorsOrig = new Color[this.TextsToFade.Length];
 			for (int i = 0; i < this.TextColorsOrig.Length; i++)
 			{
@@ -601,7 +601,7 @@ namespace BattleTech.UI
 			for (int i = 0; i < this.inWorldMarkers.Count; i++)
 			{
 				this.inWorldMarkers[i].Cleanup();
-				this.dataManager.PoolGameObject(CombatUXCreator.Instance.MiniObjectiveBeaconName, this.inWorldMarkers[i].gameObject);
+				this.dataManager.PoolGameObject(this.BeaconName, this.inWorldMarkers[i].gameObject);
 			}
 		}
 
