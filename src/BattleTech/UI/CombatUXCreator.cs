@@ -142,7 +142,10 @@ namespace BattleTech.UI
       CombatSpawningReticle.Discard();
       RadarPingIndicator.Discard();
       CameraControl.Discard();
-      HUD.OnCombatGameDestroyed();
+      if (HUD != null)
+      {
+        HUD.OnCombatGameDestroyed();
+      }
       Combat.MessageCenter.RemoveSubscriber(MessageCenterMessageType.OnCombatGameDestroyed, new ReceiveMessageCenterMessage(this.OnCombatGameDestroyed));
       // References are dropped so that a destroyed combat is not held.
       HUD = null;
