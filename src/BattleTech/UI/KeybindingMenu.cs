@@ -148,12 +148,16 @@ namespace BattleTech.UI
 
     private void RefreshKeyBindElements()
     {
-      for (int i = 0; i < this.playerActionElements.Count; i++)
+      int elementIndex = 0;
+      for (int i = 0; i < BTInput.Instance.DynamicActions.Actions.Count && elementIndex < this.playerActionElements.Count; i++)
       {
-        KeyBindElement element = playerActionElements[i];
-        // Element i is re-initialized with action i, so this relies on elements and DynamicActions
-        // lining up by position.
-        element.Init(BTInput.Instance.DynamicActions.Actions[i]);
+        PlayerAction playerAction = BTInput.Instance.DynamicActions.Actions[i];
+        // Escape and Return are skipped here as in PopulateKeybindElements, so elements stay
+        // matched with the actions they were built for.
+        if(!playerAction.Equals(BTInput.Instance.Key_Escape()) && !playerAction.Equals(BTInput.Instance.Key_Return()))
+        {
+          playerActionElements[elementIndex++].Init(playerAction);
+        }
       }
     }
 
