@@ -1378,13 +1378,17 @@ namespace BattleTech.UI {
             string[] xs = _re.Split(x);
             string[] ys = _re.Split(y);
             int index = 0;
-            while (true) {
+            while (index < xs.Length && index < ys.Length) {
                 int val = PartCompare(xs[index], ys[index]);
                 if (val != 0) {
                     return val;
                 }
                 index++;
             }
+            if (xs.Length != ys.Length) {
+                return xs.Length.CompareTo(ys.Length);
+            }
+            return x.CompareTo(y);
         }
 
         /// <summary>
