@@ -319,8 +319,8 @@ namespace BattleTech.UI
 			DrawLine(position, rotation, true, selectedActor, targetedActor, false, false, isMelee);
             targetedActor.GameRep.IsTargeted = true;
             this.HUD.InWorldMgr.ShowAttackDirection(HUD.SelectedActor, targetedActor, HUD.Combat.HitLocation.GetAttackDirection(position, targetedActor), 0, isMelee ? MeleeAttackType.Punch : MeleeAttackType.NotSet, this.HUD.InWorldMgr.NumWeaponsTargeting(targetedActor));
-            // Deactivates every pooled line after the first.
-            hideLines(1);
+            // Deactivates every pooled line after those drawn for this target.
+            hideLines(currentLineIndex);
             List<AbstractActor> allEnemies = selectedActor.Combat.AllEnemies;
 			for (int EnemiesIndex = 0; EnemiesIndex < allEnemies.Count; EnemiesIndex++) {
 				if (allEnemies[EnemiesIndex] != targetedActor){
@@ -823,7 +823,7 @@ namespace BattleTech.UI
 
 		public void SetAllWeaponsArc(List<Weapon> weapons) {
 			// List.Sort reorders the caller's list in place.
-			weapons.Sort((a, b) => b.DamagePerShot.CompareTo(a.DamagePerShot * a.ShotsWhenFired));
+			weapons.Sort((a, b) => (b.DamagePerShot * b.ShotsWhenFired).CompareTo(a.DamagePerShot * a.ShotsWhenFired));
 
 			// num counts distinct arcs written to the shader slots. There are 7 slots, matching
 			// the 7 property IDs cached in Init.
