@@ -16,7 +16,7 @@ public class CenterToTerrain : MonoBehaviour
         Vector3 pos = Terrain.activeTerrain.transform.position;
         pos.x += Terrain.activeTerrain.terrainData.size.x/2;
         pos.z += Terrain.activeTerrain.terrainData.size.z / 2;
-        pos.y = Terrain.activeTerrain.SampleHeight(pos) + height;
+        pos.y += Terrain.activeTerrain.SampleHeight(pos) + height;
         this.transform.position = pos;
     }
 

@@ -299,7 +299,7 @@ public class P10SceneTests
 		terrain.terrainData = new TerrainData { size = new Vector3(1000f, 50f, 1000f), heightmapResolution = 3 };
 		terrain.terrainData.SetHeights(0, 0, new float[,] { { 0f, 0f, 0f }, { 0f, 0.5f, 0f }, { 0f, 0f, 0f } });
 		CenterToTerrain centered = new GameObject("Centered").AddComponent<CenterToTerrain>();
-		Assert.Equal(new Vector3(600f, 27f, 700f), centered.transform.position);
+		Assert.Equal(new Vector3(600f, 32f, 700f), centered.transform.position);
 
 		GameObject camObject = new GameObject("Cam");
 		camObject.AddComponent<Camera>();
