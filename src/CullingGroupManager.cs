@@ -60,6 +60,9 @@ public class CullingGroupManager : MonoBehaviour {
 
     void Awake()
 	{
+		doCullObjects = cullObjects;
+		doCullLods = cullLods;
+		doCullRenderers = cullRenderers;
 		InitCullingGroup();
 	}
 	
@@ -147,6 +150,9 @@ public class CullingGroupManager : MonoBehaviour {
     private void InitBoundingSpheresExplicit(Bounds[] bounds)
     {
         groupBoundingSpheres = new BoundingSphere[bounds.Length];
+        activeGroups = new GameObject[groupBoundingSpheres.Length];
+        activeLods = new LODGroup[groupBoundingSpheres.Length][];
+        activeRenderers = new Renderer[groupBoundingSpheres.Length][];
         activePositions = new int[groupBoundingSpheres.Length];
         
         for (int i = 0; i < groupBoundingSpheres.Length; ++i)
@@ -224,7 +230,7 @@ public class CullingGroupManager : MonoBehaviour {
 				if (lodRenderers.Count > 0)
 				{
 					List<Renderer> nonLodRenderers = new List<Renderer>();
-					for (int r = 1; r < tRenderers.Length; ++r)
+					for (int r = 0; r < tRenderers.Length; ++r)
 					{
 						if (!lodRenderers.Contains(tRenderers[r]))
 						{
@@ -278,13 +284,13 @@ public class CullingGroupManager : MonoBehaviour {
 			for (int i = 0; i < tGroup.Length; ++i)
 			{
 				//if group no longer visible, toggle it so it does not render
-				if (tGroup[i].enabled != evt.isVisible)
+				if (tGroup[i] != null && tGroup[i].enabled != evt.isVisible)
 				{
 					tGroup[i].enabled = evt.isVisible;
 				}
 				
 				//if group is enabled, lock it to the lod of the current distance band
-				if (tGroup[i].enabled == true && tGroup[i] != null && evt.currentDistance < tGroup[i].lodCount)
+				if (tGroup[i] != null && tGroup[i].enabled == true && evt.currentDistance < tGroup[i].lodCount)
 				{
 					tGroup[i].ForceLOD(evt.currentDistance);
 				}
@@ -378,10 +384,10 @@ public class CullingGroupManager : MonoBehaviour {
 						if (activeLods[i][j] != null)
 						{
 							activeLods[i][j].enabled = true;
+							// -1 returns the LOD group to automatic level selection.
+							activeLods[i][j].ForceLOD(-1);
 						}   
 						
-						// -1 returns the LOD group to automatic level selection.
-						activeLods[i][j].ForceLOD(-1);
 					}
 				}
 			}
