@@ -116,6 +116,11 @@ public class GOGManager : LazySingletonBehavior<GOGManager>
 
     void OnDestroy()
     {
+        if (!IsAwake)
+        {
+            return;
+        }
+
         try
         {
             Galaxy.Api.GalaxyInstance.Shutdown();
