@@ -310,7 +310,7 @@ public static class InputManagerExtended
 
     public static PlayerAction DEBUG_CameraRotateDown(this BTInput btInput)
     {
-        if (btInput.StaticActions.DEBUG_CameraRotate.IsPressed) return btInput.StaticActions.DEBUG_CameraRotateDown;
+        if (btInput.StaticActions.DEBUG_CameraRotateDown.IsPressed) return btInput.StaticActions.DEBUG_CameraRotateDown;
         else return btInput.DynamicActions.CameraRotateDown;
     }
 
