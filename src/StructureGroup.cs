@@ -69,7 +69,7 @@ public class StructureGroup : MonoBehaviour {
         if (mainMeshRenderersFound) return mainMeshRenderers;
         mainMeshRenderersFound = true;
 
-        MeshRenderer[] allRenderers = this.gameObject.GetComponentsInChildren<MeshRenderer>();
+        MeshRenderer[] allRenderers = this.gameObject.GetComponentsInChildren<MeshRenderer>(true);
         List<MeshRenderer> resultRenderers = new List<MeshRenderer>();
         for (int i = 0; i < allRenderers.Length; i++) {
             if (allRenderers[i].name.ToLower().Contains("lod")) {
