@@ -27,7 +27,7 @@ public enum TaggedObjectType
     Dialogue = 19,
     EncounterBoundaryRect = 20,
     AudioEvent = 21,
-    DropshipLandingSpot = 21,
+    DropshipLandingSpot = 22,
     BuildingTeamAssignment = 23,
     AutoComplete = 24,
     VisualEffects = 25,
