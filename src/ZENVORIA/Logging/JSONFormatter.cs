@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 
 namespace ZENVORIA.Logging
 {
@@ -64,15 +65,15 @@ namespace ZENVORIA.Logging
 			w.Write (':');
 			if (!compact)
 				w.Write (' ');
-			// null is written bare and bool as true/false. Other primitives are written as
-			// numbers. Everything else, including enums, decimals and exceptions, is quoted via
-			// Convert.ToString.
+			// null is written bare and bool as true/false. Other numeric primitives are written as
+			// numbers. Everything else, including chars, pointers, enums, decimals and exceptions,
+			// is quoted via Convert.ToString.
 			if (value == null) {
 				w.Write ("null");
 			} else if (value is bool) {
 				w.Write ((bool)value ? "true" : "false");
-			} else if (value.GetType ().IsPrimitive) {
-				w.Write (Convert.ToDouble (value));
+			} else if (value.GetType ().IsPrimitive && !(value is char) && !(value is IntPtr) && !(value is UIntPtr)) {
+				w.Write (Convert.ToDouble (value).ToString (CultureInfo.InvariantCulture));
 			} else {
 				WriteString (w, Convert.ToString (value));
 			}
