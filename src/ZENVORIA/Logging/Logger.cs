@@ -230,7 +230,7 @@ namespace ZENVORIA.Logging
 					}
 		
 					if (SceneSingletonBehavior<ZENVORIA.DebugConsole.DebugConsole>.HasInstance) {
-						SceneSingletonBehavior<ZENVORIA.DebugConsole.DebugConsole>.Instance.LogMessage (logName, message.ToString (), level);
+						SceneSingletonBehavior<ZENVORIA.DebugConsole.DebugConsole>.Instance.LogMessage (logName, Convert.ToString (message), level);
 					}
 		
 					// Note: We loop through the entire hierarchy, bypassing the parent's 'additivity' flag
