@@ -46,8 +46,8 @@ namespace ZENVORIA.Logging
 		}
 
 		/// <summary>
-		/// The message must be non-null because it is stored as its ToString text. The exception
-		/// and stack trace are ignored.
+		/// The message is stored as its text, a null message as an empty line. The exception and
+		/// stack trace are ignored.
 		/// </summary>
 		public void OnLogMessage(string logName, LogLevel level, object message, UnityEngine.Object context, System.Exception exception, IStackTrace stackTrace)
 		{
@@ -57,7 +57,7 @@ namespace ZENVORIA.Logging
 			}
 			// Add this item to the end of the buffer. If we blow past the end of the buffer, we wrap
 			// around and start reporting from the second item.
-			items[tail] = message.ToString();
+			items[tail] = System.Convert.ToString(message);
 			tail = (tail + 1) % bufferSize;
 			// This should be a comparison to the penultimate item, but it's logically the same thing
 			// and this keeps indexing simpler.
