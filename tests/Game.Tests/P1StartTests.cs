@@ -145,6 +145,17 @@ public class P1StartTests
 			Assert.Equal(new object[] { "kept", "failed" }, capture.Records.Select(r => r.message));
 			Assert.Same(boom, capture.Records[1].exception);
 			Assert.True(capture.Records[1].location.FrameCount > 0);
+
+			// A null message reaches the debug console and the appenders as an empty line.
+			EngineLoop.Reset();
+			ZENVORIA.DebugConsole.DebugConsole console = new GameObject("Console").AddComponent<ZENVORIA.DebugConsole.DebugConsole>();
+			RollingLogCapture rolling = new RollingLogCapture("head", 3);
+			Logger.AddAppender("P1Net", rolling);
+			deep.Log((object)null);
+			Assert.Equal("P1Net.Client.Socket.Reader [LOG] ", console.Lines.Single());
+			Assert.Null(capture.Records[2].message);
+			Assert.Equal(string.Join(Environment.NewLine, "head", "", ""), rolling.ToString());
+			EngineLoop.Reset();
 		}
 		finally
 		{
@@ -178,6 +189,21 @@ public class P1StartTests
 		Assert.Contains("logName: \"Net\",", text);
 		Assert.Contains("level: \"WARNING\",", text);
 		Assert.Contains("message: \"say \\\"hi\\\"\\n\",", text);
+		// A char is quoted, and a fraction keeps its point whatever the culture.
+		System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+		System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+		try
+		{
+			writer = new StringWriter();
+			formatter.FormatMessage(writer, "Net", LogLevel.Log, 'x', null, null);
+			formatter.FormatMessage(writer, "Net", LogLevel.Log, 2.5, null, null);
+		}
+		finally
+		{
+			System.Globalization.CultureInfo.CurrentCulture = culture;
+		}
+		Assert.Contains("message: \"x\",", writer.ToString());
+		Assert.Contains("message: 2.5,", writer.ToString());
 
 		UnityStackTrace unity = new UnityStackTrace("UnityEngine.Debug:Log(Object)\nGame:Run() (at Assets/Game.cs:42)\nEncounter.cs:1247", 1);
 		Assert.Equal(2, unity.FrameCount);

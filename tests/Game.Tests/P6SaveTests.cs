@@ -59,8 +59,9 @@ public class P6SaveTests : IDisposable
 
 		files.DeleteFile("saves\\a.sav");
 		Assert.False(storage.FileExists("saves/a.sav"));
+		storage.FileWrite("saves10/c.sav", new byte[4], 4);
 		files.DeleteFolder("saves");
-		Assert.Equal(new[] { "cfg.json", "empty.sav" }, Enumerable.Range(0, (int)storage.GetFileCount()).Select(i => storage.GetFileNameByIndex((uint)i)));
+		Assert.Equal(new[] { "cfg.json", "empty.sav", "saves10/c.sav" }, Enumerable.Range(0, (int)storage.GetFileCount()).Select(i => storage.GetFileNameByIndex((uint)i)));
 		files.DeleteFile("gone.sav");
 		Assert.Contains(this.logs, l => l.Contains("File not found: gone.sav"));
 	}
