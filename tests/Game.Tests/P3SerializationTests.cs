@@ -18,6 +18,7 @@ public class P3SerializationTests
 		public int[,] cells;
 		public List<string> names;
 		public FakeVector3[] points;
+		public object[] things;
 	}
 
 	private static DataContractFieldPair ArrayField(string member, string dataProperty, ArraySerializationOptions options = ArraySerializationOptions.None)
@@ -99,6 +100,11 @@ public class P3SerializationTests
 		Assert.Equal(typeof(FakeVector3), serializer.ClassResolver.ResolveType(data.SerializedMetaDataKeys1.ClassType));
 		handler.Deserialize(serializer, points, read, data.SerializedMetaDataKeys1, new Dictionary<uint, object>());
 		Assert.Equal((1f, 2f), (read.points[0].x, read.points[1].z));
+
+		// In an object array each element records its own type, so a contract element goes as its class.
+		DataContractFieldPair things = ArrayField("things", "SerializedMetaDataValues1");
+		Assert.True(handler.Serialize(serializer, things, data, new object[] { new FakeVector3 { y = 4 } }, new List<object>()));
+		Assert.Equal(typeof(FakeVector3), serializer.ClassResolver.ResolveType(data.SerializedMetaDataValues1.Elements[0].ClassType));
 	}
 
 	[Fact]
@@ -140,6 +146,9 @@ public class P3SerializationTests
 		};
 		StatsCompare left = make(10), same = make(10), other = make(11);
 		Assert.Equal("12.3456", left.data["Position X"].String);
+		StatsCompare far = new StatsCompare();
+		far.AddData("Position X", 1234567.5f, 4);
+		Assert.Equal("1234567.5", far.data["Position X"].String);
 		Assert.Equal(CompareResult.OK, left.Compare(same));
 		Assert.Equal(CompareResult.DATA_MISMATCH | CompareResult.NEEDS_DATA, left.Compare(other));
 		left.IncludeData(false);
