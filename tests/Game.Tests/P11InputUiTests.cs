@@ -300,6 +300,16 @@ public class P11InputUiTests
 	}
 
 	[Fact]
+	public void ChatOutsideCombatStaysOpenOnAnEmptyLine()
+	{
+		StartGame();
+		CombatChatModule chat = UIManager.Instance.GetOrCreateUIModule<CombatChatModule>();
+		chat.Init();
+		Tap(KeyCode.Return);
+		Assert.True(chat.transform.Find("_activeChatWindow").gameObject.activeSelf);
+	}
+
+	[Fact]
 	public void LobbyChatEntryShowsTheMessageAndItsSpeaker()
 	{
 		StartGame();
