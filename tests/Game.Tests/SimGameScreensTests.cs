@@ -12,13 +12,13 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-public class P12SimGameScreensTests
+public class SimGameScreensTests
 {
 	/// <summary>Starts the program as the engine does, then a sim game of the given kind.</summary>
 	private static SimGameState StartSim(SimGameState.SimGameType type = SimGameState.SimGameType.CAREER)
 	{
 		EngineLoop.Reset();
-		Application.RootFolder = Path.Combine(Path.GetTempPath(), "p12-" + Guid.NewGuid().ToString("N"));
+		Application.RootFolder = Path.Combine(Path.GetTempPath(), "sim-game-" + Guid.NewGuid().ToString("N"));
 		PlayerPrefs.Reload();
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();

@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 using UnityEngine;
 using Xunit;
 
-public class P5DataTests
+public class DataTests
 {
 	[Fact]
 	public void EnumerationsLoadFromTheirFilesIntoTheDatabaseAndBack()

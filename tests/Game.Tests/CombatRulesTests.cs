@@ -10,7 +10,7 @@ using ZENVORIA.Util;
 
 namespace Game.Tests
 {
-    public class P9CombatRulesTests
+    public class CombatRulesTests
     {
         private static CombatGameState NewCombat()
         {
@@ -309,7 +309,7 @@ namespace Game.Tests
             GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
             main.AddComponent<DataManagerUnityInstance>();
             main.AddComponent<UnityGameInstance>();
-            UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "p9" });
+            UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "combat-rules" });
             CombatGameState combat = UnityGameInstance.BattleTechGame.Combat;
             combat.Constants = new CombatGameConstants();
             combat.NetworkRandom = new NetworkRandom(42);

@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
 
-public class P14CombatViewTests
+public class CombatViewTests
 {
 	private const string Player = "player-team";
 
@@ -26,7 +26,7 @@ public class P14CombatViewTests
 		main.AddComponent<DataManagerUnityInstance>();
 		main.AddComponent<UnityGameInstance>();
 		GameInstance game = UnityGameInstance.BattleTechGame;
-		game.LaunchContract(new Contract { Name = "p14" }, Player);
+		game.LaunchContract(new Contract { Name = "combat-view" }, Player);
 		CombatGameState combat = game.Combat;
 		combat.Constants = new CombatGameConstants
 		{

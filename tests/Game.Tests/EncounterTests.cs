@@ -10,7 +10,7 @@ using Xunit;
 using ZENVORIA.Collections;
 using ZENVORIA.Util;
 
-public class P8EncounterTests
+public class EncounterTests
 {
 	private class Sequence : IStackSequence
 	{
@@ -29,7 +29,7 @@ public class P8EncounterTests
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();
 		main.AddComponent<UnityGameInstance>();
-		UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "p8" });
+		UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "encounter" });
 		return UnityGameInstance.BattleTechGame.Combat;
 	}
 

@@ -12,11 +12,11 @@ using Galaxy.Api;
 using UnityEngine;
 using Xunit;
 
-public class P6SaveTests : IDisposable
+public class SaveTests : IDisposable
 {
 	private readonly List<string> logs = new List<string>();
 
-	public P6SaveTests()
+	public SaveTests()
 	{
 		Application.logMessageReceived += this.Log;
 	}

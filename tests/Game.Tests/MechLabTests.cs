@@ -9,7 +9,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
 
-public class P13MechLabTests
+public class MechLabTests
 {
 	/// <summary>The mech lab screen the inventory sits in: a drop on it puts the dragged item into the inventory.</summary>
 	private class MechLab : IMechLabDropTarget
@@ -38,7 +38,7 @@ public class P13MechLabTests
 	private static DataManager StartGame()
 	{
 		EngineLoop.Reset();
-		Application.RootFolder = Path.Combine(Path.GetTempPath(), "p13-" + Guid.NewGuid().ToString("N"));
+		Application.RootFolder = Path.Combine(Path.GetTempPath(), "mech-lab-" + Guid.NewGuid().ToString("N"));
 		PlayerPrefs.Reload();
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();

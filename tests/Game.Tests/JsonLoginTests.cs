@@ -8,7 +8,7 @@ using BattleTech.Save.Profiles;
 using Xunit;
 using ZENVORIA.Json;
 
-public class P4JsonLoginTests
+public class JsonLoginTests
 {
 	[Fact]
 	public void JsonWriterWritesValuesCompactAndIndented()

@@ -11,13 +11,13 @@ using Newtonsoft.Json.Linq;
 using UnityEngine;
 using Xunit;
 
-public class P11InputUiTests
+public class InputUiTests
 {
 	/// <summary>Starts the program as the engine does (the startup scene's behaviours) in a fresh folder.</summary>
 	private static GameInstance StartGame(string folder = null)
 	{
 		EngineLoop.Reset();
-		Application.RootFolder = folder ?? Path.Combine(Path.GetTempPath(), "p11-" + Guid.NewGuid().ToString("N"));
+		Application.RootFolder = folder ?? Path.Combine(Path.GetTempPath(), "input-ui-" + Guid.NewGuid().ToString("N"));
 		PlayerPrefs.Reload();
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();
@@ -73,7 +73,7 @@ public class P11InputUiTests
 	[Fact]
 	public void KeyBindingMenuRebindsRevertsDefaultsSavesAndCloses()
 	{
-		string folder = Path.Combine(Path.GetTempPath(), "p11-" + Guid.NewGuid().ToString("N"));
+		string folder = Path.Combine(Path.GetTempPath(), "input-ui-" + Guid.NewGuid().ToString("N"));
 		GameInstance game = StartGame(folder);
 		List<MessageCenterMessage> updates = new List<MessageCenterMessage>();
 		game.MessageCenter.AddSubscriber(MessageCenterMessageType.KeyBindingsUpdated, m => updates.Add(m));

@@ -11,7 +11,7 @@ using Google.Protobuf;
 using UnityEngine;
 using Xunit;
 
-public class P3SerializationTests
+public class SerializationTests
 {
 	private class Grid
 	{
@@ -208,7 +208,7 @@ public class P3SerializationTests
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();
 		main.AddComponent<UnityGameInstance>();
-		UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "p3" });
+		UnityGameInstance.BattleTechGame.LaunchContract(new Contract { Name = "serialization" });
 		ItemRegistry registry = UnityGameInstance.BattleTechGame.Combat.ItemRegistry;
 		registry.AddItem(new Mech(null, "kept", null, null));
 

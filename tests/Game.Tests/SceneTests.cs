@@ -10,7 +10,7 @@ using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-public class P10SceneTests
+public class SceneTests
 {
 	private static Camera MainCamera(Vector3 position)
 	{

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    public class P2ProtobufTests
+    public class ProtobufTests
     {
         private static string Hex(IMessage message) => BitConverter.ToString(message.ToByteArray()).Replace("-", " ");
 

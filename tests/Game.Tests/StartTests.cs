@@ -10,7 +10,7 @@ using UnityEngine;
 using Xunit;
 using ZENVORIA.Logging;
 
-public class P1StartTests
+public class StartTests
 {
 	private class Capture : ILogAppender
 	{
@@ -48,8 +48,8 @@ public class P1StartTests
 		Debug.LogWarning("engine warning");
 		var warning = Assert.Single(engine.Records, r => r.message.Equals("engine warning"));
 		Assert.Equal(("Unity", LogLevel.Warning), (warning.name, warning.level));
-		Assert.Equal("P1StartTests.StartRunsFramesAndQuitShutsDown()", warning.location.GetFrame(0).Method);
-		Assert.EndsWith("P1StartTests.cs", warning.location.GetFrame(0).FileName);
+		Assert.Equal("StartTests.StartRunsFramesAndQuitShutsDown()", warning.location.GetFrame(0).Method);
+		Assert.EndsWith("StartTests.cs", warning.location.GetFrame(0).FileName);
 		Assert.True(warning.location.GetFrame(0).FileLineNumber > 0);
 		EngineLoop.RunFrames(3);
 		Assert.Equal("MainMenu", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
@@ -66,7 +66,7 @@ public class P1StartTests
 	[Fact]
 	public void TheStartSignsInAPlatformUsersLocalProfileAndTheNextStartTheSameOne()
 	{
-		Application.RootFolder = Path.Combine(Path.GetTempPath(), "p1-" + Guid.NewGuid().ToString("N"));
+		Application.RootFolder = Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid().ToString("N"));
 		List<PlayerProfile> signedIn = new List<PlayerProfile>();
 		for (int start = 0; start < 2; start++)
 		{
@@ -124,19 +124,19 @@ public class P1StartTests
 	public void LoggerLevelsInheritDownTheHierarchyFromConfig()
 	{
 		string config = Path.GetTempFileName();
-		File.WriteAllLines(config, new[] { "rootLogger=Warning", "P1Net.Client=Debug", "P1Net.Client.Bad=Loud", "no equals sign" });
+		File.WriteAllLines(config, new[] { "rootLogger=Warning", "TestNet.Client=Debug", "TestNet.Client.Bad=Loud", "no equals sign" });
 		Logger.LoadConfig(config);
 		try
 		{
-			ILog deep = Logger.GetLogger("P1Net.Client.Socket.Reader");
+			ILog deep = Logger.GetLogger("TestNet.Client.Socket.Reader");
 			Assert.Equal(LogLevel.Debug, deep.EffectiveLevel);
-			Assert.Equal(LogLevel.Warning, Logger.GetLogger("P1Other").EffectiveLevel);
-			Assert.Null(Logger.GetLogger("P1Net.Client.Bad").Level);
-			Assert.Same(Logger.GetLogger("P1Net.Client"), Logger.Exists("P1Net.Client"));
+			Assert.Equal(LogLevel.Warning, Logger.GetLogger("TestOther").EffectiveLevel);
+			Assert.Null(Logger.GetLogger("TestNet.Client.Bad").Level);
+			Assert.Same(Logger.GetLogger("TestNet.Client"), Logger.Exists("TestNet.Client"));
 
 			Capture capture = new Capture();
-			Logger.AddAppender("P1Net", capture);
-			Logger.GetLogger("P1Net.Server").Log("dropped below Warning");
+			Logger.AddAppender("TestNet", capture);
+			Logger.GetLogger("TestNet.Server").Log("dropped below Warning");
 			deep.LogDebug("kept");
 			InvalidOperationException boom = new InvalidOperationException("boom");
 			Logger.IsStackTraceEnabled = true;
@@ -150,9 +150,9 @@ public class P1StartTests
 			EngineLoop.Reset();
 			ZENVORIA.DebugConsole.DebugConsole console = new GameObject("Console").AddComponent<ZENVORIA.DebugConsole.DebugConsole>();
 			RollingLogCapture rolling = new RollingLogCapture("head", 3);
-			Logger.AddAppender("P1Net", rolling);
+			Logger.AddAppender("TestNet", rolling);
 			deep.Log((object)null);
-			Assert.Equal("P1Net.Client.Socket.Reader [LOG] ", console.Lines.Single());
+			Assert.Equal("TestNet.Client.Socket.Reader [LOG] ", console.Lines.Single());
 			Assert.Null(capture.Records[2].message);
 			Assert.Equal(string.Join(Environment.NewLine, "head", "", ""), rolling.ToString());
 			EngineLoop.Reset();

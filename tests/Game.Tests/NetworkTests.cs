@@ -16,7 +16,7 @@ using BattleTech.Save.Profiles;
 using UnityEngine;
 using Xunit;
 
-public class P7NetworkTests
+public class NetworkTests
 {
 	private GameInstance game;
 	private readonly List<NetworkEventMessage> events = new List<NetworkEventMessage>();
@@ -25,7 +25,7 @@ public class P7NetworkTests
 	private ConnectionController StartGame()
 	{
 		EngineLoop.Reset();
-		Application.RootFolder = Path.Combine(Path.GetTempPath(), "p7-" + Guid.NewGuid().ToString("N"));
+		Application.RootFolder = Path.Combine(Path.GetTempPath(), "network-" + Guid.NewGuid().ToString("N"));
 		PlayerPrefs.Reload();
 		GameObject main = new GameObject(SceneNameConstants.STARTUP_SCENE);
 		main.AddComponent<DataManagerUnityInstance>();
