@@ -55,8 +55,7 @@ namespace ZENVORIA.Logging
 						LogLevel? l = log.Level;
 						if (l != null) {
 							// found a level, so return this!
-							var r = (LogLevel)l;
-							return r;
+							return (LogLevel)l;
 						}
 					}
 					// Root is created at Log, so this is reached only when root's level has been
@@ -181,8 +180,7 @@ namespace ZENVORIA.Logging
 				if (Logger.IsStackTraceEnabled && this.IsEnabledFor (level)) {
 					// We pass the number of stack frames to skip, e.g. the direct caller of the function
 					// AND the logging functions themselves
-					var logStackTrace = new DiagnosticsStackTrace (3, true);
-					return logStackTrace;
+					return new DiagnosticsStackTrace (3, true);
 				} else {
 					return null;
 				}
@@ -432,8 +430,7 @@ namespace ZENVORIA.Logging
 								if (string.Equals(v, "null")) {
 									SetLoggerLevel(k, null);
 								} else {
-									var val = (LogLevel)Enum.Parse(types, v);
-									SetLoggerLevel(k, val);
+									SetLoggerLevel(k, (LogLevel)Enum.Parse(types, v));
 								}
 							}
 							catch (ArgumentException) {

@@ -104,8 +104,7 @@ namespace BattleTech.Save.Core
             try
             {
                 // The whole array is written in one storage call.
-                uint size = (uint)bytes.Length;
-                GOGManager.Instance.GetStorage().FileWrite(path, bytes, size);
+                GOGManager.Instance.GetStorage().FileWrite(path, bytes, (uint)bytes.Length);
             }
             catch ( Exception ex )
             {

@@ -104,8 +104,7 @@ namespace BattleTech.Save.Core
         /// </summary>
         private string GOGifyPath(string input)
         {
-            char chartoReplace = backslash;
-            return input.Replace(chartoReplace, forwardslash);
+            return input.Replace(backslash, forwardslash);
         }
 
         public override void DeleteFile(string path)

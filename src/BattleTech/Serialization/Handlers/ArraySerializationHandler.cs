@@ -395,8 +395,7 @@ namespace BattleTech.Serialization.Handlers
                     return BitConverter.GetBytes((long) item);
 
                 case SerializableFieldType.String:
-                    string str = (string) item;
-                    return Encoding.UTF8.GetBytes(str);
+                    return Encoding.UTF8.GetBytes((string) item);
 
                 case SerializableFieldType.UInt32:
                     return BitConverter.GetBytes((uint) item);
