@@ -129,7 +129,7 @@ namespace BattleTech.Save.Core
                 Debug.LogError( e );
             }
                 
-            return (int)0;
+            return 0;
         }
             
         public override void Dispose()
