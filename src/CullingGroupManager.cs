@@ -254,9 +254,9 @@ public class CullingGroupManager : MonoBehaviour {
 	}
 	
 	
-	private void SubscribeOnStateChanged(CullingGroup.StateChanged deleg, bool val)
+	private void SubscribeOnStateChanged(CullingGroup.StateChanged deleg, bool subscribe)
 	{
-		if (val)
+		if (subscribe)
 		{
 			cullingGroup.onStateChanged += deleg;
 		}
@@ -340,9 +340,9 @@ public class CullingGroupManager : MonoBehaviour {
 		}
 	}
 
-	private void SubscribeOnDestroyCullingGroup(OnDestroyCullingGroup  deleg, bool val)
+	private void SubscribeOnDestroyCullingGroup(OnDestroyCullingGroup  deleg, bool subscribe)
 	{
-		if (val)
+		if (subscribe)
 		{
 			onDestroyCullingGroup += deleg;
 		}
