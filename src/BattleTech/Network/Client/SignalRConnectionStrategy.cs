@@ -17,9 +17,9 @@ namespace BattleTech.Network.Client
         private readonly ProfileManager _profileManager;
         public override string Name => SignalRConnectionStrategyName;
 
-        public SignalRConnectionStrategy(ISocketEndpoint playByPostEndpoint, NetworkMessageResolver messageResolver, ProfileManager profileManager) : base(playByPostEndpoint, messageResolver)
+        public SignalRConnectionStrategy(ISocketEndpoint signalREndpoint, NetworkMessageResolver messageResolver, ProfileManager profileManager) : base(signalREndpoint, messageResolver)
         {
-            _signalRSocket = playByPostEndpoint;
+            _signalRSocket = signalREndpoint;
             _profileManager = profileManager;
         }
 
