@@ -179,7 +179,7 @@ namespace BattleTech.Serialization.Handlers
         public bool Serialize(ProtobufSerialization serializer, DataContractFieldPair contractField, object dataObject,
             object fieldValue, List<object> processedReferences)
         {
-            Type arrayType = null;
+            Type elementType = null;
             Array arrayValue = null;
             // Lists stay at rank 1; only real arrays can have more dimensions.
             int rank = 1;
@@ -187,22 +187,22 @@ namespace BattleTech.Serialization.Handlers
             
             if (contractField.InstanceMemberType.IsArray)
             {
-                arrayType = contractField.InstanceMemberType.GetElementType();
+                elementType = contractField.InstanceMemberType.GetElementType();
                 arrayValue = fieldValue as Array;
                 rank = contractField.InstanceMemberType.GetArrayRank();
             }
             else
             {
-                arrayType = contractField.InstanceMemberType.GetGenericArguments().First();
+                elementType = contractField.InstanceMemberType.GetGenericArguments().First();
                 // The list is copied to T[] so it can be walked like a one-dimensional array.
                 // fieldValue must not be null.
-                arrayValue = typeof(Enumerable).GetMethod("ToArray").MakeGenericMethod(arrayType)
+                arrayValue = typeof(Enumerable).GetMethod("ToArray").MakeGenericMethod(elementType)
                     .Invoke(null, new object[] {fieldValue}) as Array;
             }
 
             // An element type of object is not treated as one class type. Each entry then records
             // its own type below.
-            bool isClassType = arrayType.ToFieldType() == SerializableFieldType.Class && arrayType != typeof(object);
+            bool isClassType = elementType.ToFieldType() == SerializableFieldType.Class && elementType != typeof(object);
             dimensions = new int[rank];
             
             for (int i = 0; i < rank; ++i)
@@ -212,11 +212,11 @@ namespace BattleTech.Serialization.Handlers
             
             FlattenedArray array = new FlattenedArray
             {
-                FieldType = (byte)arrayType.ToFieldType()
+                FieldType = (byte)elementType.ToFieldType()
             };
             if (isClassType)
             {
-                array.ClassType = classResolver.GetTypeIdentifier(arrayType);
+                array.ClassType = classResolver.GetTypeIdentifier(elementType);
             }
             array.ArraySize.AddRange(dimensions);
             
@@ -269,7 +269,7 @@ namespace BattleTech.Serialization.Handlers
                 // An element whose runtime type differs from the declared one, such as a subclass,
                 // records its own type code and class id. GetArrayElementType uses these to
                 // rebuild the element.
-                if (element.GetType() != arrayType)
+                if (element.GetType() != elementType)
                 {
                     entry.FieldType = (byte)inEntryType.ToFieldType();
 
