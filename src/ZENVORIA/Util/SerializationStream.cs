@@ -43,16 +43,16 @@ namespace ZENVORIA.Util
 
 		public void PutInt(int value)
 		{
-			this.Need(4);
-			BitConverter.TryWriteBytes(new Span<byte>(this.buffer, this.position, 4), value);
-			this.position += 4;
+			this.Need(Serialization.STORAGE_SPACE_INT);
+			BitConverter.TryWriteBytes(new Span<byte>(this.buffer, this.position, Serialization.STORAGE_SPACE_INT), value);
+			this.position += Serialization.STORAGE_SPACE_INT;
 		}
 
 		public int GetInt()
 		{
-			this.Need(4);
+			this.Need(Serialization.STORAGE_SPACE_INT);
 			int value = BitConverter.ToInt32(this.buffer, this.position);
-			this.position += 4;
+			this.position += Serialization.STORAGE_SPACE_INT;
 			return value;
 		}
 
@@ -85,16 +85,16 @@ namespace ZENVORIA.Util
 
 		public void PutBool(bool value)
 		{
-			this.Need(1);
+			this.Need(Serialization.STORAGE_SPACE_BOOL);
 			this.buffer[this.position] = value ? (byte)1 : (byte)0;
-			this.position += 1;
+			this.position += Serialization.STORAGE_SPACE_BOOL;
 		}
 
 		public bool GetBool()
 		{
-			this.Need(1);
+			this.Need(Serialization.STORAGE_SPACE_BOOL);
 			bool value = this.buffer[this.position] != 0;
-			this.position += 1;
+			this.position += Serialization.STORAGE_SPACE_BOOL;
 			return value;
 		}
 
