@@ -138,7 +138,7 @@ namespace BattleTech
 		private void ReportDLCEvents()
 		{
 			this.DataManager.ContentPackIndex.contentPackLoadedCallback -= this.ReportDLCEvents;
-			foreach (string text in this.DataManager.ContentPackIndex.GetAllLoadedContentPackIds())
+			foreach (string contentPackId in this.DataManager.ContentPackIndex.GetAllLoadedContentPackIds())
 			{
 				BattleTech.Network.Services.BattleTechAPI.Analytics.ReportEvent(new BattleTech.Common.Models.AnalyticsEventInfo
 				{
@@ -147,11 +147,11 @@ namespace BattleTech
 					{
 						{
 							"dlc_name",
-							text
+							contentPackId
 						},
 						{
 							"active",
-							this.DataManager.ContentPackIndex.IsContentPackOwned(text, false) ? "1" : "0"
+							this.DataManager.ContentPackIndex.IsContentPackOwned(contentPackId, false) ? "1" : "0"
 						}
 					}
 				}, true);
@@ -402,12 +402,12 @@ namespace BattleTech
 			// once.
 			if (save.IsSkirmish)
 			{
-				bool message = this.CreateCombatFromSave(save);
-				if (message)
+				bool success = this.CreateCombatFromSave(save);
+				if (success)
 				{
 					save.GlobalReferences.RequestDependencies(this.DataManager, 1000u);
 				}
-				this.MessageCenter.PublishMessage(new GameInstanceLoadStart(message));
+				this.MessageCenter.PublishMessage(new GameInstanceLoadStart(success));
 				return;
 			}
 			// A campaign load completes asynchronously. The handler is subscribed before
@@ -424,18 +424,18 @@ namespace BattleTech
 		private void LoadedSimGameSate_OnHeadlessComplete(MessageCenterMessage message)
 		{
 			this.MessageCenter.RemoveSubscriber(MessageCenterMessageType.SimGameHeadless, new ReceiveMessageCenterMessage(this.LoadedSimGameSate_OnHeadlessComplete));
-			bool flag = (message as SimGameHeadless).Success;
+			bool success = (message as SimGameHeadless).Success;
 			BattleTech.Save.GameInstanceSave gameInstanceSave = this.inProgressLoadData;
 			// The field is cleared before combat is created, so a later load starts with no
 			// leftover save.
 			this.inProgressLoadData = null;
-			if (flag)
+			if (success)
 			{
 				// With combat data, combat is launched and the sim UX is not attached here.
 				// Without it, the sim UX is attached.
 				if (gameInstanceSave.HasCombatData)
 				{
-					flag = this.CreateCombatFromSave(gameInstanceSave);
+					success = this.CreateCombatFromSave(gameInstanceSave);
 				}
 				else
 				{
@@ -443,7 +443,7 @@ namespace BattleTech
 				}
 			}
 			// This is published on failure too, so listeners always learn the outcome of the load.
-			this.MessageCenter.PublishMessage(new GameInstanceLoadStart(flag));
+			this.MessageCenter.PublishMessage(new GameInstanceLoadStart(success));
 		}
 
 		private bool CreateCombatFromSave(BattleTech.Save.GameInstanceSave save)
@@ -451,7 +451,7 @@ namespace BattleTech
 			Contract contract = null;
 			// A restart does not rehydrate the saved combat. It rebuilds the contract from the
 			// save's references and launches it fresh, with the default player GUID.
-			bool flag = save.FlaggedForCombatRestart || save.SaveReason == BattleTech.Save.SaveGameStructure.SaveReason.COMBAT_SIM_STORY_MISSION_RESTART;
+			bool isRestart = save.FlaggedForCombatRestart || save.SaveReason == BattleTech.Save.SaveGameStructure.SaveReason.COMBAT_SIM_STORY_MISSION_RESTART;
 			// Only failures inside this block return false. An exception thrown later, while
 			// launching, still propagates to the caller.
 			try
@@ -464,7 +464,7 @@ namespace BattleTech
 				{
 					save.RequestResourcesCustom(this.DataManager);
 				}
-				if (flag)
+				if (isRestart)
 				{
 					contract = save.GlobalReferences.GetItem<Contract>("CombatActiveContract");
 				}
@@ -478,7 +478,7 @@ namespace BattleTech
 				ZENVORIA.Logging.Logger.GetLogger("GameInstance").LogError("CombatGameState Hydration Failed:\n" + ex.ToString());
 				return false;
 			}
-			if (flag)
+			if (isRestart)
 			{
 				contract.ResetStateForRestart();
 				contract.CombatHydrate(save.GlobalReferences);
@@ -723,22 +723,22 @@ namespace BattleTech
 			// Only objects present when Init runs are captured. Clearing first allows Init to run
 			// again without duplicate keys.
 			this.bindObjects.Clear();
-			System.Type[] array = this.bindTypes;
-			for (int i = 0; i < array.Length; i++)
+			System.Type[] types = this.bindTypes;
+			for (int i = 0; i < types.Length; i++)
 			{
-				System.Type type = array[i];
-				System.Collections.Generic.List<UnityEngine.Component> list = new System.Collections.Generic.List<UnityEngine.Component>();
-				UnityEngine.Object[] array2 = UnityEngine.Object.FindObjectsOfType(type);
-				for (int j = 0; j < array2.Length; j++)
+				System.Type type = types[i];
+				System.Collections.Generic.List<UnityEngine.Component> components = new System.Collections.Generic.List<UnityEngine.Component>();
+				UnityEngine.Object[] objectsOfType = UnityEngine.Object.FindObjectsOfType(type);
+				for (int j = 0; j < objectsOfType.Length; j++)
 				{
-					UnityEngine.Component component = (UnityEngine.Component)array2[j];
+					UnityEngine.Component component = (UnityEngine.Component)objectsOfType[j];
 					// Unity's null check also skips components that are already destroyed.
 					if (component != null)
 					{
-						list.Add(component);
+						components.Add(component);
 					}
 				}
-				this.bindObjects.Add(type, list);
+				this.bindObjects.Add(type, components);
 			}
 		}
 
@@ -760,28 +760,28 @@ namespace BattleTech
 		private bool QuitSystems()
 		{
 			OnGameShutdown.logger.Log("quit systems");
-			foreach (System.Type current in this.bindObjects.Keys)
+			foreach (System.Type type in this.bindObjects.Keys)
 			{
 				// Each type has its own try, so one failing system does not stop the others. An
 				// exception still skips the rest of that type's objects.
 				try
 				{
-					using (System.Collections.Generic.List<UnityEngine.Component>.Enumerator enumerator2 = this.bindObjects[current].GetEnumerator())
+					using (System.Collections.Generic.List<UnityEngine.Component>.Enumerator enumerator = this.bindObjects[type].GetEnumerator())
 					{
-						while (enumerator2.MoveNext())
+						while (enumerator.MoveNext())
 						{
-							UnityEngine.Component current2 = enumerator2.Current;
+							UnityEngine.Component component = enumerator.Current;
 							// The message is broadcast before deactivation, because Unity does not
 							// deliver messages to inactive objects.
-							current2.gameObject.BroadcastMessage("OnZENVORIAApplicationQuit");
-							current2.gameObject.SetActive(false);
-							UnityEngine.Object.Destroy(current2.gameObject);
+							component.gameObject.BroadcastMessage("OnZENVORIAApplicationQuit");
+							component.gameObject.SetActive(false);
+							UnityEngine.Object.Destroy(component.gameObject);
 						}
 					}
 				}
 				catch (System.Exception ex)
 				{
-					OnGameShutdown.logger.LogError(string.Format("Could not quit {0}\n--------------------\n{1}", current.Name, ex.Message));
+					OnGameShutdown.logger.LogError(string.Format("Could not quit {0}\n--------------------\n{1}", type.Name, ex.Message));
 				}
 			}
 			OnGameShutdown.logger.Log("quit systems complete");
