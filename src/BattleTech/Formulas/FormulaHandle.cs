@@ -78,19 +78,19 @@ namespace BattleTech.Formulas
 		{
 			// Must match Save: string, count, then one int per field. Example: two fields take the
 			// string's space plus 3 ints.
-			int num = 0 + ZENVORIA.Util.Serialization.StorageSpaceString(this.formulaContents) + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
-			FormulaContext.GameField[] array = this.fieldTypes.ToArray();
-			return num + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT * array.Length;
+			int size = 0 + ZENVORIA.Util.Serialization.StorageSpaceString(this.formulaContents) + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+			FormulaContext.GameField[] fields = this.fieldTypes.ToArray();
+			return size + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT * fields.Length;
 		}
 
 		public void Save(SerializationStream stream)
 		{
 			stream.PutString(this.formulaContents);
-			FormulaContext.GameField[] array = this.fieldTypes.ToArray();
-			stream.PutInt(array.Length);
-			for (int i = 0; i < array.Length; i++)
+			FormulaContext.GameField[] fields = this.fieldTypes.ToArray();
+			stream.PutInt(fields.Length);
+			for (int i = 0; i < fields.Length; i++)
 			{
-				stream.PutInt((int)array[i]);
+				stream.PutInt((int)fields[i]);
 			}
 		}
 
@@ -101,15 +101,15 @@ namespace BattleTech.Formulas
 		public void Load(SerializationStream stream)
 		{
 			this.formulaContents = stream.GetString();
-			int @int = stream.GetInt();
-			FormulaContext.GameField[] array = new FormulaContext.GameField[@int];
-			for (int i = 0; i < @int; i++)
+			int fieldCount = stream.GetInt();
+			FormulaContext.GameField[] fields = new FormulaContext.GameField[fieldCount];
+			for (int i = 0; i < fieldCount; i++)
 			{
 				// A number outside GameField still loads; PopulateBinding's default case then
 				// binds nothing for it.
-				array[i] = (FormulaContext.GameField)stream.GetInt();
+				fields[i] = (FormulaContext.GameField)stream.GetInt();
 			}
-			this.fieldTypes = new List<FormulaContext.GameField>(array);
+			this.fieldTypes = new List<FormulaContext.GameField>(fields);
         }
 
         public void LoadComplete()
