@@ -97,10 +97,10 @@ namespace BattleTech {
             }
 
             float leftLegModifier = 0f;
-            LocationDamageLevel lllDamageLevel = mech.GetLocationDamageLevel(ChassisLocations.LeftLeg);
-            if (lllDamageLevel == LocationDamageLevel.Penalized) {
+            LocationDamageLevel llDamageLevel = mech.GetLocationDamageLevel(ChassisLocations.LeftLeg);
+            if (llDamageLevel == LocationDamageLevel.Penalized) {
                 leftLegModifier = this.combat.Constants.PilotingConstants.PilotingDamageLegPenalizedModifier;
-            } else if (lllDamageLevel == LocationDamageLevel.NonFunctional) {
+            } else if (llDamageLevel == LocationDamageLevel.NonFunctional) {
                 leftLegModifier = this.combat.Constants.PilotingConstants.PilotingDamageLegNonfunctionalModifier;
             }
 

@@ -48,15 +48,15 @@ namespace BattleTech.Framework
             return false;
         }
 
-        public override List<EncounterObjectValidationEntry> Validate(Dictionary<string, EncounterObjectGameLogic> encounterObjectDict, EncounterObjectGameLogic containingObject, string containingObjectiveName)
+        public override List<EncounterObjectValidationEntry> Validate(Dictionary<string, EncounterObjectGameLogic> encounterObjectDict, EncounterObjectGameLogic containingObject, string containingObjectName)
         {
-            List<EncounterObjectValidationEntry> validationEntries = base.Validate(encounterObjectDict, containingObject, containingObjectiveName);
+            List<EncounterObjectValidationEntry> validationEntries = base.Validate(encounterObjectDict, containingObject, containingObjectName);
 
             // An empty tag set is reported as an error, so the condition must always name which
             // killers count.
             if (this.killingUnitTagSet.Count == 0)
             {
-                EncounterObjectValidationEntry error = EncounterObjectValidationEntry.TagSetCantBeEmpty(containingObject, containingObjectiveName, "WhoKilledConditional.requiredTagsForKillingUnit");
+                EncounterObjectValidationEntry error = EncounterObjectValidationEntry.TagSetCantBeEmpty(containingObject, containingObjectName, "WhoKilledConditional.requiredTagsForKillingUnit");
                 validationEntries.Add(error);
             }
 

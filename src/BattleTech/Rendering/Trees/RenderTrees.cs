@@ -69,8 +69,8 @@ namespace BattleTech.Rendering.Trees {
 			trsList.Add(trs);
 			trsListInv.Add(trs.inverse);
 
-			Vector3 vector = trs.MultiplyPoint3x4(Vector3.zero);
-			Bounds treeBounds = new Bounds(vector, new Vector3(10, 10, 10));
+			Vector3 treePosition = trs.MultiplyPoint3x4(Vector3.zero);
+			Bounds treeBounds = new Bounds(treePosition, new Vector3(10, 10, 10));
 			if (this.count == 1)
 				this.bounds = treeBounds;
 			else
