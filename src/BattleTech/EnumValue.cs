@@ -111,8 +111,7 @@ namespace BattleTech
 
         public virtual string ToJSON()
         {
-            string text = JSONSerializationUtility.ToJSON<EnumValue>(this);
-            return text;
+            return JSONSerializationUtility.ToJSON<EnumValue>(this);
         }
 
         public virtual void FromJSON(string json)
@@ -122,8 +121,7 @@ namespace BattleTech
 
         public virtual string GenerateJSONTemplate()
         {
-            string text = JSONSerializationUtility.ToJSON<EnumValue>(this.GetEmptyEnumValue());
-            return text;
+            return JSONSerializationUtility.ToJSON<EnumValue>(this.GetEmptyEnumValue());
         }
 
         #endregion

@@ -152,8 +152,7 @@ namespace BattleTech {
         #region JSONSerializable
 
         public virtual string ToJSON() {
-            string text = JSONSerializationUtility.ToJSON<Enumeration<EnumValueType>>(this);
-            return text;
+            return JSONSerializationUtility.ToJSON<Enumeration<EnumValueType>>(this);
         }
 
         public virtual void FromJSON(string json) {
@@ -161,8 +160,7 @@ namespace BattleTech {
         }
 
         public virtual string GenerateJSONTemplate() {
-            string text = JSONSerializationUtility.ToJSON<Enumeration<EnumValueType>>(CreateEmptyEnumeration());
-            return text;
+            return JSONSerializationUtility.ToJSON<Enumeration<EnumValueType>>(CreateEmptyEnumeration());
         }
 
         #endregion

@@ -486,8 +486,7 @@ namespace BattleTech
 			}
 			else
 			{
-				CombatGameState combat = save.CombatGameState;
-				this.LaunchContractFromSave(combat);
+				this.LaunchContractFromSave(save.CombatGameState);
 			}
 			return true;
 		}
@@ -495,15 +494,13 @@ namespace BattleTech
 		private void OnSaveComplete_NoQuit(MessageCenterMessage message)
 		{
 			this.MessageCenter.RemoveSubscriber(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete, new ReceiveMessageCenterMessage(this.OnSaveComplete_NoQuit));
-			BattleTech.Save.SaveGameStructure.Messages.StructureSaveComplete message2 = message as BattleTech.Save.SaveGameStructure.Messages.StructureSaveComplete;
-			this.SaveComplete(message2, false);
+			this.SaveComplete(message as BattleTech.Save.SaveGameStructure.Messages.StructureSaveComplete, false);
 		}
 
 		private void OnSaveComplete_Quit(MessageCenterMessage message)
 		{
 			this.MessageCenter.RemoveSubscriber(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete, new ReceiveMessageCenterMessage(this.OnSaveComplete_Quit));
-			BattleTech.Save.SaveGameStructure.Messages.StructureSaveComplete message2 = message as BattleTech.Save.SaveGameStructure.Messages.StructureSaveComplete;
-			this.SaveComplete(message2, true);
+			this.SaveComplete(message as BattleTech.Save.SaveGameStructure.Messages.StructureSaveComplete, true);
 		}
 
 		private bool SaveSerializationComplete(MessageCenterMessage message)

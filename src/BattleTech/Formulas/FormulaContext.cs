@@ -21,12 +21,10 @@ namespace BattleTech.Formulas
             switch (fieldType)
             {
                 case GameField.MechCost:
-                    int value = mDef.Description.Cost;
-                    formula.SetRegister(idx, value);
+                    formula.SetRegister(idx, mDef.Description.Cost);
                     break;
                 case GameField.MechChassis:
-                    string value2 = mDef.ChassisID;
-                    formula.SetRegister(idx, value2);
+                    formula.SetRegister(idx, mDef.ChassisID);
                     break;
                 default:
                     break;
@@ -42,8 +40,7 @@ namespace BattleTech.Formulas
             switch (fieldType)
             {
                 case GameField.PilotDetail:
-                    string value = pDef.Description.Details;
-                    formula.SetRegister(idx, value);
+                    formula.SetRegister(idx, pDef.Description.Details);
                     return;
                 default:
                     return;
