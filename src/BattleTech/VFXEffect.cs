@@ -213,7 +213,7 @@ namespace BattleTech
             // stored fields keep their earlier values.
             if (targetHitIndex < 0 || targetHitIndex >= this.hitInfo.hitPositions.Length)
             {
-                Debug.LogError((object) ("hit failed for target " + this.Target.DisplayName));
+                Debug.LogError("hit failed for target " + this.Target.DisplayName);
             }
             else
             {

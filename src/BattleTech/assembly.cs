@@ -603,7 +603,7 @@ namespace BattleTech
 
 		private static void OnProfileStatusChanged(MessageCenterMessage message)
 		{
-			if (((BattleTech.Save.Profiles.ProfileOnlineStatusChangedMessage)(object)message).Status != BattleTech.Save.Profiles.ProfileStatus.Online)
+			if (((BattleTech.Save.Profiles.ProfileOnlineStatusChangedMessage)message).Status != BattleTech.Save.Profiles.ProfileStatus.Online)
 			{
 				return;
 			}
