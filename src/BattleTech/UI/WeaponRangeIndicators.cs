@@ -688,9 +688,9 @@ namespace BattleTech.UI
 		}
 
 		private void hideLines(int startingIndex) {
-			for (int HiddenEnemiesIndex = startingIndex; HiddenEnemiesIndex < lines.Count; HiddenEnemiesIndex++) {
-                if (lines[HiddenEnemiesIndex].gameObject.activeSelf) {
-                    lines[HiddenEnemiesIndex].gameObject.SetActive(false);
+			for (int lineIndex = startingIndex; lineIndex < lines.Count; lineIndex++) {
+                if (lines[lineIndex].gameObject.activeSelf) {
+                    lines[lineIndex].gameObject.SetActive(false);
                 }
 			}
 		}
@@ -718,10 +718,10 @@ namespace BattleTech.UI
 		}
 
 		private GameObject getNewCoverIcon() {
-			GameObject newLine = Instantiate(CoverTemplate);
-			newLine.transform.SetParent(transform);
-			coverIcons.Add(newLine);
-			return newLine;
+			GameObject newCoverIcon = Instantiate(CoverTemplate);
+			newCoverIcon.transform.SetParent(transform);
+			coverIcons.Add(newCoverIcon);
+			return newCoverIcon;
 		}
 
 		private void HideAllCoverIcons() {
@@ -729,8 +729,8 @@ namespace BattleTech.UI
 		}
 
 		private void hideCoverIcons(int startingIndex) {
-			for (int HiddenEnemiesIndex = startingIndex; HiddenEnemiesIndex < coverIcons.Count; HiddenEnemiesIndex++) {
-                HideCoverIcon(HiddenEnemiesIndex);
+			for (int iconIndex = startingIndex; iconIndex < coverIcons.Count; iconIndex++) {
+                HideCoverIcon(iconIndex);
 			}
 		}
 
@@ -825,14 +825,14 @@ namespace BattleTech.UI
 			// List.Sort reorders the caller's list in place.
 			weapons.Sort((a, b) => (b.DamagePerShot * b.ShotsWhenFired).CompareTo(a.DamagePerShot * a.ShotsWhenFired));
 
-			// num counts distinct arcs written to the shader slots. There are 7 slots, matching
+			// arcCount counts distinct arcs written to the shader slots. There are 7 slots, matching
 			// the 7 property IDs cached in Init.
-			int num = 0;
+			int arcCount = 0;
 			List<Vector4> addedRanges = new List<Vector4>();
 			for (int weaponsIndex = 0; weaponsIndex < weapons.Count; weaponsIndex++) {
 				// The check runs before the filter below, so once 7 slots are filled, the next
 				// weapon stops the loop whether or not it would qualify.
-				if (num >= 7) {
+				if (arcCount >= 7) {
 					Debug.Log("Note - trying to add more than 7 weapon arcs. Only showing 7 highest DamagePerShot weapons.");
 					break;
 				}
@@ -844,28 +844,28 @@ namespace BattleTech.UI
 					// slot.
 					if (!addedRanges.Find((Vector4 x) => { return x.Equals(ranges); }).Equals(ranges)) {
 						addedRanges.Add(ranges);
-						allWeaponsMat.SetVector(MultWeaponShaderVectorInts[num], ranges);
-						allWeaponsMat.SetFloat(MultWeaponShaderStrengthInts[num], 1f);
-						num++;
+						allWeaponsMat.SetVector(MultWeaponShaderVectorInts[arcCount], ranges);
+						allWeaponsMat.SetFloat(MultWeaponShaderStrengthInts[arcCount], 1f);
+						arcCount++;
 					}
 				}
 			}
 
 			// Writes a single placeholder arc with only a max range of 270, so the shader always
 			// receives a count of at least 1.
-			if (num == 0) //Needs a this if there's no weapons IE defense or disarm stuff. Need to make Arc(first slot) of size 0.
+			if (arcCount == 0) //Needs a this if there's no weapons IE defense or disarm stuff. Need to make Arc(first slot) of size 0.
             {
-                Vector4 vector2 = GetRangesVector(0f, 0f, 0f, 270f);
-				allWeaponsMat.SetVector(MultWeaponShaderVectorInts[0], vector2);
+                Vector4 placeholderRanges = GetRangesVector(0f, 0f, 0f, 270f);
+				allWeaponsMat.SetVector(MultWeaponShaderVectorInts[0], placeholderRanges);
 				allWeaponsMat.SetFloat(MultWeaponShaderStrengthInts[0], 1f);
-				num = 1;
+				arcCount = 1;
 			}
 
-			allWeaponsMat.SetFloat(MultiWeaponNumberInt, num);
+			allWeaponsMat.SetFloat(MultiWeaponNumberInt, arcCount);
 
 			// Clears the unused slots to zero with strength 0 so arcs left over from a previous
 			// unit are not drawn.
-			for (int i = num; i < 7; i++) {
+			for (int i = arcCount; i < 7; i++) {
 				allWeaponsMat.SetVector(MultWeaponShaderVectorInts[i], Vector4.zero);
 				allWeaponsMat.SetFloat(MultWeaponShaderStrengthInts[i], 0f);
 			}
@@ -954,14 +954,14 @@ namespace BattleTech.UI
             rCurve.SetPosition(0, losBeginIcon);
 			rCurve.SetPosition(1, targetBegin);
 
-			GameObject coverIcon = getStealthIcon();
-            coverIcon.GetComponent<UIColorRefTracker>().SetUIColor(stealthDelta > 0 ? UIColor.StealthAddition : UIColor.StealthSubtract);
+			GameObject stealthIcon = getStealthIcon();
+            stealthIcon.GetComponent<UIColorRefTracker>().SetUIColor(stealthDelta > 0 ? UIColor.StealthAddition : UIColor.StealthSubtract);
             
 
-			if (!coverIcon.activeSelf){
-				coverIcon.SetActive(true);
+			if (!stealthIcon.activeSelf){
+				stealthIcon.SetActive(true);
 			}
-			coverIcon.transform.position = losBeginIcon;
+			stealthIcon.transform.position = losBeginIcon;
 		}
 		#endregion
 	}
