@@ -431,8 +431,8 @@ namespace BattleTech.UI
 			}
 			case CombatHUDObjectiveItem.ObjectiveState.FailedFading:
 			{
-				float t2 = this.timeInCurrentState / this.FadeTimeFailed;
-				this.SetAlphasFailed(Mathf.SmoothStep(1f, 0f, t2));
+				float t = this.timeInCurrentState / this.FadeTimeFailed;
+				this.SetAlphasFailed(Mathf.SmoothStep(1f, 0f, t));
 				return;
 			}
 			default:

@@ -122,7 +122,7 @@ namespace BattleTech.UI
       FogOfWarView inst = FogOfWarView.Instance;
       inst.FowSystem.WipeToValue(Combat.EncounterLayerData.startingFogOfWarVisibility);
 
-      BlipManager inst1 = BlipManager.Instance;
+      BlipManager blipManager = BlipManager.Instance;
 
 
       // Removing the subscription keeps this from building the UI twice. A new delegate to the

@@ -425,8 +425,8 @@ namespace BattleTech.UI {
             if (localInventory == null) {
                 return;
             }
-            for (int num = localInventory.Count - 1; num >= 0; num--) {
-                InventoryItemElement_NotListView item = localInventory[num];
+            for (int i = localInventory.Count - 1; i >= 0; i--) {
+                InventoryItemElement_NotListView item = localInventory[i];
                 item.gameObject.transform.SetParent(null, false);
                 if (item.controller != null) {
                     item.controller.Pool();

@@ -18,10 +18,10 @@ namespace BattleTech.UI
             list.Add(item);
             for (int i = 0; i < 10; i++)
             {
-                float num = (float)(i + 1) / 2f;
+                float difficulty = (float)(i + 1) / 2f;
                 ZENVORIA_Dropdown.OptionData item2 = new ZENVORIA_Dropdown.OptionData(Strings.T("Difficulty: {0}", new object[]
                 {
-                    num
+                    difficulty
                 }), null);
                 list.Add(item2);
             }
@@ -39,20 +39,20 @@ namespace BattleTech.UI
                 ZENVORIA_Dropdown.DropdownItem dropdownItem = base.m_Items[0];
                 dropdownItem.text.SetText("No Filter", Array.Empty<object>());
                 dropdownItem.text.gameObject.SetActive(true);
-                SGDifficultyIndicatorWidget componentInChildren = dropdownItem.GetComponentInChildren<SGDifficultyIndicatorWidget>();
-                if (componentInChildren != null)
+                SGDifficultyIndicatorWidget indicator = dropdownItem.GetComponentInChildren<SGDifficultyIndicatorWidget>();
+                if (indicator != null)
                 {
-                    componentInChildren.gameObject.SetActive(false);
+                    indicator.gameObject.SetActive(false);
                 }
             }
             // Each later entry's indicator gets its own option index, the same index the label
             // halves.
             for (int i = 1; i < count; i++)
             {
-                SGDifficultyIndicatorWidget componentInChildren2 = base.m_Items[i].GetComponentInChildren<SGDifficultyIndicatorWidget>();
-                if (componentInChildren2 != null)
+                SGDifficultyIndicatorWidget indicator = base.m_Items[i].GetComponentInChildren<SGDifficultyIndicatorWidget>();
+                if (indicator != null)
                 {
-                    componentInChildren2.SetDifficulty(i);
+                    indicator.SetDifficulty(i);
                 }
             }
         }

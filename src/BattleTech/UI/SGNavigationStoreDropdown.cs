@@ -62,18 +62,18 @@ namespace BattleTech.UI
             // Rewind so reading starts at the first row, wherever an earlier pass left the shared
             // reader.
             starmapStoreManifest.Rewind();
-            List<string> list = starmapStoreManifest.ReadRow();
+            List<string> row = starmapStoreManifest.ReadRow();
             LoadRequest loadRequest = sim.DataManager.CreateLoadRequest(null, false);
-            while (list != null)
+            while (row != null)
             {
-                this.storeDataList.Add(new SGNavigationStoreDropdown.StoreData(list[0], list[1], list[2], list[3]));
+                this.storeDataList.Add(new SGNavigationStoreDropdown.StoreData(row[0], row[1], row[2], row[3]));
                 // Rows with an empty tooltip column queue no description load, and their entries
                 // show no tooltip.
-                if (!string.IsNullOrEmpty(list[3]))
+                if (!string.IsNullOrEmpty(row[3]))
                 {
-                    loadRequest.AddBlindLoadRequest(BattleTechResourceType.BaseDescriptionDef, list[3], false);
+                    loadRequest.AddBlindLoadRequest(BattleTechResourceType.BaseDescriptionDef, row[3], false);
                 }
-                list = starmapStoreManifest.ReadRow();
+                row = starmapStoreManifest.ReadRow();
             }
             // Processing is skipped when no row named a tooltip.
             if (loadRequest.GetRequestCount() > 0)
@@ -84,17 +84,17 @@ namespace BattleTech.UI
             // once.
             this.onValueChanged.RemoveAllListeners();
             this.onValueChanged.AddListener(new UnityAction<int>(this.OnSelectionChanged));
-            List<ZENVORIA_Dropdown.OptionData> list2 = new List<ZENVORIA_Dropdown.OptionData>();
+            List<ZENVORIA_Dropdown.OptionData> optionList = new List<ZENVORIA_Dropdown.OptionData>();
             // "No Filter" goes first, so each option index is one more than its storeDataList
             // index.
             ZENVORIA_Dropdown.OptionData item = new ZENVORIA_Dropdown.OptionData(SGNavigationStoreDropdown.DEFAULT_DROPDOWN_NAME, null);
-            list2.Add(item);
+            optionList.Add(item);
             for (int i = 0; i < this.storeDataList.Count; i++)
             {
                 ZENVORIA_Dropdown.OptionData item2 = new ZENVORIA_Dropdown.OptionData(this.storeDataList[i].storeName, null);
-                list2.Add(item2);
+                optionList.Add(item2);
             }
-            this.AddOptions(list2);
+            this.AddOptions(optionList);
         }
 
         public void SetSelectionCallback(UnityAction<int> call)
@@ -120,10 +120,10 @@ namespace BattleTech.UI
             {
                 return;
             }
-            UnityAction<int> unityAction = this.valueChangedCallback;
+            UnityAction<int> callback = this.valueChangedCallback;
             this.valueChangedCallback = null;
             base.value = i;
-            this.valueChangedCallback = unityAction;
+            this.valueChangedCallback = callback;
         }
 
         /// <summary>
@@ -133,18 +133,18 @@ namespace BattleTech.UI
         public override void RefreshShownValue()
         {
             base.RefreshShownValue();
-            SGNavigationStoreDropdown.StoreData dataFromIndex;
+            SGNavigationStoreDropdown.StoreData storeData;
             if (this.options.Count > 0 && this.storeDataList.Count > 0)
             {
-                dataFromIndex = this.GetDataFromIndex(this.m_Value);
+                storeData = this.GetDataFromIndex(this.m_Value);
             }
             else
             {
                 return;
             }
-            if (this.ShownValueImage != null && dataFromIndex != null && !string.IsNullOrEmpty(dataFromIndex.iconName))
+            if (this.ShownValueImage != null && storeData != null && !string.IsNullOrEmpty(storeData.iconName))
             {
-                this.theSim.RequestItem<SVGAsset>(dataFromIndex.iconName, delegate (SVGAsset asset)
+                this.theSim.RequestItem<SVGAsset>(storeData.iconName, delegate (SVGAsset asset)
                 {
                     this.ShownValueImage.vectorGraphics = asset;
                 }, BattleTechResourceType.SVGAsset);
@@ -186,8 +186,8 @@ namespace BattleTech.UI
             int count = this.m_Items.Count;
             for (int i = 0; i < count; i++)
             {
-                SGNavigationStoreDropdown_Entry componentInChildren = this.m_Items[i].GetComponentInChildren<SGNavigationStoreDropdown_Entry>();
-                if (componentInChildren != null)
+                SGNavigationStoreDropdown_Entry entry = this.m_Items[i].GetComponentInChildren<SGNavigationStoreDropdown_Entry>();
+                if (entry != null)
                 {
                     if (i > 0)
                     {
@@ -198,11 +198,11 @@ namespace BattleTech.UI
                         {
                             tooltipDef = this.theSim.DataManager.BaseDescriptionDefs.Get(tooltipName);
                         }
-                        componentInChildren.SetTitleIconAndTooltip(this.storeDataList[index].storeName, this.storeDataList[index].iconName, tooltipDef, this.theSim);
+                        entry.SetTitleIconAndTooltip(this.storeDataList[index].storeName, this.storeDataList[index].iconName, tooltipDef, this.theSim);
                     }
                     else
                     {
-                        componentInChildren.SetTitleIconAndTooltip(SGNavigationStoreDropdown.DEFAULT_DROPDOWN_NAME, DEFAULT_DROPDOWN_ICON, null, this.theSim);
+                        entry.SetTitleIconAndTooltip(SGNavigationStoreDropdown.DEFAULT_DROPDOWN_NAME, DEFAULT_DROPDOWN_ICON, null, this.theSim);
                     }
                 }
             }

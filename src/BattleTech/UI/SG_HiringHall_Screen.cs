@@ -281,10 +281,10 @@ namespace BattleTech.UI
         {
             if (button == "Hire" && HireButtonValid() && this.selectedPilot != null)
             {
-                int num = this.simState.CurSystem.GetPurchaseCostAfterReputationModifier(this.simState.GetMechWarriorHiringCost(this.selectedPilot.pilotDef));
+                int hiringCost = this.simState.CurSystem.GetPurchaseCostAfterReputationModifier(this.simState.GetMechWarriorHiringCost(this.selectedPilot.pilotDef));
                 GenericPopupBuilder.Create("Confirm?", Localize.Strings.T("Hire for {0}?", new object[]
                 {
-                    SimGameState.GetCBillString(num)
+                    SimGameState.GetCBillString(hiringCost)
                 })).AddButton("Cancel", null, true, null).AddButton("Accept", new System.Action(HireCurrentPilot), true, null).CancelOnEscape().AddFader(new UIColorRef?(ZENVORIA.LazySingletonBehavior<UIManager>.Instance.UILookAndColorConstants.PopupBackfill), 0f, true).Render();
                 return;
             }

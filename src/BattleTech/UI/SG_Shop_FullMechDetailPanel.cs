@@ -58,28 +58,28 @@ namespace BattleTech.UI
                 this.mech.Description.Details
             });
             this.simState.RequestItem<Sprite>(this.mech.Description.Icon, new System.Action<Sprite>(this.OnSpriteReceived), BattleTechResourceType.Sprite);
-            // val and val2 start at 0 and 1 and are reused for all six stats. Each Calculate call
+            // currentValue and maxValue start at 0 and 1 and are reused for all six stats. Each Calculate call
             // receives through ref whatever the previous one left in them.
-            float val = 0f;
-            float val2 = 1f;
+            float currentValue = 0f;
+            float maxValue = 1f;
             this.Stat1.SetText("Firepower", "");
-            MechStatisticsRules.CalculateFirepowerStat(this.mech, ref val, ref val2);
-            this.Stat1.SetValue(val, val2, 0f, UIColor.Clear);
+            MechStatisticsRules.CalculateFirepowerStat(this.mech, ref currentValue, ref maxValue);
+            this.Stat1.SetValue(currentValue, maxValue, 0f, UIColor.Clear);
             this.Stat2.SetText("Movement", "");
-            MechStatisticsRules.CalculateMovementStat(this.mech, ref val, ref val2);
-            this.Stat2.SetValue(val, val2, 0f, UIColor.Clear);
+            MechStatisticsRules.CalculateMovementStat(this.mech, ref currentValue, ref maxValue);
+            this.Stat2.SetValue(currentValue, maxValue, 0f, UIColor.Clear);
             this.Stat3.SetText("Durability", "");
-            MechStatisticsRules.CalculateDurabilityStat(this.mech, ref val, ref val2);
-            this.Stat3.SetValue(val, val2, 0f, UIColor.Clear);
+            MechStatisticsRules.CalculateDurabilityStat(this.mech, ref currentValue, ref maxValue);
+            this.Stat3.SetValue(currentValue, maxValue, 0f, UIColor.Clear);
             this.Stat4.SetText("Heat Efficiency", "");
-            MechStatisticsRules.CalculateHeatEfficiencyStat(this.mech, ref val, ref val2);
-            this.Stat4.SetValue(val, val2, 0f, UIColor.Clear);
+            MechStatisticsRules.CalculateHeatEfficiencyStat(this.mech, ref currentValue, ref maxValue);
+            this.Stat4.SetValue(currentValue, maxValue, 0f, UIColor.Clear);
             this.Stat5.SetText("Avg. Range", "");
-            MechStatisticsRules.CalculateRangeStat(this.mech, ref val, ref val2);
-            this.Stat5.SetValue(val, val2, 0f, UIColor.Clear);
+            MechStatisticsRules.CalculateRangeStat(this.mech, ref currentValue, ref maxValue);
+            this.Stat5.SetValue(currentValue, maxValue, 0f, UIColor.Clear);
             this.Stat6.SetText("Melee", "");
-            MechStatisticsRules.CalculateMeleeStat(this.mech, ref val, ref val2);
-            this.Stat6.SetValue(val, val2, 0f, UIColor.Clear);
+            MechStatisticsRules.CalculateMeleeStat(this.mech, ref currentValue, ref maxValue);
+            this.Stat6.SetValue(currentValue, maxValue, 0f, UIColor.Clear);
             this.MechLoadoutWidget.Init(this.mech, this.simState.DataManager);
             // Unity will not start a coroutine on an inactive object.
             if (base.gameObject.activeInHierarchy)
