@@ -552,8 +552,8 @@ namespace BattleTech.UI
 			{
 				// The in-world beacon and the unit markers are independent. An objective may have
 				// either, both, or neither.
-				GameObject gameObject = this.dataManager.PooledInstantiate(this.BeaconName, BattleTechResourceType.UIModulePrefabs, null, null, null);
-				this.inWorldBeacon = gameObject.GetComponent<ObjectiveBeacon>();
+				GameObject beaconObject = this.dataManager.PooledInstantiate(this.BeaconName, BattleTechResourceType.UIModulePrefabs, null, null, null);
+				this.inWorldBeacon = beaconObject.GetComponent<ObjectiveBeacon>();
 				this.inWorldBeacon.SetObjectiveBeacon(this.Objective, this.HUD);
 			}
 			if (this.Objective.markUnitsWith != ObjectiveGameLogic.Markers.none)
@@ -569,21 +569,21 @@ namespace BattleTech.UI
 
 		private GameObject MarkCombatantWithBeacons(ICombatant combatant)
 		{
-			GameObject gameObject = this.dataManager.PooledInstantiate(this.BeaconName, BattleTechResourceType.UIModulePrefabs, null, null, null);
-			ObjectiveBeacon component = gameObject.GetComponent<ObjectiveBeacon>();
-			component.SetObjectiveMarker(this.Objective, combatant, this.HUD);
-			this.inWorldMarkers.Add(component);
+			GameObject markerObject = this.dataManager.PooledInstantiate(this.BeaconName, BattleTechResourceType.UIModulePrefabs, null, null, null);
+			ObjectiveBeacon marker = markerObject.GetComponent<ObjectiveBeacon>();
+			marker.SetObjectiveMarker(this.Objective, combatant, this.HUD);
+			this.inWorldMarkers.Add(marker);
 			// At most one super marker exists per item. It is created only for the first target
 			// that is an actor on a team other than the local player's.
 			if (this.inWorldSuperMarker == null && combatant is AbstractActor && combatant.team.GUID != this.combat.LocalPlayerTeamGuid)
 			{
-				gameObject = this.dataManager.PooledInstantiate(this.BeaconName, BattleTechResourceType.UIModulePrefabs, null, null, null);
-				this.inWorldSuperMarker = gameObject.GetComponent<ObjectiveBeacon>();
+				markerObject = this.dataManager.PooledInstantiate(this.BeaconName, BattleTechResourceType.UIModulePrefabs, null, null, null);
+				this.inWorldSuperMarker = markerObject.GetComponent<ObjectiveBeacon>();
 				this.inWorldSuperMarker.SetObjectiveSuperMarker(this.Objective, this.HUD);
 			}
 			// If a super marker was created, the returned object is the super marker rather than
 			// the unit marker.
-			return gameObject;
+			return markerObject;
 		}
 
 		private void CompleteBeaconAndMarkers()

@@ -125,9 +125,9 @@ namespace BattleTech.UI
       {
         newBind.StopListeningForBinding();
       });
-      RectTransform transform = newBind.GetComponent<RectTransform>();
-      transform.anchorMin = Vector2.zero;
-      transform.anchorMax = Vector2.zero;
+      RectTransform rectTransform = newBind.GetComponent<RectTransform>();
+      rectTransform.anchorMin = Vector2.zero;
+      rectTransform.anchorMax = Vector2.zero;
       return newBind;
     }
 

@@ -394,9 +394,9 @@ namespace BattleTech.UI
         /// </summary>
         public void UpdatePricesInShop(bool isSelling)
         {
-            foreach (InventoryDataObject_BASE list in inventoryData)
+            foreach (InventoryDataObject_BASE item in inventoryData)
             {
-                list.RefreshPrice(isSelling);
+                item.RefreshPrice(isSelling);
             }
         }
 

@@ -239,7 +239,7 @@ public class SGCharacterCreationNameAndAppearanceScreen : UIModule
 			// against it to decide whether the portrait is still customized.
 			BattleTech.Portraits.PortraitSettings ps = portraitRenderPanel.RenderedPortraitSettings.Copy();
 			// Restored on cancel so an aborted edit does not change the customized flag.
-			bool oldDirty = PortraitSelection.customized;
+			bool wasCustomized = PortraitSelection.customized;
 			portraitCustomization = LazySingletonBehavior<UIManager>.Instance.GetOrCreatePopupModule<SGCharacterCreationPortraitCustomization>();
 			portraitCustomization.RenderToOnSave = portraitRenderPanel;
 			kuh.AddFiniteSubscriber(MessageCenterMessageType.CharacterPortraitCustomized, delegate
@@ -251,7 +251,7 @@ public class SGCharacterCreationNameAndAppearanceScreen : UIModule
 			kuh.AddFiniteSubscriber(MessageCenterMessageType.CharacterPortraitCustomizationCancelled, delegate
 			{
 				portraitRenderPanel.Render(ps);
-				PortraitSelection.customized = oldDirty;
+				PortraitSelection.customized = wasCustomized;
 				return true;
 			});
 			customizedBefore = true;

@@ -85,16 +85,16 @@ namespace BattleTech.UI
         public void AddPeople()
         {
             this.StoreImagePanel.FillInData(SG_Shop_Screen.StoreType.SystemStore, null);
-            List<Pilot> list = new List<Pilot>();
+            List<Pilot> pilots = new List<Pilot>();
             foreach (PilotDef pilotDef in this.simState.CurSystem.AvailablePilots)
             {
                 string text = pilotDef.Description.FullName();
                 Pilot item = new Pilot(pilotDef, text, true);
-                list.Add(item);
+                pilots.Add(item);
             }
             RosterList.Clear();
 
-            if (list == null || list.Count < 1)
+            if (pilots == null || pilots.Count < 1)
             {
                 return;
             }
@@ -104,7 +104,7 @@ namespace BattleTech.UI
             DescriptionAreaObject.SetActive(false);
             ItemSelectedAreaObject.SetActive(false);
             MWInitialCostText.enabled = false;
-            RosterList.PopulateRosterAsync(list, new UnityAction<SGBarracksRosterSlot>(PilotClicked), delegate
+            RosterList.PopulateRosterAsync(pilots, new UnityAction<SGBarracksRosterSlot>(PilotClicked), delegate
             {
                 loadingNotification.SetActive(false);
                 DescriptionAreaObject.SetActive(true);
@@ -457,9 +457,9 @@ namespace BattleTech.UI
         /// </summary>
         public void SetWarningText(string str, params object[] additionalObjects)
         {
-            string stateDataFromObject = string.Format(str, additionalObjects);
-            this.NoHireTooltip.SetDefaultStateData(TooltipUtilities.GetStateDataFromObject(stateDataFromObject));
-            this.WarningText.SetText(stateDataFromObject, Array.Empty<object>());
+            string message = string.Format(str, additionalObjects);
+            this.NoHireTooltip.SetDefaultStateData(TooltipUtilities.GetStateDataFromObject(message));
+            this.WarningText.SetText(message, Array.Empty<object>());
         }
     }
 }
