@@ -96,7 +96,7 @@ public class SGCharacterCreationNameAndAppearanceScreen : UIModule
 		get
 		{
 			// False until the customization popup has been opened at least once.
-			if (!((Object)(object)portraitCustomization != (Object)null))
+			if (!(portraitCustomization != null))
 			{
 				return false;
 			}
@@ -110,7 +110,7 @@ public class SGCharacterCreationNameAndAppearanceScreen : UIModule
 	{
 		get
 		{
-			if ((Object)null == (Object)_portraitManager)
+			if (null == _portraitManager)
 			{
 				_portraitManager = uiManager.dataManager.PortraitManager;
 			}
@@ -169,7 +169,7 @@ public class SGCharacterCreationNameAndAppearanceScreen : UIModule
 		campaignMenuPanel.SetActive(!isCareerMode);
 		overlayMenu.Visible = !isCareerMode;
 		careerMenuPanel.SetActive(isCareerMode);
-		((Component)saveButton).gameObject.SetActive(isCareerMode);
+		saveButton.gameObject.SetActive(isCareerMode);
 		Name.LoadOptions();
 		Name.OnPronounChanged.AddListener(delegate
 		{
@@ -192,13 +192,13 @@ public class SGCharacterCreationNameAndAppearanceScreen : UIModule
 		{
 			GoBack.AddListener(prevBtnAction);
 			prevButton.SetText(prevBtnTxt);
-			((Behaviour)prevButton).enabled = true;
+			prevButton.enabled = true;
 		}
 		if (nextBtnAction != null)
 		{
 			GoForth.AddListener(nextBtnAction);
 			nextButton.SetText(nextBtnTxt);
-			((Behaviour)nextButton).enabled = true;
+			nextButton.enabled = true;
 		}
 	}
 

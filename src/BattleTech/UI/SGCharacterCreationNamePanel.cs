@@ -101,7 +101,7 @@ public class SGCharacterCreationNamePanel : MonoBehaviour
 
 	private void Start()
 	{
-		if ((bool)pronounSelector)
+		if (pronounSelector)
 		{
 			HorizontalScrollSelectorText horizontalScrollSelectorText = pronounSelector;
 			horizontalScrollSelectorText.onValueChanged = (UnityAction)Delegate.Combine(horizontalScrollSelectorText.onValueChanged, (UnityAction)delegate

@@ -379,7 +379,7 @@ namespace BattleTech.UI
                         // An index of 2 shows MRBRepCap[1], and an index of 0 shows 0. A negative
                         // morale index shows 0.
                         var hireableMRB = indexMRB > 0  ? (int)Mathf.Floor(this.simState.Constants.Story.MRBRepCap[indexMRB - 1]) : 0;
-                        var hireableMorale = indexMorale >= 0 ? (int)this.simState.Constants.Story.MoraleHiringThresholds[indexMorale] : 0;
+                        var hireableMorale = indexMorale >= 0 ? this.simState.Constants.Story.MoraleHiringThresholds[indexMorale] : 0;
 
                         if (canHireMRBWise == false && canHireMorale == true)
                         {
