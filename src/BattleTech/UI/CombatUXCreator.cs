@@ -119,8 +119,7 @@ namespace BattleTech.UI
       FogOfWarView view = FogOfWarView.Instance;
       view.InitializeCombat(Combat);
 
-      FogOfWarView inst = FogOfWarView.Instance;
-      inst.FowSystem.WipeToValue(Combat.EncounterLayerData.startingFogOfWarVisibility);
+      FogOfWarView.Instance.FowSystem.WipeToValue(Combat.EncounterLayerData.startingFogOfWarVisibility);
 
       BlipManager blipManager = BlipManager.Instance;
 

@@ -14,16 +14,14 @@ namespace BattleTech.UI
         public void SetupDifficultyEntries()
         {
             List<ZENVORIA_Dropdown.OptionData> list = new List<ZENVORIA_Dropdown.OptionData>();
-            ZENVORIA_Dropdown.OptionData item = new ZENVORIA_Dropdown.OptionData("No Filter", null);
-            list.Add(item);
+            list.Add(new ZENVORIA_Dropdown.OptionData("No Filter", null));
             for (int i = 0; i < 10; i++)
             {
                 float difficulty = (float)(i + 1) / 2f;
-                ZENVORIA_Dropdown.OptionData item2 = new ZENVORIA_Dropdown.OptionData(Strings.T("Difficulty: {0}", new object[]
+                list.Add(new ZENVORIA_Dropdown.OptionData(Strings.T("Difficulty: {0}", new object[]
                 {
                     difficulty
-                }), null);
-                list.Add(item2);
+                }), null));
             }
             this.AddOptions(list);
         }

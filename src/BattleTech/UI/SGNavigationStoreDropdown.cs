@@ -87,12 +87,10 @@ namespace BattleTech.UI
             List<ZENVORIA_Dropdown.OptionData> optionList = new List<ZENVORIA_Dropdown.OptionData>();
             // "No Filter" goes first, so each option index is one more than its storeDataList
             // index.
-            ZENVORIA_Dropdown.OptionData item = new ZENVORIA_Dropdown.OptionData(SGNavigationStoreDropdown.DEFAULT_DROPDOWN_NAME, null);
-            optionList.Add(item);
+            optionList.Add(new ZENVORIA_Dropdown.OptionData(SGNavigationStoreDropdown.DEFAULT_DROPDOWN_NAME, null));
             for (int i = 0; i < this.storeDataList.Count; i++)
             {
-                ZENVORIA_Dropdown.OptionData item2 = new ZENVORIA_Dropdown.OptionData(this.storeDataList[i].storeName, null);
-                optionList.Add(item2);
+                optionList.Add(new ZENVORIA_Dropdown.OptionData(this.storeDataList[i].storeName, null));
             }
             this.AddOptions(optionList);
         }

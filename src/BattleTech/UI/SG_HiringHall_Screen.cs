@@ -88,9 +88,7 @@ namespace BattleTech.UI
             List<Pilot> pilots = new List<Pilot>();
             foreach (PilotDef pilotDef in this.simState.CurSystem.AvailablePilots)
             {
-                string text = pilotDef.Description.FullName();
-                Pilot item = new Pilot(pilotDef, text, true);
-                pilots.Add(item);
+                pilots.Add(new Pilot(pilotDef, pilotDef.Description.FullName(), true));
             }
             RosterList.Clear();
 

@@ -100,8 +100,7 @@ namespace BattleTech.UI
         private IEnumerator EndOfFrameScrollBarMovement()
         {
             yield return new WaitForEndOfFrame();
-            var componentsInChildren = this.gameObject.GetComponentsInChildren<RectTransform>();
-            foreach (var layoutRoot in componentsInChildren)
+            foreach (var layoutRoot in this.gameObject.GetComponentsInChildren<RectTransform>())
             {
                 LayoutRebuilder.ForceRebuildLayoutImmediate(layoutRoot);
             }
