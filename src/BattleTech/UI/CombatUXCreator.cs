@@ -119,10 +119,9 @@ namespace BattleTech.UI
       FogOfWarView view = FogOfWarView.Instance;
       view.InitializeCombat(Combat);
 
-      FogOfWarView inst = FogOfWarView.Instance;
-      inst.FowSystem.WipeToValue(Combat.EncounterLayerData.startingFogOfWarVisibility);
+      FogOfWarView.Instance.FowSystem.WipeToValue(Combat.EncounterLayerData.startingFogOfWarVisibility);
 
-      BlipManager inst1 = BlipManager.Instance;
+      BlipManager blipManager = BlipManager.Instance;
 
 
       // Removing the subscription keeps this from building the UI twice. A new delegate to the

@@ -85,16 +85,14 @@ namespace BattleTech.UI
         public void AddPeople()
         {
             this.StoreImagePanel.FillInData(SG_Shop_Screen.StoreType.SystemStore, null);
-            List<Pilot> list = new List<Pilot>();
+            List<Pilot> pilots = new List<Pilot>();
             foreach (PilotDef pilotDef in this.simState.CurSystem.AvailablePilots)
             {
-                string text = pilotDef.Description.FullName();
-                Pilot item = new Pilot(pilotDef, text, true);
-                list.Add(item);
+                pilots.Add(new Pilot(pilotDef, pilotDef.Description.FullName(), true));
             }
             RosterList.Clear();
 
-            if (list == null || list.Count < 1)
+            if (pilots == null || pilots.Count < 1)
             {
                 return;
             }
@@ -104,7 +102,7 @@ namespace BattleTech.UI
             DescriptionAreaObject.SetActive(false);
             ItemSelectedAreaObject.SetActive(false);
             MWInitialCostText.enabled = false;
-            RosterList.PopulateRosterAsync(list, new UnityAction<SGBarracksRosterSlot>(PilotClicked), delegate
+            RosterList.PopulateRosterAsync(pilots, new UnityAction<SGBarracksRosterSlot>(PilotClicked), delegate
             {
                 loadingNotification.SetActive(false);
                 DescriptionAreaObject.SetActive(true);
@@ -281,10 +279,10 @@ namespace BattleTech.UI
         {
             if (button == "Hire" && HireButtonValid() && this.selectedPilot != null)
             {
-                int num = this.simState.CurSystem.GetPurchaseCostAfterReputationModifier(this.simState.GetMechWarriorHiringCost(this.selectedPilot.pilotDef));
+                int hiringCost = this.simState.CurSystem.GetPurchaseCostAfterReputationModifier(this.simState.GetMechWarriorHiringCost(this.selectedPilot.pilotDef));
                 GenericPopupBuilder.Create("Confirm?", Localize.Strings.T("Hire for {0}?", new object[]
                 {
-                    SimGameState.GetCBillString(num)
+                    SimGameState.GetCBillString(hiringCost)
                 })).AddButton("Cancel", null, true, null).AddButton("Accept", new System.Action(HireCurrentPilot), true, null).CancelOnEscape().AddFader(new UIColorRef?(ZENVORIA.LazySingletonBehavior<UIManager>.Instance.UILookAndColorConstants.PopupBackfill), 0f, true).Render();
                 return;
             }
@@ -379,7 +377,7 @@ namespace BattleTech.UI
                         // An index of 2 shows MRBRepCap[1], and an index of 0 shows 0. A negative
                         // morale index shows 0.
                         var hireableMRB = indexMRB > 0  ? (int)Mathf.Floor(this.simState.Constants.Story.MRBRepCap[indexMRB - 1]) : 0;
-                        var hireableMorale = indexMorale >= 0 ? (int)this.simState.Constants.Story.MoraleHiringThresholds[indexMorale] : 0;
+                        var hireableMorale = indexMorale >= 0 ? this.simState.Constants.Story.MoraleHiringThresholds[indexMorale] : 0;
 
                         if (canHireMRBWise == false && canHireMorale == true)
                         {
@@ -457,9 +455,9 @@ namespace BattleTech.UI
         /// </summary>
         public void SetWarningText(string str, params object[] additionalObjects)
         {
-            string stateDataFromObject = string.Format(str, additionalObjects);
-            this.NoHireTooltip.SetDefaultStateData(TooltipUtilities.GetStateDataFromObject(stateDataFromObject));
-            this.WarningText.SetText(stateDataFromObject, Array.Empty<object>());
+            string message = string.Format(str, additionalObjects);
+            this.NoHireTooltip.SetDefaultStateData(TooltipUtilities.GetStateDataFromObject(message));
+            this.WarningText.SetText(message, Array.Empty<object>());
         }
     }
 }
