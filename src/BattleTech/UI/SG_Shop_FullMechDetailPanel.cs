@@ -58,8 +58,8 @@ namespace BattleTech.UI
                 this.mech.Description.Details
             });
             this.simState.RequestItem<Sprite>(this.mech.Description.Icon, new System.Action<Sprite>(this.OnSpriteReceived), BattleTechResourceType.Sprite);
-            // currentValue and maxValue start at 0 and 1 and are reused for all six stats. Each Calculate call
-            // receives through ref whatever the previous one left in them.
+            // currentValue and maxValue start at 0 and 1 and are reused for all six stats. Each
+            // Calculate call receives through ref whatever the previous one left in them.
             float currentValue = 0f;
             float maxValue = 1f;
             this.Stat1.SetText("Firepower", "");
