@@ -99,7 +99,7 @@ namespace BattleTech.UI
       BTInput.Instance.SaveBindings();
       RefreshKeyBindElements();
       // Published after saving, so listeners read the stored bindings.
-      this.kuh.PublishMessage(new KeyBindingsUpdatedMessage());
+      this.messageCenter.PublishMessage(new KeyBindingsUpdatedMessage());
     }
 
     private void CreateKeybindElementPool()

@@ -242,13 +242,13 @@ public class SGCharacterCreationNameAndAppearanceScreen : UIModule
 			bool wasCustomized = PortraitSelection.customized;
 			portraitCustomization = LazySingletonBehavior<UIManager>.Instance.GetOrCreatePopupModule<SGCharacterCreationPortraitCustomization>();
 			portraitCustomization.RenderToOnSave = portraitRenderPanel;
-			kuh.AddFiniteSubscriber(MessageCenterMessageType.CharacterPortraitCustomized, delegate
+			messageCenter.AddFiniteSubscriber(MessageCenterMessageType.CharacterPortraitCustomized, delegate
 			{
 				PortraitSelection.ClearSelection();
 				PortraitSelection.customized = !ps.Equals(portraitRenderPanel.RenderedPortraitSettings);
 				return true;
 			});
-			kuh.AddFiniteSubscriber(MessageCenterMessageType.CharacterPortraitCustomizationCancelled, delegate
+			messageCenter.AddFiniteSubscriber(MessageCenterMessageType.CharacterPortraitCustomizationCancelled, delegate
 			{
 				portraitRenderPanel.Render(ps);
 				PortraitSelection.customized = wasCustomized;

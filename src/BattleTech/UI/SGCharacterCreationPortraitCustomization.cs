@@ -22,12 +22,12 @@ namespace BattleTech.UI
 			if (button == "save")
 			{
 				this.RenderToOnSave.Render(this.portraitSettings);
-				kuh.PublishMessage(new CharacterPortraitCustomizedMessage());
+				messageCenter.PublishMessage(new CharacterPortraitCustomizedMessage());
 				this.Pool(false);
 			}
 			else if (button == "cancel")
 			{
-				kuh.PublishMessage(new CharacterPortraitCustomizationCancelledMessage());
+				messageCenter.PublishMessage(new CharacterPortraitCustomizationCancelledMessage());
 				this.Pool(false);
 			}
 		}

@@ -25,7 +25,7 @@ namespace BattleTech.UI
 		protected UIManager uiManager;
 
 		/// <summary>The game's message hub, reached from every module.</summary>
-		protected MessageCenter kuh => UnityGameInstance.BattleTechGame.MessageCenter;
+		protected MessageCenter messageCenter => UnityGameInstance.BattleTechGame.MessageCenter;
 
 		public bool Visible
 		{
