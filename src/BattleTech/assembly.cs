@@ -195,7 +195,7 @@ namespace BattleTech
 		{
 			// This default GUID is the literal that the overload below logs as the player 1 team
 			// definition.
-			this.LaunchContract(contract, "bf40fd39-ccf9-47c4-94a6-061809681140");
+			this.LaunchContract(contract, TeamDefinition.Player1TeamDefinitionGuid);
 		}
 
 		public void LaunchContract(Contract contract, string playerGUID)
@@ -207,11 +207,11 @@ namespace BattleTech
 				return;
 			}
 			contract.PrintValuesToDisc("LaunchContract");
-			if (playerGUID == "bf40fd39-ccf9-47c4-94a6-061809681140")
+			if (playerGUID == TeamDefinition.Player1TeamDefinitionGuid)
 			{
 				ZENVORIA.Logging.Logger.GetLogger("GameInstance").Log("Launching contract with Player1TeamDefinitionGuid");
 			}
-			else if (playerGUID == "757173dd-b4e1-4bb5-9bee-d78e623cc867")
+			else if (playerGUID == TeamDefinition.Player2TeamDefinitionGuid)
 			{
 				ZENVORIA.Logging.Logger.GetLogger("GameInstance").Log("Launching contract with Player2TeamDefinitionGuid");
 			}
