@@ -107,7 +107,7 @@ namespace BattleTech {
         public bool IsTaurianConcordatr => (this.ID == 7);
         public bool IsLiao => (this.ID == 3);
         public bool IsDavion => (this.ID == 2);
-        public bool IsMarik => (this.ID == 1000);
+        public bool IsMarik => (this.ID == 5);
 
         /// <summary>
         /// Short-hand accessor to the DataManager.

@@ -33,6 +33,7 @@ public class DataTests
 		Assert.True(FactionEnumeration.GetFactionByName("AuriganPirates").IsAuriganPirates);
 		Assert.True(FactionEnumeration.GetFactionByName("AuriganPirates").IsPirate);
 		Assert.True(FactionEnumeration.GetOwnerFactionValue().IsOwner);
+		Assert.False(FactionEnumeration.GetOwnerFactionValue().IsMarik);
 		Assert.Equal("Davion", FactionEnumeration.GetFactionByID(2).Name);
 		Assert.Equal(13, FactionEnumeration.GetBlackMarketFactionValue().ID);
 		Assert.Equal(new[] { 9, 10 }, FactionEnumeration.GetStartingDisplayFactionList(false).Select(f => f.ID));

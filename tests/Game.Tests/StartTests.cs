@@ -183,12 +183,15 @@ public class StartTests
 		JSONFormatter formatter = new JSONFormatter();
 		formatter.FormatHeader(writer);
 		formatter.FormatMessage(writer, "Net", LogLevel.Warning, "say \"hi\"\n", null, null);
+		formatter.FormatMessage(writer, "Net", LogLevel.Error, "failed", new InvalidOperationException("boom"), null);
 		formatter.FormatFooter(writer);
-		string text = writer.ToString();
-		Assert.StartsWith("[", text);
-		Assert.Contains("logName: \"Net\",", text);
-		Assert.Contains("level: \"WARNING\",", text);
-		Assert.Contains("message: \"say \\\"hi\\\"\\n\",", text);
+		// The run parses as JSON: an array of records with quoted keys.
+		System.Text.Json.JsonElement run = System.Text.Json.JsonDocument.Parse(writer.ToString()).RootElement;
+		Assert.Equal(2, run.GetArrayLength());
+		Assert.Equal("Net", run[0].GetProperty("logName").GetString());
+		Assert.Equal("WARNING", run[0].GetProperty("level").GetString());
+		Assert.Equal("say \"hi\"\n", run[0].GetProperty("message").GetString());
+		Assert.Contains("boom", run[1].GetProperty("exception").GetString());
 		// A char is quoted, and a fraction keeps its point whatever the culture.
 		System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
 		System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
@@ -202,8 +205,10 @@ public class StartTests
 		{
 			System.Globalization.CultureInfo.CurrentCulture = culture;
 		}
-		Assert.Contains("message: \"x\",", writer.ToString());
-		Assert.Contains("message: 2.5,", writer.ToString());
+		// Records outside a run stand alone, with no comma between them.
+		Assert.StartsWith("{", writer.ToString());
+		Assert.Contains("\"message\": \"x\"", writer.ToString());
+		Assert.Contains("\"message\": 2.5", writer.ToString());
 
 		UnityStackTrace unity = new UnityStackTrace("UnityEngine.Debug:Log(Object)\nGame:Run() (at Assets/Game.cs:42)\nEncounter.cs:1247", 1);
 		Assert.Equal(2, unity.FrameCount);

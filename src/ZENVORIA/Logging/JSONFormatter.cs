@@ -5,16 +5,20 @@ using System.Globalization;
 namespace ZENVORIA.Logging
 {
 	/// <summary>
-	/// Each message becomes a brace-delimited record of key: value lines, and the header and footer
-	/// wrap the whole run of records in square brackets.
+	/// Each message becomes a brace-delimited record of "key": value lines, and the header and
+	/// footer wrap the whole run of records in square brackets, with commas between the records.
 	/// </summary>
 	public class JSONFormatter : IFormatter
 	{
 		bool compact;		// whether to omit tabs, newlines etc at the expense of readability
+		bool inRun;			// between FormatHeader and FormatFooter
+		bool recordWritten;	// a record of the run is written, so the next one begins with a comma
 	
 		public void FormatHeader (TextWriter writer)
 		{
 			writer.Write ('[');
+			inRun = true;
+			recordWritten = false;
 			if (!compact)
 				writer.WriteLine ();
 		}
@@ -22,6 +26,8 @@ namespace ZENVORIA.Logging
 		public void FormatFooter (TextWriter writer)
 		{
 			writer.Write (']');
+			inRun = false;
+			recordWritten = false;
 			if (!compact)
 				writer.WriteLine ();
 		}
@@ -57,11 +63,11 @@ namespace ZENVORIA.Logging
 			w.Write ('"');
 		}
 
-		void WriteField (TextWriter w, string key, object value)
+		void WriteField (TextWriter w, string key, object value, bool last = false)
 		{
 			if (!compact)
 				w.Write ('\t');
-			w.Write (key);
+			WriteString (w, key);
 			w.Write (':');
 			if (!compact)
 				w.Write (' ');
@@ -77,7 +83,8 @@ namespace ZENVORIA.Logging
 			} else {
 				WriteString (w, Convert.ToString (value));
 			}
-			w.Write (',');
+			if (!last)
+				w.Write (',');
 			if (!compact)
 				w.WriteLine ();
 		}
@@ -92,6 +99,8 @@ namespace ZENVORIA.Logging
 			// See Microsoft's DateTimeFormatInfo class, 
 			// http://msdn.microsoft.com/en-us/library/system.globalization.datetimeformatinfo.aspx
 
+			if (recordWritten)
+				writer.Write (',');
 			writer.Write ('{');
 			if (!compact)
 				writer.WriteLine ();
@@ -102,15 +111,16 @@ namespace ZENVORIA.Logging
 			// level
 			WriteField (writer, "level", FormatHelper.ToString (level));
 			// message
-			WriteField (writer, "message", message);
+			WriteField (writer, "message", message, exception == null);
 			// exception info
 			if (exception != null) {
 				// For an exception this text is its ToString output, so the type, the message and
 				// the stack trace all land in one quoted string.
-				WriteField (writer, "exception", exception);
+				WriteField (writer, "exception", exception, true);
 			}
 
-			writer.Write ("},");
+			writer.Write ('}');
+			recordWritten = inRun;
 			if (!compact)
 				writer.WriteLine ();
 		}
